@@ -1,0 +1,19 @@
+#region Using Directives
+
+using System.Data.Common;
+
+
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data;
+
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.Bases
+{	
+	///<summary>
+	/// This class is the base class for any <see cref="TinTucChuDeProviderBase"/> implementation.
+	///</summary>
+	public abstract class TinTucChuDeProviderBase : TinTucChuDeProviderBaseCore
+	{
+	} // end class
+} // end namespace

@@ -1,0 +1,19 @@
+#region Using Directives
+using System.Data.Common;
+
+using Zaldenix.PELNEFEN.Data;
+using Zaldenix.PELNEFEN.Entities;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.Bases
+{
+	///<summary>
+	/// The base class that provides data access methods to operate on <see cref="Zaldenix.PELNEFEN.Entities.TinTuc"/> objects.
+	///</summary>	
+	public abstract class TinTucProviderBase : TinTucProviderBaseCore
+	{
+	
+	} // end class
+} // end namespace

@@ -1,0 +1,35 @@
+#region Using Directives
+using System;
+using System.Data.Common;
+
+
+using Zaldenix.PELNEFEN.Data.Bases;
+using Zaldenix.PELNEFEN.Entities;
+#endregion Using Directives
+
+namespace Zaldenix.PELNEFEN.Data
+{
+	///<summary>
+	/// Represents the query builder for NhaCungCapLienHe entity. 
+	///</summary>	
+	[CLSCompliant(true)]
+	public class NhaCungCapLienHeQuery : NhaCungCapLienHeParameterBuilder
+	{
+	
+		/// <summary>
+		/// Initializes a new instance of the <see cref="NhaCungCapLienHeQuery"/> class.
+		/// </summary>
+		public NhaCungCapLienHeQuery() : base() {}
+		/// <summary>
+		/// Initializes a new instance of the <see cref="NhaCungCapLienHeQuery"/> class.
+		/// </summary>
+		/// <param name="ignoreCase"><c>true</c> if case insensitive comparison should be performed for text values; <c>false</c> otherwise. The default is <c>false</c> (a case-sensitive comparison).</param>
+		public NhaCungCapLienHeQuery(bool ignoreCase) : base(ignoreCase) {}
+		/// <summary>
+		/// Initializes a new instance of the <see cref="NhaCungCapLienHeQuery"/> class.
+		/// </summary>
+		/// <param name="ignoreCase"><c>true</c> if case insensitive comparison should be performed for text values; <c>false</c> otherwise. The default is <c>false</c> (a case-sensitive comparison).</param>
+		/// <param name="useAnd"><c>true</c> if filter conditions should be joined using the SQL And clause; <c>false</c> for the  OR clause.</param>
+		public NhaCungCapLienHeQuery(bool ignoreCase, bool useAnd) : base(ignoreCase, useAnd) {}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Data.Common;
+
+using Microsoft.Practices.EnterpriseLibrary.Data;
+
+using Zaldenix.PELNEFEN.Data;
+using Zaldenix.PELNEFEN.Entities;
+
+namespace Zaldenix.PELNEFEN.Data.SqlClient
+{	
+	/// <summary>
+	/// This class is the MS SQL Server implementation of the SqlTinTucDanhMucProviderBase class.
+	/// </summary>
+	[DataObject, CLSCompliant(true)]
+	public class SqlTinTucDanhMucProvider : SqlTinTucDanhMucProviderBase
+	{
+		
+
+		/// <summary>
+		/// Initializes a new instance of the SqlTinTucDanhMucProvider class.
+		/// </summary>
+		public SqlTinTucDanhMucProvider(string connectionString, bool useStoredProcedure, string providerInvariantName)
+			: base(connectionString, useStoredProcedure, providerInvariantName)
+		{
+		}
+	}
+}

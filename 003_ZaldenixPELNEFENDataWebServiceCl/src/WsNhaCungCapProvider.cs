@@ -1,0 +1,39 @@
+#region Using Directives
+
+using System;
+using System.Data.SqlClient;
+using System.ComponentModel;
+using System.Web.Services;
+
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data;
+using Zaldenix.PELNEFEN.Data.Bases;
+using Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy;
+
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.WebServiceClient
+{
+	///<summary>
+	/// Represents the Data Access Layer object for the 'NhaCungCap' table.
+	///</summary>
+	#region WsNhaCungCapProvider
+	
+	[CLSCompliant(true)]
+	[DataObject]
+	public class WsNhaCungCapProvider : WsNhaCungCapProviderBase
+	{
+		#region Constructor
+
+		/// <summary>
+		/// Creates a dynamic instance of the <c>WsNhaCungCapProvider</c> class.
+		/// </summary>
+		public WsNhaCungCapProvider(string url) : base(url)
+		{
+		}
+
+		#endregion
+	}
+	
+	#endregion
+}

@@ -1,0 +1,28 @@
+#region Using directives
+
+using System;
+using System.Data.SqlClient;
+
+
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data;
+
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.WebServiceClient
+{
+	///<summary>
+	/// This class is the Webservice implementation of the <see cref="WsSanPhamBinhLuanProviderBase"/> class.
+	///</summary>
+	[CLSCompliant(true)]
+    [System.ComponentModel.DataObject]
+    public class WsSanPhamBinhLuanProvider : WsSanPhamBinhLuanProviderBase
+	{
+		/// <summary>
+		/// The URL to the .asmx service
+		/// </summary>
+		public WsSanPhamBinhLuanProvider(string url) : base(url)
+		{
+		}
+	}
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+
+using Zaldenix.PELNEFEN.Data.Bases;
+
+namespace Zaldenix.PELNEFEN.Web.Data
+{
+	#region BangGiaSanPhamProperty
+
+	/// <summary>
+	/// This class is used to indicate which child objects you want to retrieve in operations such as GetByXXX or Find.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class BangGiaSanPhamProperty : ChildEntityProperty<BangGiaSanPhamChildEntityTypes>
+	{
+	}
+	#endregion
+}

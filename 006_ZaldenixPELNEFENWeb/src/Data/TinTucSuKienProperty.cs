@@ -1,0 +1,18 @@
+using System;
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data.Bases;
+
+namespace Zaldenix.PELNEFEN.Web.Data
+{	
+	#region TinTucSuKienProperty
+	
+	/// <summary>
+	/// Provides a strongly-typed <see cref="ChildEntityProperty{T}"/>.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class TinTucSuKienProperty : ChildEntityProperty<TinTucSuKienChildEntityTypes>
+	{
+	}
+	
+	#endregion
+}

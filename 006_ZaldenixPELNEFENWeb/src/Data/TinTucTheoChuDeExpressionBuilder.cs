@@ -1,0 +1,14 @@
+using System;
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data;
+
+namespace Zaldenix.PELNEFEN.Web.Data
+{	
+	/// <summary>
+	/// An object representation of the '[PELNEFEN].[TinTucTheoChuDe]' table.
+	/// </summary>
+	[CLSCompliant(true)]
+	public class TinTucTheoChuDeExpressionBuilder : SqlExpressionBuilder<TinTucTheoChuDeColumn>
+	{		
+	}
+}
