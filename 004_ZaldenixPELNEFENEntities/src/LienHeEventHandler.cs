@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>LienHe</c> has been updated in the database.
 	/// </summary>
-	public class LienHeEventArgs : EntityUpdatedEventArgs
+	public partial class LienHeEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="LienHeEventArgs"/> .

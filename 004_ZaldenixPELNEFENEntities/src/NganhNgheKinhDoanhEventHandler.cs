@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NganhNgheKinhDoanh</c> has been updated in the database.
 	/// </summary>
-	public class NganhNgheKinhDoanhEventArgs : EntityUpdatedEventArgs
+	public partial class NganhNgheKinhDoanhEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NganhNgheKinhDoanhEventArgs"/> .

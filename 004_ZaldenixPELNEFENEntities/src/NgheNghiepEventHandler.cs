@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NgheNghiep</c> has been updated in the database.
 	/// </summary>
-	public class NgheNghiepEventArgs : EntityUpdatedEventArgs
+	public partial class NgheNghiepEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NgheNghiepEventArgs"/> .

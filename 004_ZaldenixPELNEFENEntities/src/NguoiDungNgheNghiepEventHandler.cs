@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NguoiDungNgheNghiep</c> has been updated in the database.
 	/// </summary>
-	public class NguoiDungNgheNghiepEventArgs : EntityUpdatedEventArgs
+	public partial class NguoiDungNgheNghiepEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NguoiDungNgheNghiepEventArgs"/> .

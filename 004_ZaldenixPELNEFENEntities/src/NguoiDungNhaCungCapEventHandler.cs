@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NguoiDungNhaCungCap</c> has been updated in the database.
 	/// </summary>
-	public class NguoiDungNhaCungCapEventArgs : EntityUpdatedEventArgs
+	public partial class NguoiDungNhaCungCapEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NguoiDungNhaCungCapEventArgs"/> .

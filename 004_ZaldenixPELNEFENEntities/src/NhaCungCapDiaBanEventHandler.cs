@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCapDiaBan</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapDiaBanEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapDiaBanEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapDiaBanEventArgs"/> .

@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCap</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapEventArgs"/> .

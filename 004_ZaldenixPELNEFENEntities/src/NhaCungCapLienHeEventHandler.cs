@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCapLienHe</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapLienHeEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapLienHeEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapLienHeEventArgs"/> .

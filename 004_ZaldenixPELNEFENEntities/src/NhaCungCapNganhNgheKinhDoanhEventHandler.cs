@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCapNganhNgheKinhDoanh</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapNganhNgheKinhDoanhEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapNganhNgheKinhDoanhEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapNganhNgheKinhDoanhEventArgs"/> .

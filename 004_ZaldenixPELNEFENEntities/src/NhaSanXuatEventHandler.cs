@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaSanXuat</c> has been updated in the database.
 	/// </summary>
-	public class NhaSanXuatEventArgs : EntityUpdatedEventArgs
+	public partial class NhaSanXuatEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaSanXuatEventArgs"/> .

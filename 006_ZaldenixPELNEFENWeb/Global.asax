@@ -1,0 +1,1 @@
+<%@ Application Inherits="Zaldenix.PELNEFEN.Web.Global" Language="C#" %>
