@@ -15,6 +15,10 @@ namespace Zaldenix.PELNEFEN.Data {
 		/// <summary>
 		/// When passed as parameter to a <c>Repository</c> methods <c>Entity's Load Method</c> will determine Loading behavior.		
 		/// </summary>
-		Ignore = 3
+		Ignore = 3,
+		/// <summary>The name the services read for <see cref="ExcludeChildren"/>: the listed child types are left out.</summary>
+		Excludes = ExcludeChildren,
+		/// <summary>The name the services read for a load of every child type: <see cref="IncludeChildren"/> with no types.</summary>
+		Full = IncludeChildren
 	}
 } // end namespace

@@ -15,6 +15,8 @@ namespace Zaldenix.PELNEFEN.Data {
 		/// <summary>
 		/// When passed as parameter to a <c>Repository</c> methods the entity will determine Saving behavior.
 		/// </summary>
-		Ignore = 3
+		Ignore = 3,
+		/// <summary>The name the services read for <see cref="ExcludeChildren"/>: the listed child types are left out.</summary>
+		Excludes = ExcludeChildren
 	}
 } // end namespace

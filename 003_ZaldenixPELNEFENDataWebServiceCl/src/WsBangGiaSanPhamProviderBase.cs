@@ -324,6 +324,17 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.BangGiaSanPham item = ws.BangGiaSanPhamProvider_GetByIDSanPhamIDNhaCungCapIDDiaBan(iDSanPham, iDNhaCungCap, iDDiaBan, start, pageLength, out count);
 		    return Convert(item);
 		}
+
+		///<summary>
+		///	Returns the Zaldenix.PELNEFEN.Entities.BangGiaSanPham with the given price-list key (unique).
+		///</summary>
+		public override BangGiaSanPham GetByKeyBangGia(TransactionManager transactionManager, System.Guid keyBangGia, int start, int pageLength, out int count)
+		{
+		    Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices ws = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
+		    ws.Url = this.Url;
+		    Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.BangGiaSanPham item = ws.BangGiaSanPhamProvider_GetByKeyBangGia(keyBangGia, start, pageLength, out count);
+		    return Convert(item);
+		}
 		
 		#endregion
 		

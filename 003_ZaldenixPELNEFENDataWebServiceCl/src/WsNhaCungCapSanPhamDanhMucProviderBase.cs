@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy;
 using Zaldenix.PELNEFEN.Entities;
+using NhaCungCapSanPhamDanhMuc = Zaldenix.PELNEFEN.Entities.NhaCungCapSanPhamDanhMuc;
 using Zaldenix.PELNEFEN.Data;
 using Zaldenix.PELNEFEN.Data.Bases;
 

@@ -7,6 +7,7 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 
 using Zaldenix.PELNEFEN.Entities;
+using QuanLyFile = Zaldenix.PELNEFEN.Entities.QuanLyFile;
 
 using Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy;
 

@@ -44,6 +44,16 @@ namespace Zaldenix.PELNEFEN.Entities
 		{
 		}
 
+		/// <summary>
+		///		Creates a list holding the entities of a non-generic list (the services pass a provider's result as <see cref="System.Collections.IList"/>).
+		/// </summary>
+		/// <param name="items">The entities; may be null.</param>
+		public TList(System.Collections.IEnumerable items)
+			: base()
+		{
+			AddRange(items);
+		}
+
 		#endregion
 
 		#region Properties

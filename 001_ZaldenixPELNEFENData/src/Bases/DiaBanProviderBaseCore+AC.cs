@@ -2,7 +2,7 @@
 using System;
 #endregion
 
-namespace Zaldenix.PELNEFEN.Data.Bases
+namespace Zaldenix.PELNEFEN.Data
 {
 	#region Child Entity Properties
 

@@ -16,7 +16,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         /// operation, so the parameter names here are part of the wire format.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NhaCungCapNganhNgheKinhDoanhProvider_BulkInsert", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsert(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh[] entityList) {
+        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsert(NhaCungCapNganhNgheKinhDoanh[] entityList) {
             // Invoke finds the operation by this method name through reflection on the proxy type,
             // so the string must stay equal to the name of the method carrying the attribute.
             // Renaming one without the other fails only at run time, not at compile time. A fault
@@ -26,13 +26,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
                         entityList});
         }
         
-        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh[] entityList) {
+        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsertAsync(NhaCungCapNganhNgheKinhDoanh[] entityList) {
             // Passes null as userState, so the handler sees null in UserState and cannot tell this
             // call from others started the same way.
             this.NhaCungCapNganhNgheKinhDoanhProvider_BulkInsertAsync(entityList, null);
         }
 
-        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh[] entityList, object userState) {
+        public void NhaCungCapNganhNgheKinhDoanhProvider_BulkInsertAsync(NhaCungCapNganhNgheKinhDoanh[] entityList, object userState) {
             // The callback delegate is built on first use and kept in a field, so one instance
             // serves every later call of this operation. The check takes no lock; two threads
             // racing here at worst build two equivalent delegates.
@@ -64,20 +64,20 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NhaCungCapNganhNgheKinhDoanhProvider_Update", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh NhaCungCapNganhNgheKinhDoanhProvider_Update(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh entity) {
+        public NhaCungCapNganhNgheKinhDoanh NhaCungCapNganhNgheKinhDoanhProvider_Update(NhaCungCapNganhNgheKinhDoanh entity) {
             object[] results = this.Invoke("NhaCungCapNganhNgheKinhDoanhProvider_Update", new object[] {
                         entity});
             // The returned entity is a new object deserialized from the response. The instance
             // passed in is not updated by this call, so read changes made by the service from the
             // return value.
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh)(results[0]));
+            return ((NhaCungCapNganhNgheKinhDoanh)(results[0]));
         }
         
-        public void NhaCungCapNganhNgheKinhDoanhProvider_UpdateAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh entity) {
+        public void NhaCungCapNganhNgheKinhDoanhProvider_UpdateAsync(NhaCungCapNganhNgheKinhDoanh entity) {
             this.NhaCungCapNganhNgheKinhDoanhProvider_UpdateAsync(entity, null);
         }
         
-        public void NhaCungCapNganhNgheKinhDoanhProvider_UpdateAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NhaCungCapNganhNgheKinhDoanh entity, object userState) {
+        public void NhaCungCapNganhNgheKinhDoanhProvider_UpdateAsync(NhaCungCapNganhNgheKinhDoanh entity, object userState) {
             if ((this.NhaCungCapNganhNgheKinhDoanhProvider_UpdateOperationCompleted == null)) {
                 this.NhaCungCapNganhNgheKinhDoanhProvider_UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNhaCungCapNganhNgheKinhDoanhProvider_UpdateOperationCompleted);
             }
@@ -98,7 +98,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_GetByIDNhaCungCapFromNhaCungC" +
             "apNganhNgheKinhDoanh", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetByIDNhaCungCapFromNhaCungCapNganhNgheKinhDoanh(System.Guid iDNhaCungCap, int start, int pageLength, out int count) {
+        public NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetByIDNhaCungCapFromNhaCungCapNganhNgheKinhDoanh(System.Guid iDNhaCungCap, int start, int pageLength, out int count) {
             // Arguments are positional. Their order in this array must match the order of this
             // method's parameters, because the serializer pairs them by position to build the
             // request.
@@ -111,7 +111,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
             // casts. The int cast is an unboxing, so the deserialized value must be exactly an
             // int.
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[])(results[0]));
+            return ((NganhNgheKinhDoanh[])(results[0]));
         }
         
         public void NganhNgheKinhDoanhProvider_GetByIDNhaCungCapFromNhaCungCapNganhNgheKinhDoanhAsync(System.Guid iDNhaCungCap, int start, int pageLength) {
@@ -164,7 +164,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_Find", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_Find(string whereClause, int start, int pageLength, out int count) {
+        public NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_Find(string whereClause, int start, int pageLength, out int count) {
             // whereClause is passed to the service unchanged. This proxy neither builds nor checks
             // it, so its syntax and meaning are set by the service.
             object[] results = this.Invoke("NganhNgheKinhDoanhProvider_Find", new object[] {
@@ -172,7 +172,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
                         start,
                         pageLength});
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[])(results[0]));
+            return ((NganhNgheKinhDoanh[])(results[0]));
         }
         
         public void NganhNgheKinhDoanhProvider_FindAsync(string whereClause, int start, int pageLength) {
@@ -197,12 +197,12 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_GetAll", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetAll(int start, int pageLength, out int count) {
+        public NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetAll(int start, int pageLength, out int count) {
             object[] results = this.Invoke("NganhNgheKinhDoanhProvider_GetAll", new object[] {
                         start,
                         pageLength});
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[])(results[0]));
+            return ((NganhNgheKinhDoanh[])(results[0]));
         }
         
         public void NganhNgheKinhDoanhProvider_GetAllAsync(int start, int pageLength) {
@@ -226,7 +226,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_GetPaged", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetPaged(string whereClause, string orderBy, int start, int pageLength, out int count) {
+        public NganhNgheKinhDoanh[] NganhNgheKinhDoanhProvider_GetPaged(string whereClause, string orderBy, int start, int pageLength, out int count) {
             // whereClause and orderBy go to the service unchanged, in this order and ahead of the
             // page window. Keep the sequence in step with the parameter list.
             object[] results = this.Invoke("NganhNgheKinhDoanhProvider_GetPaged", new object[] {
@@ -235,7 +235,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
                         start,
                         pageLength});
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[])(results[0]));
+            return ((NganhNgheKinhDoanh[])(results[0]));
         }
         
         public void NganhNgheKinhDoanhProvider_GetPagedAsync(string whereClause, string orderBy, int start, int pageLength) {
@@ -262,7 +262,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_GetByIDNganhNgheKinhDoanh" +
             "", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_GetByIDNganhNgheKinhDoanh(System.Guid iDNganhNgheKinhDoanh, int start, int pageLength, out int count) {
+        public NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_GetByIDNganhNgheKinhDoanh(System.Guid iDNganhNgheKinhDoanh, int start, int pageLength, out int count) {
             // Although this operation takes a page window and returns count, results[0] is cast to
             // a single entity, not an array. A response whose first part is an array would fail
             // this cast.
@@ -271,7 +271,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
                         start,
                         pageLength});
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh)(results[0]));
+            return ((NganhNgheKinhDoanh)(results[0]));
         }
         
         public void NganhNgheKinhDoanhProvider_GetByIDNganhNgheKinhDoanhAsync(System.Guid iDNganhNgheKinhDoanh, int start, int pageLength) {
@@ -296,19 +296,19 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_Insert", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_Insert(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity) {
+        public NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_Insert(NganhNgheKinhDoanh entity) {
             object[] results = this.Invoke("NganhNgheKinhDoanhProvider_Insert", new object[] {
                         entity});
             // As with Update, the entity returned by the service is a fresh object. Read any
             // values the service fills in, such as keys, from it rather than from the argument.
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh)(results[0]));
+            return ((NganhNgheKinhDoanh)(results[0]));
         }
         
-        public void NganhNgheKinhDoanhProvider_InsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity) {
+        public void NganhNgheKinhDoanhProvider_InsertAsync(NganhNgheKinhDoanh entity) {
             this.NganhNgheKinhDoanhProvider_InsertAsync(entity, null);
         }
         
-        public void NganhNgheKinhDoanhProvider_InsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity, object userState) {
+        public void NganhNgheKinhDoanhProvider_InsertAsync(NganhNgheKinhDoanh entity, object userState) {
             if ((this.NganhNgheKinhDoanhProvider_InsertOperationCompleted == null)) {
                 this.NganhNgheKinhDoanhProvider_InsertOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNganhNgheKinhDoanhProvider_InsertOperationCompleted);
             }
@@ -324,16 +324,16 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_BulkInsert", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void NganhNgheKinhDoanhProvider_BulkInsert(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] entityList) {
+        public void NganhNgheKinhDoanhProvider_BulkInsert(NganhNgheKinhDoanh[] entityList) {
             this.Invoke("NganhNgheKinhDoanhProvider_BulkInsert", new object[] {
                         entityList});
         }
         
-        public void NganhNgheKinhDoanhProvider_BulkInsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] entityList) {
+        public void NganhNgheKinhDoanhProvider_BulkInsertAsync(NganhNgheKinhDoanh[] entityList) {
             this.NganhNgheKinhDoanhProvider_BulkInsertAsync(entityList, null);
         }
         
-        public void NganhNgheKinhDoanhProvider_BulkInsertAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh[] entityList, object userState) {
+        public void NganhNgheKinhDoanhProvider_BulkInsertAsync(NganhNgheKinhDoanh[] entityList, object userState) {
             if ((this.NganhNgheKinhDoanhProvider_BulkInsertOperationCompleted == null)) {
                 this.NganhNgheKinhDoanhProvider_BulkInsertOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNganhNgheKinhDoanhProvider_BulkInsertOperationCompleted);
             }
@@ -351,19 +351,19 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         }
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NganhNgheKinhDoanhProvider_Update", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_Update(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity) {
+        public NganhNgheKinhDoanh NganhNgheKinhDoanhProvider_Update(NganhNgheKinhDoanh entity) {
             object[] results = this.Invoke("NganhNgheKinhDoanhProvider_Update", new object[] {
                         entity});
             // The service's copy of the entity comes back as a new object; the argument itself is
             // left untouched.
-            return ((Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh)(results[0]));
+            return ((NganhNgheKinhDoanh)(results[0]));
         }
         
-        public void NganhNgheKinhDoanhProvider_UpdateAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity) {
+        public void NganhNgheKinhDoanhProvider_UpdateAsync(NganhNgheKinhDoanh entity) {
             this.NganhNgheKinhDoanhProvider_UpdateAsync(entity, null);
         }
         
-        public void NganhNgheKinhDoanhProvider_UpdateAsync(Zaldenix.PELNEFEN.Entities.Business.Doanhnghiep.NganhNgheKinhDoanh entity, object userState) {
+        public void NganhNgheKinhDoanhProvider_UpdateAsync(NganhNgheKinhDoanh entity, object userState) {
             if ((this.NganhNgheKinhDoanhProvider_UpdateOperationCompleted == null)) {
                 this.NganhNgheKinhDoanhProvider_UpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnNganhNgheKinhDoanhProvider_UpdateOperationCompleted);
             }
@@ -380,7 +380,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://localhost/G24Services/NgheNghiepProvider_GetByIDNguoiDungFromNguoiDungNghe" +
             "Nghiep", RequestNamespace="http://localhost/G24Services", ResponseNamespace="http://localhost/G24Services", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public Zaldenix.PELNEFEN.Entities.Business.Nguoidung.NgheNghiep[] NgheNghiepProvider_GetByIDNguoiDungFromNguoiDungNgheNghiep(System.Guid iDNguoiDung, int start, int pageLength, out int count) {
+        public NgheNghiep[] NgheNghiepProvider_GetByIDNguoiDungFromNguoiDungNgheNghiep(System.Guid iDNguoiDung, int start, int pageLength, out int count) {
             object[] results = this.Invoke("NgheNghiepProvider_GetByIDNguoiDungFromNguoiDungNgheNghiep", new object[] {
                         iDNguoiDung,
                         start,
@@ -388,7 +388,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
             // count is the second part of the response and the occupation array is the first, the
             // same layout as the other paged calls.
             count = ((int)(results[1]));
-            return ((Zaldenix.PELNEFEN.Entities.Business.Nguoidung.NgheNghiep[])(results[0]));
+            return ((NgheNghiep[])(results[0]));
         }
         
         public void NgheNghiepProvider_GetByIDNguoiDungFromNguoiDungNgheNghiepAsync(System.Guid iDNguoiDung, int start, int pageLength) {

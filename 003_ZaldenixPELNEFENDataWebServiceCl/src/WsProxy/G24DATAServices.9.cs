@@ -6,13 +6,6 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBangGiaSanPhamBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NhaCungCapCauHinh[]))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBaseCore))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="G24DATAServicesSoap", Namespace="http://localhost/G24Services")]
     public partial class G24DATAServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

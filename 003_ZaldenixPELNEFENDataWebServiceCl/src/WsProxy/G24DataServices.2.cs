@@ -7,13 +7,6 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.312")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="G24DATAServicesSoap", Namespace="http://localhost/G24Services")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EntityBaseCore))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ViewBangGiaSanPhamBase))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(NhaCungCapCauHinh[]))]
     public partial class G24DATAServices : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

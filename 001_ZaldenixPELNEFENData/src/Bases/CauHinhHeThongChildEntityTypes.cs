@@ -1,0 +1,21 @@
+#region Using Directives
+using Zaldenix.PELNEFEN.Data;
+
+using Zaldenix.PELNEFEN.Entities;
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.Bases
+{
+	#region CauHinhHeThongChildEntityTypes
+
+	/// <summary>
+	/// Enumeration used to expose the different child property collection of the <see cref='Zaldenix.PELNEFEN.Entities.CauHinhHeThong'/> type.
+	/// </summary>
+	/// <remarks>
+	/// <c>CauHinhHeThong</c> has no related entities, so there is no child property to name.
+	/// </remarks>
+	public enum CauHinhHeThongChildEntityTypes
+	{
+	}
+	#endregion CauHinhHeThongChildEntityTypes
+}

@@ -1,0 +1,18 @@
+#region Using Directives
+using System.Data.Common;
+
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Data;
+#endregion
+
+namespace Zaldenix.PELNEFEN.Data.Bases
+{
+	///<summary>
+	/// The base class that provides data access methods to operate on <see cref="Zaldenix.PELNEFEN.Entities.NguoiDung"/> objects.
+	/// Concrete providers (SqlClient, WebServiceClient) derive from it; methods added for the
+	/// application go here, the generated ones stay in <see cref="NguoiDungProviderBaseCore"/>.
+	///</summary>
+	public abstract class NguoiDungProviderBase : NguoiDungProviderBaseCore
+	{
+	} // end class
+} // end namespace
