@@ -19,4 +19,8 @@ GRANT ALL PRIVILEGES ON \`$DB_NAME\`.* TO 'pelnefen'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
 schema="$here/002_ZaldenixPELNEFENDataSqlClient/Schema.sql"
-if [ -f "$schema" ]; then mysql --protocol=socket -uroot "$DB_NAME" < "$schema"; fi
+# The schema is loaded into an empty database, or again when PELNEFEN_SCHEMA_RELOAD=1 (it drops the tables).
+tables="$(mysql --protocol=socket -uroot -N -e "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='$DB_NAME'")"
+if [ -f "$schema" ] && { [ "$tables" = "0" ] || [ "${PELNEFEN_SCHEMA_RELOAD:-0}" = "1" ]; }; then
+	mysql --protocol=socket -uroot "$DB_NAME" < "$schema"
+fi

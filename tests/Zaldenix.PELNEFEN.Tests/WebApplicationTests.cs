@@ -61,9 +61,19 @@ namespace Zaldenix.PELNEFEN.Tests
 	}
 
 	/// <summary>
+	/// The test classes that use the running web application share one instance of it.
+	/// </summary>
+	[CollectionDefinition(WebSiteCollection.Name)]
+	public class WebSiteCollection : ICollectionFixture<WebSiteFixture>
+	{
+		public const string Name = "web site";
+	}
+
+	/// <summary>
 	/// Job 1: the web application served by nginx and fastcgi-mono-server4, and its Global.
 	/// </summary>
-	public class WebApplicationTests : IClassFixture<WebSiteFixture>
+	[Collection(WebSiteCollection.Name)]
+	public class WebApplicationTests
 	{
 		[Fact]
 		public void ServesPagesWithSessionAndRefusesBackslashPaths()

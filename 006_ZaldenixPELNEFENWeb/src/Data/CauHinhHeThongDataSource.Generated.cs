@@ -14,6 +14,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		
 	#endregion
 
+#if DUPLICATE_CAUHINHHETHONGDATASOURCEDESIGNER // built once, from CauHinhHeThongDataSourceView.cs
 	#region CauHinhHeThongDataSourceDesigner
 
 	/// <summary>
@@ -73,6 +74,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		#endregion DesignerActionList Methods
 	}
 	#endregion CauHinhHeThongDataSourceDesigner
+#endif
 	
 	#region CauHinhHeThongDataSource
 	

@@ -81,7 +81,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 					// The key is filled from the same parameter table, so the key field names must
 					// appear among the select parameters or the key stays at its defaults.
 					Zaldenix.PELNEFEN.Entities.TinTucBinhLuanKey entityKey  = new Zaldenix.PELNEFEN.Entities.TinTucBinhLuanKey();
-					((EntityKeyBaseCore)entityKey).Load(parameterValues);
+					entityKey.Load(parameterValues);
 					Zaldenix.PELNEFEN.Entities.TinTucBinhLuan entity = TinTucBinhLuanProvider.Get(entityKey);
 					// A missing record yields an empty list rather than null, so the count becomes
 					// 0 and callers see "no rows" instead of a failure.

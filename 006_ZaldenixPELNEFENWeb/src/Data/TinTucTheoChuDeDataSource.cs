@@ -6,7 +6,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.Design;
-using System.Web.UI.WebControls.Design;
+using System.Web.UI.Design.WebControls;
 
 using Zaldenix.PELNEFEN.Entities;
 using Zaldenix.PELNEFEN.Services;

@@ -28,7 +28,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			base.Initialize(component);
 			// Enables template editing so the header, item, alternating and footer templates can
 			// be edited in the designer.
-			SetViewFlags(ViewFlags.TemplateEditing, true);
+			SetViewFlags(System.Web.UI.Design.ViewFlags.TemplateEditing, true);
 		}
 
 		public override string GetDesignTimeHtml()

@@ -52,7 +52,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			base.Initialize(component);
 
 			// Turn on template editing.
-			SetViewFlags(ViewFlags.TemplateEditing, true);
+			SetViewFlags(System.Web.UI.Design.ViewFlags.TemplateEditing, true);
 		}
 
 		/// <summary>

@@ -24,7 +24,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			}
 			
 			base.Initialize(component);
-			SetViewFlags(ViewFlags.TemplateEditing, true);
+			SetViewFlags(System.Web.UI.Design.ViewFlags.TemplateEditing, true);
 		}
 
 		public override string GetDesignTimeHtml()

@@ -1,0 +1,46 @@
+#region Using Directives
+using System;
+#endregion
+
+namespace Zaldenix.PELNEFEN.Web.Data
+{
+	#region NganhNgheKinhDoanhSelectMethod
+
+	/// <summary>
+	/// Enumeration of method names available for the <see cref="NganhNgheKinhDoanhDataSource"/> class.
+	/// </summary>
+	public enum NganhNgheKinhDoanhSelectMethod
+	{
+		/// <summary>
+		/// Represents the Get method (by the entity key).
+		/// </summary>
+		Get,
+
+		/// <summary>
+		/// Represents the GetAll method (every record, page by page).
+		/// </summary>
+		GetAll,
+
+		/// <summary>
+		/// Represents the GetPaged method (WhereClause and OrderBy, page by page).
+		/// </summary>
+		GetPaged,
+
+		/// <summary>
+		/// Represents the Find method (FilterParameters, else WhereClause).
+		/// </summary>
+		Find,
+
+		/// <summary>
+		/// Represents the GetByIDNganhNgheKinhDoanh method.
+		/// </summary>
+		GetByIDNganhNgheKinhDoanh,
+
+		/// <summary>
+		/// Represents the GetByIDNhaCungCapFromNhaCungCapNganhNgheKinhDoanh method: the NganhNgheKinhDoanh records linked through NhaCungCapNganhNgheKinhDoanh.
+		/// </summary>
+		GetByIDNhaCungCapFromNhaCungCapNganhNgheKinhDoanh
+	}
+
+	#endregion NganhNgheKinhDoanhSelectMethod
+}

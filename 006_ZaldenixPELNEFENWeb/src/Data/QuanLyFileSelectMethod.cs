@@ -1,0 +1,46 @@
+#region Using Directives
+using System;
+#endregion
+
+namespace Zaldenix.PELNEFEN.Web.Data
+{
+	#region QuanLyFileSelectMethod
+
+	/// <summary>
+	/// Enumeration of method names available for the <see cref="QuanLyFileDataSource"/> class.
+	/// </summary>
+	public enum QuanLyFileSelectMethod
+	{
+		/// <summary>
+		/// Represents the Get method (by the entity key).
+		/// </summary>
+		Get,
+
+		/// <summary>
+		/// Represents the GetAll method (every record, page by page).
+		/// </summary>
+		GetAll,
+
+		/// <summary>
+		/// Represents the GetPaged method (WhereClause and OrderBy, page by page).
+		/// </summary>
+		GetPaged,
+
+		/// <summary>
+		/// Represents the Find method (FilterParameters, else WhereClause).
+		/// </summary>
+		Find,
+
+		/// <summary>
+		/// Represents the GetByIDQuanLyFile method.
+		/// </summary>
+		GetByIDQuanLyFile,
+
+		/// <summary>
+		/// Represents the GetByIDNguoiDung method.
+		/// </summary>
+		GetByIDNguoiDung
+	}
+
+	#endregion QuanLyFileSelectMethod
+}
