@@ -17,19 +17,17 @@ namespace Zaldenix.PELNEFEN.Web.Data
 	{
 		/// <summary>
 		/// Gets the categories linked to a feature through the link table <c>ZaldenixShopTinhNang</c>.
-		/// That table (and its entity) is not part of this schema, so no category is linked to any
-		/// feature: the result is always an empty list with a count of 0.
+		/// That table (and its entity) is not part of this schema, so the select method is refused.
 		/// </summary>
 		/// <param name="service">The category service.</param>
 		/// <param name="iDTinhNang">The feature key.</param>
 		/// <param name="start">Row index where the page starts.</param>
 		/// <param name="pageLength">Number of rows in the page.</param>
-		/// <param name="count">When this method returns, the total number of linked categories (0).</param>
-		/// <returns>An empty list.</returns>
+		/// <param name="count">Not set: the method always throws.</param>
+		/// <returns>Never returns.</returns>
 		public static TList<SanPhamDanhMuc> GetByIDTinhNangFromZaldenixShopTinhNang(this SanPhamDanhMucService service, Guid iDTinhNang, int start, int pageLength, out int count)
 		{
-			count = 0;
-			return new TList<SanPhamDanhMuc>();
+			throw new NotSupportedException("The link table ZaldenixShopTinhNang is not part of this schema.");
 		}
 	}
 
