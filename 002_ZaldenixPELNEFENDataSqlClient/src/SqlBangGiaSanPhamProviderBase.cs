@@ -226,7 +226,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 
 			// The split happens before lowercasing, so only upper-case " AND " and " OR " separate
 			// conditions, which is why operators must be capitalised.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lowercasing applies to values as well as names, so string values reach their
 			// parameters in lower case.
 			string[] whereParameters = whereClause.ToLower().Split('|');

@@ -481,7 +481,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// criteria with no grouping or precedence. How they combine is decided only by
 			// @SearchUsingOR, which is true as soon as one " OR " appears anywhere after the first
 			// character.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// The clause is lowercased before splitting, so string values reach the procedure in
 			// lower case. For example "Ten = 'Ha Noi'" is passed on as "ha noi".
 			string[] arrWhereFind = whereClause.ToLower().Split('|');

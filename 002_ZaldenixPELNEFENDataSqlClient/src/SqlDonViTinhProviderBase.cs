@@ -172,7 +172,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@ThoiDiemChinhSua", System.Data.DbType.DateTime, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@ThoiDiemCapNhat", System.Data.DbType.DateTime, System.DBNull.Value);
 
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))
 			{

@@ -172,7 +172,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@NoiDung", System.Data.DbType.String, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@ThoiDiemCapNhat", System.Data.DbType.DateTime, System.DBNull.Value);
 
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))
 			{

@@ -227,7 +227,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Mota", System.Data.DbType.String, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@TrangThai", System.Data.DbType.Boolean, System.DBNull.Value);
 
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))
 			{

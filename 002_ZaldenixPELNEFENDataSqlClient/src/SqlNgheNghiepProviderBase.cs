@@ -260,7 +260,7 @@ public abstract class SqlNgheNghiepProviderBase : Zaldenix.PELNEFEN.Data.Bases.N
 			database.AddInParameter(commandWrapper, "@TrangThai", System.Data.DbType.Boolean, System.DBNull.Value);
 			// Splitting is case sensitive and needs the spaces: " and " in lower case or "AND"
 			// without spaces is not split and ends in the ArgumentException below.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			
 			// The whole part is lowered, values included, so 'Abc' in the clause is sent as 'abc'.
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))

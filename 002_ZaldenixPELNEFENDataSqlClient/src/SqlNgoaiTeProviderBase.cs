@@ -184,7 +184,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// The filter is split on " AND " and " OR " only; each piece must be "column = value"
 			// or "column value", and quotes around the value are trimmed. For example "KyHieu =
 			// 'USD' AND TrangThai = 1" sets @KyHieu to "usd" and @TrangThai to "1".
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing happens before the values are taken out, so every text value reaches
 			// the procedure in lower case, not as the caller typed it.
 			string[] _indivFilters = whereClause.ToLower().Split('|');

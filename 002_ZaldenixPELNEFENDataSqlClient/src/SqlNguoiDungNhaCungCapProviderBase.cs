@@ -175,7 +175,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// replacing AND and OR to use a "|" as a seperator for the
 			// sub-patterns in the original clause, then split on this
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// The clause is split on " AND " and " OR " before it is lowercased, so only uppercase
 			// connectors with single spaces on each side separate the terms. A lowercase " and "
 			// stays inside one term, and that term then fails to match a column name.

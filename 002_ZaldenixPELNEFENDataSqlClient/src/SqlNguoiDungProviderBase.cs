@@ -412,7 +412,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// AND and OR are only recognised in upper case with one space on each side, because
 			// the split runs before the lower-casing. "ten='a' and ho='b'" stays a single term and
 			// is assigned whole to @Ten.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			
 			// Lower-casing also applies to the values, so a term like TenSuDung='Abc' is matched
 			// as 'abc'; any case sensitivity is then left to the collation the procedure uses.

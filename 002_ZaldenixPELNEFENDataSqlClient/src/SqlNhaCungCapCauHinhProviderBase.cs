@@ -202,7 +202,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// The AND and OR split is case-sensitive and needs a space on both sides. Lower-case
 			// "and" or "or" stays inside a single part, which then fails to match a column below.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");			
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");			
 			
 			// Lower-casing happens after the split. The column values sent to the database are
 			// therefore lower-cased too: "Title = 'Home'" sends "home".

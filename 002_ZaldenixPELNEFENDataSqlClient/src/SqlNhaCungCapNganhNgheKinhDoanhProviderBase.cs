@@ -182,7 +182,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@IDNganhNgheKinhDoanh", DbType.Guid, DBNull.Value);
 
 		// replace the temp text we changed when delimiting the AND's in our where clauses.
-		whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+		whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 		// strip the OR's or AND's out and assign the params for each type we found.
 		string[] parms = whereClause.ToLower().Split('|');

@@ -667,7 +667,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// Only upper-case " AND " and " OR " with surrounding spaces act as separators. Each
 			// remaining piece must be a single "column = value" condition.
-			whereClause = whereClause.Replace(" AND ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|");
 			whereClause = whereClause.Replace(" OR ", "|");
 			// Both names and values are lower-cased before matching, so a string value reaches the
 			// procedure in lower case. For example, Ten = 'ABC' is sent as abc.

@@ -205,7 +205,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// Only the upper-case separators " AND " and " OR " split conditions. A lower-case
 			// "and" stays inside one item, and that item then fails to match its column or its
 			// value.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// The clause is lowercased after splitting, so column prefixes are matched in lower
 			// case and every value is lowercased too.
 			string[] statements = whereClause.ToLower().Split('|');

@@ -190,7 +190,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// The clause is split on " AND " and " OR " with the spaces included, so a connector
 			// in lower case or without surrounding spaces stays inside one fragment and that
 			// fragment fails to match a column prefix below.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lowering happens after the split, so the connectors must be upper case, but every
 			// value is also lowered before it reaches the procedure; for example "Ten='BMW%'" is
 			// sent as "bmw%".

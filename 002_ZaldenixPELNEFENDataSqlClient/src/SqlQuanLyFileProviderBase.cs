@@ -180,7 +180,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// The split on " AND " and " OR " is case-sensitive and runs before lowercasing, so a
 			// lowercase "and" or "or" is not treated as a separator.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// The whole clause is lowercased here, so string values reach the parameters in lower
 			// case as well. For example, "ID_QuanLyFile = 'x' AND Khoa = 1" becomes "id_quanlyfile
 			// = 'x'" and "khoa = 1".

@@ -336,7 +336,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 					// with single spaces around them. A lower-case " and " stays inside one piece,
 					// and that piece then fails to match a column or carries the rest of the
 					// clause into its value.
-					whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+					whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 					// Lowercasing also lowercases the values, so string criteria such as Ten reach
 					// the procedure in lower case.
 					string[] sqlInParams = whereClause.ToLower().Split('|');

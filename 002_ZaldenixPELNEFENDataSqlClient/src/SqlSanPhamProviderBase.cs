@@ -235,7 +235,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@SoLanXem", DbType.Int64, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@ThoiDiemChinhSua", DbType.DateTime, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@ThoiDiemCapNhat", DbType.DateTime, System.DBNull.Value);
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] test = whereClause.ToLower().Split('|');
 			foreach (string s in test)
 			{

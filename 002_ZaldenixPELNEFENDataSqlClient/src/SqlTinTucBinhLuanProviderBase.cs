@@ -169,7 +169,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// Order matters here: both " AND " and " OR " become the same '|' separator, so each
 			// part becomes one "column = value" term. For example, "ID_TinTuc = 'x' AND Email =
 			// 'a'" becomes the two terms "id_tintuc = 'x'" and "email = 'a'".
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// The whole clause is lowercased before splitting, so the values passed to the
 			// parameters are lowercased too, not only the column names.
 			string[] lookFor = whereClause.ToLower().Split('|');

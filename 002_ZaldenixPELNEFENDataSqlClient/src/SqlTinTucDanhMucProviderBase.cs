@@ -290,7 +290,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			// AND and OR both become "|" before splitting, and the text is lowercased only after
 			// that, so the connectives must be written in upper case to be recognised as
 			// separators.
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			string[] parameters = whereClause.ToLower().Split(new Char[] { '|' });
 			char[] pair = new Char[]{'='};
 			char[] charParts = new Char[]{'\''};

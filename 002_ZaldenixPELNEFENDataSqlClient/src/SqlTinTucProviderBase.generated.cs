@@ -314,7 +314,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// split the filter on its logical operators; each condition is passed as a parameter value
 			// rather than as sql text, so no part of the filter is executed directly
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 			// Lower-casing happens after the split on AND/OR, so those operators are matched
 			// case-sensitively as upper-case words surrounded by spaces; lower-case " and " stays
 			// inside a condition and falls through to the exception.

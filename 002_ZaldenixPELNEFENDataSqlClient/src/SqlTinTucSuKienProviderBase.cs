@@ -169,7 +169,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@IDTinTucDanhMuc", System.Data.DbType.Guid, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@IDTinTuc", System.Data.DbType.Guid, System.DBNull.Value);
 
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))
 			{

@@ -159,7 +159,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
             database.AddInParameter(commandWrapper, "@IDTinTucChuDe", DbType.Guid, DBNull.Value);
 
 			
-			whereClause = whereClause.Replace(" AND ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|");
 			whereClause = whereClause.Replace(" OR ", "|");
 
 			

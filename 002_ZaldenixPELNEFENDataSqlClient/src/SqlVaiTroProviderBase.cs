@@ -230,7 +230,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			database.AddInParameter(commandWrapper, "@Xoa", System.Data.DbType.Boolean, System.DBNull.Value);
 			database.AddInParameter(commandWrapper, "@Taomoi", System.Data.DbType.Boolean, System.DBNull.Value);
 
-			whereClause = whereClause.Replace(" AND ", "|").Replace(" OR ", "|");
+			whereClause = whereClause.Replace("''", "'").Replace("\\\\", "\\").Replace(" AND ", "|").Replace(" OR ", "|");
 
 			foreach (string currentFilter in whereClause.ToLower().Split('|'))
 			{

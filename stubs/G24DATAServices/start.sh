@@ -4,6 +4,7 @@
 # serves this folder with fastcgi-mono-server4 behind nginx on
 # http://127.0.0.1:${G24_WS_PORT:-8081}/G24DATAServices.asmx and waits until the service answers.
 # Re-runnable: an earlier instance started by this script is stopped first (pids under $RUN).
+# PELNEFEN_SKIP_BUILD=1 uses the bin/ a solution build made; PELNEFEN_STOP=1 only stops it.
 set -e
 SITE="$(cd "$(dirname "$0")" && pwd)"
 ROOT="$(cd "$SITE/../.." && pwd)"
@@ -28,9 +29,10 @@ stop_pidfile() {
 # 1. stop an earlier instance
 stop_pidfile "$RUN/nginx.pid"
 stop_pidfile "$RUN/fastcgi.pid"
+[ "${PELNEFEN_STOP:-0}" = "1" ] && exit 0
 
 # 2. build the service and the parts it uses into $SITE/bin
-if [ "${G24_WS_SKIP_BUILD:-0}" != "1" ]; then
+if [ "${G24_WS_SKIP_BUILD:-${PELNEFEN_SKIP_BUILD:-0}}" != "1" ]; then
 	(cd "$ROOT" && dotnet build "$SITE/G24DATAServices.csproj" -nologo -v q)
 fi
 

@@ -6,6 +6,8 @@ using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
 using Xunit;
+using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Services;
 using Zaldenix.PELNEFEN.Web;
 
 namespace Zaldenix.PELNEFEN.Tests
@@ -89,25 +91,67 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
+		public void ExamplePageListsRecordsFromTheDatabase()
+		{
+			DonViTinh unit = new DonViTinh();
+			unit.KyHieu = "ex" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			unit.MoTa = "Example page row";
+			unit.ThoiDiemChinhSua = unit.ThoiDiemCapNhat = DateTime.Now;
+			DonViTinhService service = new DonViTinhService();
+			Assert.True(service.Insert(unit));
+			try
+			{
+				using (HttpWebResponse page = WebSiteFixture.Get("Default.aspx", new CookieContainer()))
+				using (StreamReader reader = new StreamReader(page.GetResponseStream()))
+					Assert.Contains("<li>" + unit.KyHieu + ": Example page row</li>", reader.ReadToEnd());
+			}
+			finally
+			{
+				service.Delete(unit.IDDonViTinh);
+			}
+		}
+
+		[Fact]
 		public void NewSessionGetsCultureIdAndCountsOnline()
+		{
+			// A request object switches Mono's configuration to web.config files for its whole
+			// application domain, so the handlers run in a domain of their own.
+			AppDomain domain = AppDomain.CreateDomain("session", null, AppDomain.CurrentDomain.SetupInformation);
+			try
+			{
+				SessionRunner runner = (SessionRunner)domain.CreateInstanceAndUnwrap(typeof(SessionRunner).Assembly.FullName, typeof(SessionRunner).FullName);
+				Assert.Equal(new[] { "vi-VN", "System.Guid", "2", "1" }, runner.Run());
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Runs Global's session handlers on one session and reports what they left.
+	/// </summary>
+	public class SessionRunner : MarshalByRefObject
+	{
+		public string[] Run()
 		{
 			HttpContext context = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(new StringWriter()));
 			SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s1", new SessionStateItemCollection(),
 				new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
 			HttpContext.Current = context;
 			Global global = new Global();
-			// The host hands the application its context; this test does the same.
+			// The host hands the application its context; this does the same.
 			foreach (FieldInfo field in typeof(HttpApplication).GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
 				if (field.FieldType == typeof(HttpContext)) field.SetValue(global, context);
 
 			Invoke(global, "Application_Start");
 			Invoke(global, "Session_Start");
 			Invoke(global, "Session_Start");
-			Assert.Equal("vi-VN", context.Session[Global.SESSION_KEY_CULTURE]);
-			Assert.IsType<Guid>(context.Session["G24SessionId"]);
-			Assert.Equal(2, global.Application["UserOnline"]);
+			string online = global.Application["UserOnline"].ToString();
 			Invoke(global, "Session_End");
-			Assert.Equal(1, global.Application["UserOnline"]);
+			return new[] { (string)context.Session[Global.SESSION_KEY_CULTURE], context.Session["G24SessionId"].GetType().FullName,
+				online, global.Application["UserOnline"].ToString() };
 		}
 
 		private static void Invoke(Global global, string handler)

@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using Xunit;
+using Zaldenix.PELNEFEN.Data;
+using Zaldenix.PELNEFEN.Data.Bases;
+using Zaldenix.PELNEFEN.Entities;
+
+namespace Zaldenix.PELNEFEN.Tests
+{
+	/// <summary>
+	/// Starts the G24DATAServices stand-in (stubs/G24DATAServices/start.sh, nginx on 127.0.0.1:8081)
+	/// once and stops it after the tests. Its build is skipped when its bin/ is as new as its sources and the data layer.
+	/// </summary>
+	public class WebServiceFixture : IDisposable
+	{
+		private const string Script = "stubs/G24DATAServices/start.sh";
+
+		public WebServiceFixture()
+		{
+			string site = Path.Combine(WebSiteFixture.RepoRoot, "stubs/G24DATAServices");
+			FileInfo built = new FileInfo(Path.Combine(site, "bin/Zaldenix.PELNEFEN.Stubs.G24Services.dll"));
+			bool fresh = built.Exists;
+			foreach (string source in Directory.GetFiles(Path.Combine(site, "src")))
+				fresh &= File.GetLastWriteTimeUtc(source) <= built.LastWriteTimeUtc;
+			string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zaldenix.PELNEFEN.Data.dll");
+			fresh &= File.GetLastWriteTimeUtc(data) <= File.GetLastWriteTimeUtc(Path.Combine(site, "bin/Zaldenix.PELNEFEN.Data.dll"));
+			WebSiteFixture.Run(Script, fresh ? "PELNEFEN_SKIP_BUILD=1" : "PELNEFEN_SKIP_BUILD=0");
+		}
+
+		/// <summary>The program's web service provider, as the netTiersService section names it.</summary>
+		public static NetTiersProvider Ws
+		{
+			get { return DataRepository.Providers["WsNetTiersProvider"]; }
+		}
+
+		public void Dispose()
+		{
+			WebSiteFixture.Run(Script, "PELNEFEN_STOP=1");
+		}
+	}
+
+	/// <summary>
+	/// Job 12: remote data through WsNetTiersProvider and the web service stand-in; every row
+	/// written through the service is checked in MariaDB with the SqlNetTiersProvider.
+	/// </summary>
+	public class RemoteDataTests : IClassFixture<WebServiceFixture>
+	{
+		private static NgheNghiep New(string ten)
+		{
+			NgheNghiep item = new NgheNghiep();
+			item.IDNgheNghiep = Guid.NewGuid();
+			item.Ten = ten;
+			item.Mota = "job 12";
+			item.MacDinh = false;
+			item.TrangThai = true;
+			return item;
+		}
+
+		[Fact]
+		public void InsertsReadsPagesAndDeletesThroughTheService()
+		{
+			NgheNghiepProviderBase ws = WebServiceFixture.Ws.NgheNghiepProvider;
+			NgheNghiepProviderBase sql = DataRepository.Provider.NgheNghiepProvider;
+			Assert.IsAssignableFrom<Zaldenix.PELNEFEN.Data.WebServiceClient.WsNgheNghiepProviderBase>(ws);
+			string prefix = "ws-" + Guid.NewGuid().ToString("N").Substring(0, 12) + "-";
+			NgheNghiep a = New(prefix + "a"), b = New(prefix + "b"), c = New(prefix + "c");
+			try
+			{
+				foreach (NgheNghiep item in new[] { a, b, c })
+					Assert.True(ws.Insert(item), "insert " + item.Ten);
+				Assert.Equal(EntityState.Unchanged, a.EntityState);
+
+				NgheNghiep stored = sql.GetByIDNgheNghiep(b.IDNgheNghiep);
+				Assert.NotNull(stored);
+				Assert.Equal(prefix + "b", stored.Ten);
+				Assert.Equal("job 12", stored.Mota);
+				Assert.True(stored.TrangThai);
+
+				NgheNghiep read = ws.GetByIDNgheNghiep(c.IDNgheNghiep);
+				Assert.Equal(c.IDNgheNghiep, read.IDNgheNghiep);
+				Assert.Equal(prefix + "c", read.Ten);
+				Assert.Equal(c.IDNgheNghiep, read.OriginalIDNgheNghiep);
+
+				int total;
+				TList<NgheNghiep> page = ws.GetPaged("Ten LIKE '" + prefix + "%'", "Ten DESC", 0, 2, out total);
+				Assert.Equal(3, total);
+				Assert.Equal(2, page.Count);
+				Assert.Equal(prefix + "c", page[0].Ten);
+				Assert.Equal(prefix + "b", page[1].Ten);
+				page = ws.GetPaged("Ten LIKE '" + prefix + "%'", "Ten DESC", 1, 2, out total);
+				Assert.Equal(3, total);
+				Assert.Equal(prefix + "a", Assert.Single(page).Ten);
+
+				Assert.True(ws.Delete(a.IDNgheNghiep));
+				Assert.Null(sql.GetByIDNgheNghiep(a.IDNgheNghiep));
+				sql.GetPaged("Ten LIKE '" + prefix + "%'", null, 0, 10, out total);
+				Assert.Equal(2, total);
+			}
+			finally
+			{
+				foreach (NgheNghiep item in new[] { a, b, c })
+					sql.Delete(item.IDNgheNghiep);
+			}
+		}
+
+		[Fact]
+		public void UpdatesMissingKeysAndServerFaultsFollowTheClientRules()
+		{
+			NgheNghiepProviderBase ws = WebServiceFixture.Ws.NgheNghiepProvider;
+			NgheNghiepProviderBase sql = DataRepository.Provider.NgheNghiepProvider;
+			NgheNghiep item = New("ws-upd-" + Guid.NewGuid().ToString("N"));
+			try
+			{
+				Assert.True(ws.Insert(item));
+
+				// An update through the service changes the row and leaves the entity unchanged.
+				item.Ten = item.Ten + "-x";
+				item.TrangThai = false;
+				item.Mota = null;
+				Assert.True(ws.Update(item));
+				Assert.Equal(EntityState.Unchanged, item.EntityState);
+				NgheNghiep stored = sql.GetByIDNgheNghiep(item.IDNgheNghiep);
+				Assert.EndsWith("-x", stored.Ten);
+				Assert.False(stored.TrangThai);
+				Assert.Null(stored.Mota);
+
+				// Insert swallows the server's error (a duplicate key) and answers false;
+				// the row keeps its values.
+				NgheNghiep twin = New("ws-twin");
+				twin.IDNgheNghiep = item.IDNgheNghiep;
+				Assert.False(ws.Insert(twin));
+				Assert.EndsWith("-x", sql.GetByIDNgheNghiep(item.IDNgheNghiep).Ten);
+
+				// A missing key comes back as a new blank entity, never null; deleting it answers false.
+				Guid nowhere = Guid.NewGuid();
+				NgheNghiep missing = ws.GetByIDNgheNghiep(nowhere);
+				Assert.NotNull(missing);
+				Assert.NotEqual(nowhere, missing.IDNgheNghiep);
+				Assert.Equal(string.Empty, missing.Ten);
+				Assert.Equal(EntityState.Added, missing.EntityState);
+				Assert.False(ws.Delete(nowhere));
+
+				// Reads and deletes pass a server failure on to the caller.
+				int total;
+				Exception fault = Assert.ThrowsAny<Exception>(() => ws.GetPaged("NoSuchColumn = 1", null, 0, 10, out total));
+				Assert.Equal("System.Web.Services.Protocols.SoapException", fault.GetType().FullName);
+			}
+			finally
+			{
+				sql.Delete(item.IDNgheNghiep);
+			}
+		}
+	}
+}
