@@ -114,27 +114,10 @@ namespace Zaldenix.PELNEFEN.Tests
 		[Fact]
 		public void NewSessionGetsCultureIdAndCountsOnline()
 		{
-			// A request object switches Mono's configuration to web.config files for its whole
-			// application domain, so the handlers run in a domain of their own.
-			AppDomain domain = AppDomain.CreateDomain("session", null, AppDomain.CurrentDomain.SetupInformation);
-			try
-			{
-				SessionRunner runner = (SessionRunner)domain.CreateInstanceAndUnwrap(typeof(SessionRunner).Assembly.FullName, typeof(SessionRunner).FullName);
-				Assert.Equal(new[] { "vi-VN", "System.Guid", "2", "1" }, runner.Run());
-			}
-			finally
-			{
-				AppDomain.Unload(domain);
-			}
+			WebDomain.Invoke(typeof(WebApplicationTests), "SessionHandlersInDomain");
 		}
-	}
 
-	/// <summary>
-	/// Runs Global's session handlers on one session and reports what they left.
-	/// </summary>
-	public class SessionRunner : MarshalByRefObject
-	{
-		public string[] Run()
+		public void SessionHandlersInDomain()
 		{
 			HttpContext context = new HttpContext(new HttpRequest("Default.aspx", "http://127.0.0.1/Default.aspx", ""), new HttpResponse(new StringWriter()));
 			SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s1", new SessionStateItemCollection(),
@@ -148,15 +131,52 @@ namespace Zaldenix.PELNEFEN.Tests
 			Invoke(global, "Application_Start");
 			Invoke(global, "Session_Start");
 			Invoke(global, "Session_Start");
-			string online = global.Application["UserOnline"].ToString();
+			Assert.Equal("vi-VN", context.Session[Global.SESSION_KEY_CULTURE]);
+			Assert.IsType<Guid>(context.Session["G24SessionId"]);
+			Assert.Equal(2, global.Application["UserOnline"]);
 			Invoke(global, "Session_End");
-			return new[] { (string)context.Session[Global.SESSION_KEY_CULTURE], context.Session["G24SessionId"].GetType().FullName,
-				online, global.Application["UserOnline"].ToString() };
+			Assert.Equal(1, global.Application["UserOnline"]);
 		}
 
 		private static void Invoke(Global global, string handler)
 		{
 			typeof(Global).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(global, new object[] { global, EventArgs.Empty });
+		}
+	}
+
+	/// <summary>
+	/// Runs a test body in an application domain of its own. Mono switches a domain's
+	/// configuration to web.config files as soon as System.Web starts in it, as it does in a
+	/// web host: tests that start System.Web in-process run apart, so the others keep the
+	/// test configuration.
+	/// </summary>
+	public class WebDomain : MarshalByRefObject
+	{
+		public static void Invoke(Type testClass, string method)
+		{
+			AppDomain domain = AppDomain.CreateDomain(method, null, AppDomain.CurrentDomain.SetupInformation);
+			try
+			{
+				WebDomain runner = (WebDomain)domain.CreateInstanceAndUnwrap(typeof(WebDomain).Assembly.FullName, typeof(WebDomain).FullName);
+				runner.Run(testClass.AssemblyQualifiedName, method);
+			}
+			finally
+			{
+				AppDomain.Unload(domain);
+			}
+		}
+
+		public void Run(string testClass, string method)
+		{
+			object test = Activator.CreateInstance(Type.GetType(testClass));
+			try
+			{
+				test.GetType().GetMethod(method).Invoke(test, null);
+			}
+			catch (TargetInvocationException ex)
+			{
+				throw ex.InnerException;
+			}
 		}
 	}
 }

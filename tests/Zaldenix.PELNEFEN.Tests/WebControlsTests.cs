@@ -54,6 +54,11 @@ namespace Zaldenix.PELNEFEN.Tests
 		[Fact]
 		public void DataSourceSelectsInsertsUpdatesAndDeletesThroughItsView()
 		{
+			WebDomain.Invoke(typeof(WebControlsTests), "DataSourceSelectsInsertsUpdatesAndDeletesThroughItsViewInDomain");
+		}
+
+		public void DataSourceSelectsInsertsUpdatesAndDeletesThroughItsViewInDomain()
+		{
 			string kyHieu = Unit("wv").KyHieu;
 			DonViTinhDataSource ds = new DonViTinhDataSource();
 			DataSourceView view = ((IDataSource) ds).GetView("");
@@ -92,6 +97,11 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		[Fact]
 		public void DeepLoadLoadsTheNamedChildCollectionOrTheWholeCurrentEntity()
+		{
+			WebDomain.Invoke(typeof(WebControlsTests), "DeepLoadLoadsTheNamedChildCollectionOrTheWholeCurrentEntityInDomain");
+		}
+
+		public void DeepLoadLoadsTheNamedChildCollectionOrTheWholeCurrentEntityInDomain()
 		{
 			NhaCungCap ncc = new NhaCungCap();
 			ncc.IDNhaCungCap = Guid.NewGuid();
@@ -132,6 +142,11 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		[Fact]
 		public void RepeaterAndLabelShowThePageAndPagingKeepsTheTotal()
+		{
+			WebDomain.Invoke(typeof(WebControlsTests), "RepeaterAndLabelShowThePageAndPagingKeepsTheTotalInDomain");
+		}
+
+		public void RepeaterAndLabelShowThePageAndPagingKeepsTheTotalInDomain()
 		{
 			string tag = "wr" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			DonViTinh a = Unit(tag + "a"), b = Unit(tag + "b"), c = Unit(tag + "c");
