@@ -79,11 +79,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				document.Load(stream);
 				foreach (XmlElement element in document.DocumentElement.SelectNodes("procedure"))
 				{
-					string text = element.InnerText.Trim();
-					// A plain SELECT sends its row count as the second result set, read as the callers' total.
-					if (text.StartsWith("SELECT", StringComparison.OrdinalIgnoreCase) && text.IndexOf("FOUND_ROWS", StringComparison.OrdinalIgnoreCase) < 0)
-						text = text.TrimEnd(';') + ";\nSELECT FOUND_ROWS() AS TotalRowCount;";
-					result[element.GetAttribute("name")] = text;
+					result[element.GetAttribute("name")] = element.InnerText.Trim();
 				}
 			}
 			return result;
