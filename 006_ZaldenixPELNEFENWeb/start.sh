@@ -3,6 +3,8 @@
 # and loads the schema (.ci/db.sh), then serves this folder with fastcgi-mono-server4 behind
 # nginx on http://127.0.0.1:${PELNEFEN_WEB_PORT:-8080}/. Re-runnable: an earlier instance
 # started by this script is stopped first (pids kept under $RUN).
+# PELNEFEN_PROVIDER=<name> (e.g. WsNetTiersProvider, which needs stubs/G24DATAServices/start.sh)
+# serves a copy of the site in $RUN/site whose web.config names that provider as the default.
 set -e
 SITE="$(cd "$(dirname "$0")" && pwd)"
 ROOT="$(cd "$SITE/.." && pwd)"
@@ -36,6 +38,14 @@ fi
 
 # 3. MariaDB: start, create database and user, load the schema
 bash "$ROOT/.ci/db.sh"
+
+# 3b. another default provider: serve a copy of the site with its web.config changed
+if [ -n "${PELNEFEN_PROVIDER:-}" ]; then
+	rm -rf "$RUN/site" && mkdir -p "$RUN/site"
+	cp -r "$SITE/Global.asax" "$SITE/Default.aspx" "$SITE/bin" "$RUN/site/"
+	sed "s/defaultProvider=\"SqlNetTiersProvider\"/defaultProvider=\"$PELNEFEN_PROVIDER\"/" "$SITE/web.config" > "$RUN/site/web.config"
+	SITE="$RUN/site"
+fi
 
 # 4. fastcgi-mono-server4 serving this folder
 nohup fastcgi-mono-server4 /applications=/:"$SITE" \

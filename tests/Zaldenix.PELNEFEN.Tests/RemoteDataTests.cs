@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Net;
 using Xunit;
 using Zaldenix.PELNEFEN.Data;
 using Zaldenix.PELNEFEN.Data.Bases;
@@ -33,9 +34,30 @@ namespace Zaldenix.PELNEFEN.Tests
 			get { return DataRepository.Providers["WsNetTiersProvider"]; }
 		}
 
-		public void Dispose()
+		public virtual void Dispose()
 		{
 			WebSiteFixture.Run(Script, "PELNEFEN_STOP=1");
+		}
+	}
+
+	/// <summary>
+	/// The stand-in service, and the web application served on 127.0.0.1:8082 with
+	/// WsNetTiersProvider as its default provider (start.sh with PELNEFEN_PROVIDER).
+	/// </summary>
+	public class WsWebSiteFixture : WebServiceFixture
+	{
+		private const string Site = "PELNEFEN_WEB_PORT=8082 PELNEFEN_FCGI_PORT=9002 PELNEFEN_WEB_RUN=/tmp/pelnefen-web-ws ";
+		public const string BaseUrl = "http://127.0.0.1:8082/";
+
+		public WsWebSiteFixture()
+		{
+			WebSiteFixture.Run("006_ZaldenixPELNEFENWeb/start.sh", Site + "PELNEFEN_PROVIDER=WsNetTiersProvider PELNEFEN_SKIP_BUILD=1");
+		}
+
+		public override void Dispose()
+		{
+			WebSiteFixture.Run("006_ZaldenixPELNEFENWeb/start.sh", Site + "PELNEFEN_STOP=1");
+			base.Dispose();
 		}
 	}
 
@@ -43,7 +65,7 @@ namespace Zaldenix.PELNEFEN.Tests
 	/// Job 12: remote data through WsNetTiersProvider and the web service stand-in; every row
 	/// written through the service is checked in MariaDB with the SqlNetTiersProvider.
 	/// </summary>
-	public class RemoteDataTests : IClassFixture<WebServiceFixture>
+	public class RemoteDataTests : IClassFixture<WsWebSiteFixture>
 	{
 		private static NgheNghiep New(string ten)
 		{
@@ -148,6 +170,33 @@ namespace Zaldenix.PELNEFEN.Tests
 			finally
 			{
 				sql.Delete(item.IDNgheNghiep);
+			}
+		}
+
+		[Fact]
+		public void WebApplicationOnTheServiceListsRecordsWrittenThroughIt()
+		{
+			DonViTinh unit = new DonViTinh();
+			unit.KyHieu = "ws" + Guid.NewGuid().ToString("N").Substring(0, 8);
+			unit.MoTa = "job 12 site";
+			unit.ThoiDiemChinhSua = unit.ThoiDiemCapNhat = DateTime.Now;
+			string row = "<li>" + unit.KyHieu + ": job 12 site</li>";
+			DonViTinhProviderBase ws = WebServiceFixture.Ws.DonViTinhProvider;
+			try
+			{
+				Assert.True(ws.Insert(unit));
+				Assert.Equal(unit.KyHieu, DataRepository.Provider.DonViTinhProvider.GetByIDDonViTinh(unit.IDDonViTinh).KyHieu);
+				using (WebClient client = new WebClient())
+				{
+					Assert.Contains(row, client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
+					Assert.True(ws.Delete(unit.IDDonViTinh));
+					Assert.Null(DataRepository.Provider.DonViTinhProvider.GetByIDDonViTinh(unit.IDDonViTinh));
+					Assert.DoesNotContain(row, client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
+				}
+			}
+			finally
+			{
+				DataRepository.Provider.DonViTinhProvider.Delete(unit.IDDonViTinh);
 			}
 		}
 	}
