@@ -536,22 +536,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(BangGiaSanPhamColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(BangGiaSanPhamColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -643,17 +627,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -794,35 +767,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public BangGiaSanPhamEntityData Clone()
 			{
 				return (BangGiaSanPhamEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(BangGiaSanPhamColumn column)
-			{
-				switch (column)
-				{
-					case BangGiaSanPhamColumn.IDSanPham: return this.IDSanPham;
-					case BangGiaSanPhamColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case BangGiaSanPhamColumn.IDDiaBan: return this.IDDiaBan;
-					case BangGiaSanPhamColumn.KichHoat: return this.KichHoat;
-					case BangGiaSanPhamColumn.ChungThuc: return this.ChungThuc;
-					case BangGiaSanPhamColumn.TrangThai: return this.TrangThai;
-					case BangGiaSanPhamColumn.ChoNhapGia: return this.ChoNhapGia;
-					case BangGiaSanPhamColumn.DonGia: return this.DonGia;
-					case BangGiaSanPhamColumn.VAT: return this.VAT;
-					case BangGiaSanPhamColumn.IDNgoaiTe: return this.IDNgoaiTe;
-					case BangGiaSanPhamColumn.SoLuongTrongKho: return this.SoLuongTrongKho;
-					case BangGiaSanPhamColumn.TieuChuanKyThuat: return this.TieuChuanKyThuat;
-					case BangGiaSanPhamColumn.Thongtinthem: return this.Thongtinthem;
-					case BangGiaSanPhamColumn.ThoiDiemDangBaoGia: return this.ThoiDiemDangBaoGia;
-					case BangGiaSanPhamColumn.ThoiDiemHetHieuLuc: return this.ThoiDiemHetHieuLuc;
-					case BangGiaSanPhamColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case BangGiaSanPhamColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					case BangGiaSanPhamColumn.KeyBangGia: return this.KeyBangGia;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -413,22 +413,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(CauHinhHeThongColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(CauHinhHeThongColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -516,17 +500,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -633,21 +606,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public CauHinhHeThongEntityData Clone()
 			{
 				return (CauHinhHeThongEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(CauHinhHeThongColumn column)
-			{
-				switch (column)
-				{
-					case CauHinhHeThongColumn.IDCauHinhHeThong: return this.IDCauHinhHeThong;
-					case CauHinhHeThongColumn.Ten: return this.Ten;
-					case CauHinhHeThongColumn.GiaTri: return this.GiaTri;
-					case CauHinhHeThongColumn.MoTa: return this.MoTa;
-					default: return null;
-				}
 			}
 
 			/// <summary>

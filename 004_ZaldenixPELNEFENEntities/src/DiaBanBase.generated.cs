@@ -646,22 +646,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(DiaBanColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(DiaBanColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -759,17 +743,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -886,26 +859,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public DiaBanEntityData Clone()
 			{
 				return (DiaBanEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(DiaBanColumn column)
-			{
-				switch (column)
-				{
-					case DiaBanColumn.IDDiaBan: return this.IDDiaBan;
-					case DiaBanColumn.IDDiaBanCha: return this.IDDiaBanCha;
-					case DiaBanColumn.MaDiaBan: return this.MaDiaBan;
-					case DiaBanColumn.Ten: return this.Ten;
-					case DiaBanColumn.Mota: return this.Mota;
-					case DiaBanColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case DiaBanColumn.MaVung: return this.MaVung;
-					case DiaBanColumn.MacDinh: return this.MacDinh;
-					case DiaBanColumn.TrangThai: return this.TrangThai;
-					default: return null;
-				}
 			}
 
 			/// <summary>

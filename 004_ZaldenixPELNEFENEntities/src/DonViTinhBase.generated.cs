@@ -466,22 +466,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(DonViTinhColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(DonViTinhColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -569,17 +553,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -692,24 +665,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public DonViTinhEntityData Clone()
 			{
 				return (DonViTinhEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(DonViTinhColumn column)
-			{
-				switch (column)
-				{
-					case DonViTinhColumn.IDDonViTinh: return this.IDDonViTinh;
-					case DonViTinhColumn.KyHieu: return this.KyHieu;
-					case DonViTinhColumn.MoTa: return this.MoTa;
-					case DonViTinhColumn.MacDinh: return this.MacDinh;
-					case DonViTinhColumn.TrangThai: return this.TrangThai;
-					case DonViTinhColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case DonViTinhColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -479,22 +479,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(LienHeColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(LienHeColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -582,17 +566,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -705,24 +678,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public LienHeEntityData Clone()
 			{
 				return (LienHeEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(LienHeColumn column)
-			{
-				switch (column)
-				{
-					case LienHeColumn.IDLienHe: return this.IDLienHe;
-					case LienHeColumn.HoTen: return this.HoTen;
-					case LienHeColumn.Email: return this.Email;
-					case LienHeColumn.DiaChi: return this.DiaChi;
-					case LienHeColumn.TieuDe: return this.TieuDe;
-					case LienHeColumn.NoiDung: return this.NoiDung;
-					case LienHeColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

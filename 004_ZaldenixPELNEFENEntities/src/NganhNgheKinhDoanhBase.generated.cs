@@ -447,22 +447,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NganhNgheKinhDoanhColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NganhNgheKinhDoanhColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -552,17 +536,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -669,21 +642,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NganhNgheKinhDoanhEntityData Clone()
 			{
 				return (NganhNgheKinhDoanhEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NganhNgheKinhDoanhColumn column)
-			{
-				switch (column)
-				{
-					case NganhNgheKinhDoanhColumn.IDNganhNgheKinhDoanh: return this.IDNganhNgheKinhDoanh;
-					case NganhNgheKinhDoanhColumn.Ten: return this.Ten;
-					case NganhNgheKinhDoanhColumn.Mota: return this.Mota;
-					case NganhNgheKinhDoanhColumn.TrangThai: return this.TrangThai;
-					default: return null;
-				}
 			}
 
 			/// <summary>

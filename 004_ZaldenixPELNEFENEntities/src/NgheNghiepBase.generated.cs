@@ -465,22 +465,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NgheNghiepColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NgheNghiepColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -570,17 +554,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -689,22 +662,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NgheNghiepEntityData Clone()
 			{
 				return (NgheNghiepEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NgheNghiepColumn column)
-			{
-				switch (column)
-				{
-					case NgheNghiepColumn.IDNgheNghiep: return this.IDNgheNghiep;
-					case NgheNghiepColumn.Ten: return this.Ten;
-					case NgheNghiepColumn.Mota: return this.Mota;
-					case NgheNghiepColumn.MacDinh: return this.MacDinh;
-					case NgheNghiepColumn.TrangThai: return this.TrangThai;
-					default: return null;
-				}
 			}
 
 			/// <summary>

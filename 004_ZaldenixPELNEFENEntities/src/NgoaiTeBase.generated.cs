@@ -328,22 +328,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NgoaiTeColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NgoaiTeColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -432,17 +416,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -559,26 +532,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NgoaiTeEntityData Clone()
 			{
 				return (NgoaiTeEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NgoaiTeColumn column)
-			{
-				switch (column)
-				{
-					case NgoaiTeColumn.IDNgoaiTe: return this.IDNgoaiTe;
-					case NgoaiTeColumn.KyHieu: return this.KyHieu;
-					case NgoaiTeColumn.Ten: return this.Ten;
-					case NgoaiTeColumn.TyGia: return this.TyGia;
-					case NgoaiTeColumn.MacDinh: return this.MacDinh;
-					case NgoaiTeColumn.TrangThai: return this.TrangThai;
-					case NgoaiTeColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case NgoaiTeColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case NgoaiTeColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

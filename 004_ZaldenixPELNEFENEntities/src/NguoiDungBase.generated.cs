@@ -741,22 +741,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NguoiDungColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NguoiDungColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -853,17 +837,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -1012,42 +985,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NguoiDungEntityData Clone()
 			{
 				return (NguoiDungEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NguoiDungColumn column)
-			{
-				switch (column)
-				{
-					case NguoiDungColumn.IDNguoiDung: return this.IDNguoiDung;
-					case NguoiDungColumn.TenSuDung: return this.TenSuDung;
-					case NguoiDungColumn.MatKhau: return this.MatKhau;
-					case NguoiDungColumn.ChungThuc: return this.ChungThuc;
-					case NguoiDungColumn.MaKichHoat: return this.MaKichHoat;
-					case NguoiDungColumn.KichHoat: return this.KichHoat;
-					case NguoiDungColumn.CamHoatDong: return this.CamHoatDong;
-					case NguoiDungColumn.Xoa: return this.Xoa;
-					case NguoiDungColumn.Ten: return this.Ten;
-					case NguoiDungColumn.Ho: return this.Ho;
-					case NguoiDungColumn.Email: return this.Email;
-					case NguoiDungColumn.NgaySinh: return this.NgaySinh;
-					case NguoiDungColumn.DiaChi: return this.DiaChi;
-					case NguoiDungColumn.MoTa: return this.MoTa;
-					case NguoiDungColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case NguoiDungColumn.DienThoai: return this.DienThoai;
-					case NguoiDungColumn.Mobile: return this.Mobile;
-					case NguoiDungColumn.MSN: return this.MSN;
-					case NguoiDungColumn.Yahoo: return this.Yahoo;
-					case NguoiDungColumn.Skype: return this.Skype;
-					case NguoiDungColumn.IP: return this.IP;
-					case NguoiDungColumn.ThoiDiemTruyCap: return this.ThoiDiemTruyCap;
-					case NguoiDungColumn.ThoiDiemThoat: return this.ThoiDiemThoat;
-					case NguoiDungColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					case NguoiDungColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -942,22 +942,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -1060,17 +1044,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -1211,38 +1184,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapEntityData Clone()
 			{
 				return (NhaCungCapEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapColumn.NhaCungCap: return this.NhaCungCap;
-					case NhaCungCapColumn.Ten: return this.Ten;
-					case NhaCungCapColumn.MoTa: return this.MoTa;
-					case NhaCungCapColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case NhaCungCapColumn.KhauHieu: return this.KhauHieu;
-					case NhaCungCapColumn.ChungThuc: return this.ChungThuc;
-					case NhaCungCapColumn.MaKichHoat: return this.MaKichHoat;
-					case NhaCungCapColumn.KichHoat: return this.KichHoat;
-					case NhaCungCapColumn.CamHoatDong: return this.CamHoatDong;
-					case NhaCungCapColumn.Xoa: return this.Xoa;
-					case NhaCungCapColumn.DiaChi: return this.DiaChi;
-					case NhaCungCapColumn.DienThoai: return this.DienThoai;
-					case NhaCungCapColumn.Fax: return this.Fax;
-					case NhaCungCapColumn.Website: return this.Website;
-					case NhaCungCapColumn.Email: return this.Email;
-					case NhaCungCapColumn.Vitri: return this.Vitri;
-					case NhaCungCapColumn.ThoiDiemTruyCap: return this.ThoiDiemTruyCap;
-					case NhaCungCapColumn.ThoiDiemThoat: return this.ThoiDiemThoat;
-					case NhaCungCapColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					case NhaCungCapColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					default: return null;
-				}
 			}
 
 			/// <summary>

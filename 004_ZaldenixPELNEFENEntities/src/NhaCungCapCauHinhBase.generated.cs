@@ -291,22 +291,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapCauHinhColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapCauHinhColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -395,17 +379,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -518,24 +491,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapCauHinhEntityData Clone()
 			{
 				return (NhaCungCapCauHinhEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapCauHinhColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapCauHinhColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapCauHinhColumn.GiaoDien: return this.GiaoDien;
-					case NhaCungCapCauHinhColumn.NgonNgu: return this.NgonNgu;
-					case NhaCungCapCauHinhColumn.Title: return this.Title;
-					case NhaCungCapCauHinhColumn.Banner: return this.Banner;
-					case NhaCungCapCauHinhColumn.Logo: return this.Logo;
-					case NhaCungCapCauHinhColumn.Footer: return this.Footer;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -470,22 +470,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapDiaBanColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapDiaBanColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -575,17 +559,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -695,21 +668,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapDiaBanEntityData Clone()
 			{
 				return (NhaCungCapDiaBanEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapDiaBanColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapDiaBanColumn.IDDiaBan: return this.IDDiaBan;
-					case NhaCungCapDiaBanColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapDiaBanColumn.ViTri: return this.ViTri;
-					case NhaCungCapDiaBanColumn.TrangThai: return this.TrangThai;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -508,22 +508,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapLienHeColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapLienHeColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -612,17 +596,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -737,25 +710,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapLienHeEntityData Clone()
 			{
 				return (NhaCungCapLienHeEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapLienHeColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapLienHeColumn.IDNhaCungCapLienHe: return this.IDNhaCungCapLienHe;
-					case NhaCungCapLienHeColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapLienHeColumn.HoTen: return this.HoTen;
-					case NhaCungCapLienHeColumn.Email: return this.Email;
-					case NhaCungCapLienHeColumn.DiaChi: return this.DiaChi;
-					case NhaCungCapLienHeColumn.TieuDe: return this.TieuDe;
-					case NhaCungCapLienHeColumn.NoiDung: return this.NoiDung;
-					case NhaCungCapLienHeColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

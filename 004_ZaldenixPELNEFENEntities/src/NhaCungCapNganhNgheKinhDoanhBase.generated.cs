@@ -434,22 +434,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapNganhNgheKinhDoanhColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapNganhNgheKinhDoanhColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -539,17 +523,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -655,19 +628,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapNganhNgheKinhDoanhEntityData Clone()
 			{
 				return (NhaCungCapNganhNgheKinhDoanhEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapNganhNgheKinhDoanhColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapNganhNgheKinhDoanhColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapNganhNgheKinhDoanhColumn.IDNganhNgheKinhDoanh: return this.IDNganhNgheKinhDoanh;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -349,22 +349,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaCungCapSanPhamDanhMucColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaCungCapSanPhamDanhMucColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -455,17 +439,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -586,25 +559,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaCungCapSanPhamDanhMucEntityData Clone()
 			{
 				return (NhaCungCapSanPhamDanhMucEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaCungCapSanPhamDanhMucColumn column)
-			{
-				switch (column)
-				{
-					case NhaCungCapSanPhamDanhMucColumn.IDDiaBan: return this.IDDiaBan;
-					case NhaCungCapSanPhamDanhMucColumn.IDNhaCungCap: return this.IDNhaCungCap;
-					case NhaCungCapSanPhamDanhMucColumn.IDSanPhamDanhMuc: return this.IDSanPhamDanhMuc;
-					case NhaCungCapSanPhamDanhMucColumn.ViTri: return this.ViTri;
-					case NhaCungCapSanPhamDanhMucColumn.TrangThai: return this.TrangThai;
-					case NhaCungCapSanPhamDanhMucColumn.HienThi: return this.HienThi;
-					case NhaCungCapSanPhamDanhMucColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case NhaCungCapSanPhamDanhMucColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -493,22 +493,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(NhaSanXuatColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(NhaSanXuatColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -596,17 +580,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -721,25 +694,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public NhaSanXuatEntityData Clone()
 			{
 				return (NhaSanXuatEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(NhaSanXuatColumn column)
-			{
-				switch (column)
-				{
-					case NhaSanXuatColumn.IDNhaSanXuat: return this.IDNhaSanXuat;
-					case NhaSanXuatColumn.Ten: return this.Ten;
-					case NhaSanXuatColumn.TenVietTat: return this.TenVietTat;
-					case NhaSanXuatColumn.MoTa: return this.MoTa;
-					case NhaSanXuatColumn.TrangThai: return this.TrangThai;
-					case NhaSanXuatColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case NhaSanXuatColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case NhaSanXuatColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -555,22 +555,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(QuanLyFileColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(QuanLyFileColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -659,17 +643,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -790,28 +763,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public QuanLyFileEntityData Clone()
 			{
 				return (QuanLyFileEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(QuanLyFileColumn column)
-			{
-				switch (column)
-				{
-					case QuanLyFileColumn.IDQuanLyFile: return this.IDQuanLyFile;
-					case QuanLyFileColumn.IDNguoiDung: return this.IDNguoiDung;
-					case QuanLyFileColumn.ThuMucLuuTru: return this.ThuMucLuuTru;
-					case QuanLyFileColumn.TenFileGoc: return this.TenFileGoc;
-					case QuanLyFileColumn.TenFileTrenServer: return this.TenFileTrenServer;
-					case QuanLyFileColumn.DungLuong: return this.DungLuong;
-					case QuanLyFileColumn.KieuFile: return this.KieuFile;
-					case QuanLyFileColumn.TrangThai: return this.TrangThai;
-					case QuanLyFileColumn.Khoa: return this.Khoa;
-					case QuanLyFileColumn.SoLanDownLoad: return this.SoLanDownLoad;
-					case QuanLyFileColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

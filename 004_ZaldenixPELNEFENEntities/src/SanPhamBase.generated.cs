@@ -462,22 +462,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(SanPhamColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(SanPhamColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -571,17 +555,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -706,30 +679,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public SanPhamEntityData Clone()
 			{
 				return (SanPhamEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(SanPhamColumn column)
-			{
-				switch (column)
-				{
-					case SanPhamColumn.IDSanPham: return this.IDSanPham;
-					case SanPhamColumn.IDSanPhamDanhMuc: return this.IDSanPhamDanhMuc;
-					case SanPhamColumn.NhaCungCap: return this.NhaCungCap;
-					case SanPhamColumn.Ten: return this.Ten;
-					case SanPhamColumn.MoTa: return this.MoTa;
-					case SanPhamColumn.NhaSanXuat: return this.NhaSanXuat;
-					case SanPhamColumn.DonViTinh: return this.DonViTinh;
-					case SanPhamColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case SanPhamColumn.TrangThai: return this.TrangThai;
-					case SanPhamColumn.ViTri: return this.ViTri;
-					case SanPhamColumn.SoLanXem: return this.SoLanXem;
-					case SanPhamColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case SanPhamColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

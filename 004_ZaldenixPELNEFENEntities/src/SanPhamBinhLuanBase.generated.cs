@@ -482,22 +482,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(SanPhamBinhLuanColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(SanPhamBinhLuanColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -586,17 +570,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -709,24 +682,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public SanPhamBinhLuanEntityData Clone()
 			{
 				return (SanPhamBinhLuanEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(SanPhamBinhLuanColumn column)
-			{
-				switch (column)
-				{
-					case SanPhamBinhLuanColumn.IDSanPhamBinhLuan: return this.IDSanPhamBinhLuan;
-					case SanPhamBinhLuanColumn.IDSanPham: return this.IDSanPham;
-					case SanPhamBinhLuanColumn.TenSuDung: return this.TenSuDung;
-					case SanPhamBinhLuanColumn.TenNguoiDung: return this.TenNguoiDung;
-					case SanPhamBinhLuanColumn.Email: return this.Email;
-					case SanPhamBinhLuanColumn.NoiDung: return this.NoiDung;
-					case SanPhamBinhLuanColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

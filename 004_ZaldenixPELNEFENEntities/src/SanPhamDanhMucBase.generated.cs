@@ -577,22 +577,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(SanPhamDanhMucColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(SanPhamDanhMucColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -684,17 +668,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -813,27 +786,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public SanPhamDanhMucEntityData Clone()
 			{
 				return (SanPhamDanhMucEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(SanPhamDanhMucColumn column)
-			{
-				switch (column)
-				{
-					case SanPhamDanhMucColumn.IDSanPhamDanhMuc: return this.IDSanPhamDanhMuc;
-					case SanPhamDanhMucColumn.IDSanPhamDanhMucCha: return this.IDSanPhamDanhMucCha;
-					case SanPhamDanhMucColumn.Ten: return this.Ten;
-					case SanPhamDanhMucColumn.Mota: return this.Mota;
-					case SanPhamDanhMucColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case SanPhamDanhMucColumn.TrangThai: return this.TrangThai;
-					case SanPhamDanhMucColumn.ViTri: return this.ViTri;
-					case SanPhamDanhMucColumn.SoLanXem: return this.SoLanXem;
-					case SanPhamDanhMucColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case SanPhamDanhMucColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

@@ -493,22 +493,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(TinTucColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(TinTucColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -604,17 +588,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -739,30 +712,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public TinTucEntityData Clone()
 			{
 				return (TinTucEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(TinTucColumn column)
-			{
-				switch (column)
-				{
-					case TinTucColumn.IDTinTuc: return this.IDTinTuc;
-					case TinTucColumn.IDTinTucDanhMuc: return this.IDTinTucDanhMuc;
-					case TinTucColumn.TieuDe: return this.TieuDe;
-					case TinTucColumn.MoTa: return this.MoTa;
-					case TinTucColumn.NoiDung: return this.NoiDung;
-					case TinTucColumn.HinhMinhHoa: return this.HinhMinhHoa;
-					case TinTucColumn.MoTaHinh: return this.MoTaHinh;
-					case TinTucColumn.SolanXem: return this.SolanXem;
-					case TinTucColumn.NguonTin: return this.NguonTin;
-					case TinTucColumn.NhaCungCap: return this.NhaCungCap;
-					case TinTucColumn.TrangThai: return this.TrangThai;
-					case TinTucColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case TinTucColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

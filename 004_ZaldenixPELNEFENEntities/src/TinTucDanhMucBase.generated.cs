@@ -573,22 +573,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(TinTucDanhMucColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(TinTucDanhMucColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -681,17 +665,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -808,26 +781,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public TinTucDanhMucEntityData Clone()
 			{
 				return (TinTucDanhMucEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(TinTucDanhMucColumn column)
-			{
-				switch (column)
-				{
-					case TinTucDanhMucColumn.IDTinTucDanhMuc: return this.IDTinTucDanhMuc;
-					case TinTucDanhMucColumn.IDTinTucDanhMucCha: return this.IDTinTucDanhMucCha;
-					case TinTucDanhMucColumn.Ten: return this.Ten;
-					case TinTucDanhMucColumn.SoLienKet: return this.SoLienKet;
-					case TinTucDanhMucColumn.ViTri: return this.ViTri;
-					case TinTucDanhMucColumn.NhaCungCap: return this.NhaCungCap;
-					case TinTucDanhMucColumn.TrangThai: return this.TrangThai;
-					case TinTucDanhMucColumn.ThoiDiemChinhSua: return this.ThoiDiemChinhSua;
-					case TinTucDanhMucColumn.ThoiDiemCapNhat: return this.ThoiDiemCapNhat;
-					default: return null;
-				}
 			}
 
 			/// <summary>

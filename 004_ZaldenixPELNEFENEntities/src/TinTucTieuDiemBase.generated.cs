@@ -383,22 +383,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(TinTucTieuDiemColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(TinTucTieuDiemColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -488,17 +472,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -604,19 +577,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public TinTucTieuDiemEntityData Clone()
 			{
 				return (TinTucTieuDiemEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(TinTucTieuDiemColumn column)
-			{
-				switch (column)
-				{
-					case TinTucTieuDiemColumn.IDTinTucDanhMuc: return this.IDTinTucDanhMuc;
-					case TinTucTieuDiemColumn.IDTinTuc: return this.IDTinTuc;
-					default: return null;
-				}
 			}
 
 			/// <summary>

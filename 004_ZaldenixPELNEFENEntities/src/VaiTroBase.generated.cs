@@ -495,22 +495,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			base.CancelChanges();
 			OnPropertyChanged(string.Empty);
 		}
-
-		/// <summary>
-		/// True when the column's value differs from the value last accepted (always true before).
-		/// </summary>
-		public virtual bool IsPropertyChanged(VaiTroColumn column)
-		{
-			return this._originalData == null || !object.Equals(this.entityData.Get(column), this._originalData.Get(column));
-		}
-
-		/// <summary>
-		/// The column's value as last accepted, or null before the first AcceptChanges.
-		/// </summary>
-		public virtual object GetOriginalValue(VaiTroColumn column)
-		{
-			return (this._originalData == null) ? null : this._originalData.Get(column);
-		}
 		#endregion
 
 		#region IEditableObject
@@ -600,17 +584,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			return copy;
 		}
 
-		/// <summary>
-		/// Returns a copy of x made by its ICloneable.Clone, or null for null.
-		/// </summary>
-		public static object MakeCopyOf(object x)
-		{
-			if (x == null)
-				return null;
-			if (x is ICloneable)
-				return ((ICloneable)x).Clone();
-			throw new NotSupportedException("Object Does Not Implement the ICloneable Interface.");
-		}
 		#endregion
 
 		#region Equality and Comparison
@@ -723,24 +696,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			public VaiTroEntityData Clone()
 			{
 				return (VaiTroEntityData)this.MemberwiseClone();
-			}
-
-			/// <summary>
-			/// The value of a column.
-			/// </summary>
-			public object Get(VaiTroColumn column)
-			{
-				switch (column)
-				{
-					case VaiTroColumn.IDVaiTro: return this.IDVaiTro;
-					case VaiTroColumn.TenVaiTro: return this.TenVaiTro;
-					case VaiTroColumn.MoTa: return this.MoTa;
-					case VaiTroColumn.Xem: return this.Xem;
-					case VaiTroColumn.Sua: return this.Sua;
-					case VaiTroColumn.Xoa: return this.Xoa;
-					case VaiTroColumn.Taomoi: return this.Taomoi;
-					default: return null;
-				}
 			}
 
 			/// <summary>
