@@ -323,12 +323,13 @@ namespace Zaldenix.PELNEFEN.Tests
 			string tag = Tag();
 			try
 			{
+				// Through the service, as the web layer calls it, then through the repository.
+				NhaCungCapService service = new NhaCungCapService();
 				NhaCungCap parent = Supplier(tag, "A", "B");
-				Assert.True(DataRepository.NhaCungCapProvider.DeepSave(parent, DeepSaveType.IncludeChildren, typeof(TList<NhaCungCapLienHe>)));
+				Assert.True(service.DeepSave(parent, DeepSaveType.IncludeChildren, typeof(TList<NhaCungCapLienHe>)));
 				Assert.All(DataRepository.NhaCungCapLienHeProvider.GetByIDNhaCungCap(parent.IDNhaCungCap), c => Assert.Equal(parent.IDNhaCungCap, c.IDNhaCungCap));
 
-				NhaCungCap loaded = DataRepository.NhaCungCapProvider.GetByIDNhaCungCap(parent.IDNhaCungCap);
-				DataRepository.NhaCungCapProvider.DeepLoad(loaded, false, DeepLoadType.IncludeChildren, typeof(TList<NhaCungCapLienHe>));
+				NhaCungCap loaded = service.DeepLoadByIDNhaCungCap(parent.IDNhaCungCap, false, DeepLoadType.IncludeChildren, typeof(TList<NhaCungCapLienHe>));
 				Assert.Equal(2, loaded.NhaCungCapLienHeCollection.Count);
 
 				loaded.NhaCungCapLienHeCollection.Remove(loaded.NhaCungCapLienHeCollection.Find(NhaCungCapLienHeColumn.HoTen, tag + "A"));

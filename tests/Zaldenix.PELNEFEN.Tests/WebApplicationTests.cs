@@ -88,6 +88,9 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 			using (HttpWebResponse refused = WebSiteFixture.Get("a%5Cb/Default.aspx", cookies))
 				Assert.Equal(HttpStatusCode.NotFound, refused.StatusCode);
+			// A missing page is an error that Application_Error reports on; the request still ends in a 404.
+			using (HttpWebResponse missing = WebSiteFixture.Get("missing.aspx", cookies))
+				Assert.Equal(HttpStatusCode.NotFound, missing.StatusCode);
 		}
 
 		[Fact]
