@@ -8,12 +8,12 @@ namespace Zaldenix.PELNEFEN.Web.Data
 
 	/// <summary>
 	/// The filter builder of the web data sources: a
-	/// <see cref="Zaldenix.PELNEFEN.Data.SqlFilter{EntityColumn}"/> under the web namespace, whose
-	/// text serves as a data source's <c>WhereClause</c>.
+	/// <see cref="Zaldenix.PELNEFEN.Data.SqlFilterBuilder{EntityColumn}"/> whose text serves as a data
+	/// source's <c>WhereClause</c>.
 	/// </summary>
 	/// <typeparam name="EntityColumn">The entity's <c>&lt;Entity&gt;Column</c> enum.</typeparam>
 	[CLSCompliant(true)]
-	public class SqlFilter<EntityColumn> : Zaldenix.PELNEFEN.Data.SqlFilter<EntityColumn>
+	public class SqlFilter<EntityColumn> : Zaldenix.PELNEFEN.Data.SqlFilterBuilder<EntityColumn>
 	{
 		#region Constructors
 
@@ -50,11 +50,11 @@ namespace Zaldenix.PELNEFEN.Web.Data
 
 	/// <summary>
 	/// The expression builder of the web data sources (Exp1 AND (Exp2 OR Exp3) ...): a
-	/// <see cref="Zaldenix.PELNEFEN.Data.SqlExpressionBuilder{EntityColumn}"/> under the web namespace.
+	/// <see cref="Zaldenix.PELNEFEN.Data.SqlFilterBuilder{EntityColumn}"/>.
 	/// </summary>
 	/// <typeparam name="EntityColumn">The entity's <c>&lt;Entity&gt;Column</c> enum.</typeparam>
 	[CLSCompliant(true)]
-	public class SqlExpressionBuilder<EntityColumn> : Zaldenix.PELNEFEN.Data.SqlExpressionBuilder<EntityColumn>
+	public class SqlExpressionBuilder<EntityColumn> : Zaldenix.PELNEFEN.Data.SqlFilterBuilder<EntityColumn>
 	{
 		#region Constructors
 
