@@ -29,9 +29,7 @@ namespace Zaldenix.PELNEFEN.Data
 	/// &lt;/netTiersService&gt;
 	/// </code>
 	/// Each <c>add</c> element names a provider type; it is created and given the element's
-	/// other attributes through <see cref="ProviderBase.Initialize"/>. A provider can also be set
-	/// from code with <see cref="LoadProvider(NetTiersProvider, bool)"/>, before or instead of the
-	/// configuration.
+	/// other attributes through <see cref="ProviderBase.Initialize"/>.
 	/// </remarks>
 	public static class DataRepository
 	{
@@ -49,7 +47,6 @@ namespace Zaldenix.PELNEFEN.Data
 		private static readonly object syncRoot = new object();
 		private static NetTiersProviderCollection providers = null;
 		private static NetTiersProvider provider = null;
-		private static bool configurationLoaded = false;
 
 		#endregion Private Fields
 
@@ -69,7 +66,7 @@ namespace Zaldenix.PELNEFEN.Data
 		}
 
 		/// <summary>
-		/// Gets every provider, the configured ones and those loaded from code.
+		/// Gets every configured provider.
 		/// </summary>
 		public static NetTiersProviderCollection Providers
 		{
@@ -89,72 +86,26 @@ namespace Zaldenix.PELNEFEN.Data
 		}
 
 		/// <summary>
-		/// Adds a provider created in code and makes it the default one.
-		/// </summary>
-		/// <param name="provider">An initialized provider.</param>
-		public static void LoadProvider(NetTiersProvider provider)
-		{
-			LoadProvider(provider, true);
-		}
-
-		/// <summary>
-		/// Adds a provider created in code (replacing one of the same name) and, when asked, makes it
-		/// the default one. A default set this way is kept: the configuration is then not read.
-		/// </summary>
-		/// <param name="provider">An initialized provider.</param>
-		/// <param name="setAsDefault"><c>true</c> to make it the default provider.</param>
-		public static void LoadProvider(NetTiersProvider provider, bool setAsDefault)
-		{
-			if (provider == null) throw new ArgumentNullException("provider");
-
-			lock (syncRoot)
-			{
-				NetTiersProviderCollection collection = new NetTiersProviderCollection();
-				if (providers != null)
-				{
-					foreach (ProviderBase existing in providers)
-					{
-						if (existing.Name != provider.Name) collection.Add((NetTiersProvider)existing);
-					}
-				}
-				collection.Add(provider);
-				collection.SetReadOnly();
-				providers = collection;
-
-				if (setAsDefault || DataRepository.provider == null)
-				{
-					DataRepository.provider = provider;
-					// A provider set from code stands in for the configuration.
-					configurationLoaded = true;
-				}
-			}
-		}
-
-		/// <summary>
 		/// Reads the <c>netTiersService</c> section and creates its providers, once.
 		/// </summary>
 		private static void LoadProviders()
 		{
-			if (configurationLoaded && provider != null) return;
+			if (provider != null) return;
 
 			lock (syncRoot)
 			{
-				if (configurationLoaded && provider != null) return;
+				if (provider != null) return;
 
 				NetTiersServiceSection section = ConfigurationManager.GetSection(SectionName) as NetTiersServiceSection;
 				if (section == null)
 				{
-					throw new ProviderException("The configuration section '" + SectionName + "' (" + typeof(NetTiersServiceSection).FullName + ") is missing from the application's configuration, and no provider was loaded from code.");
+					throw new ProviderException("The configuration section '" + SectionName + "' (" + typeof(NetTiersServiceSection).FullName + ") is missing from the application's configuration.");
 				}
 
 				NetTiersProviderCollection collection = new NetTiersProviderCollection();
-				if (providers != null)
-				{
-					foreach (ProviderBase existing in providers) collection.Add((NetTiersProvider)existing);
-				}
 				foreach (ProviderSettings settings in section.Providers)
 				{
-					if (collection[settings.Name] == null) collection.Add(CreateProvider(settings));
+					collection.Add(CreateProvider(settings));
 				}
 				collection.SetReadOnly();
 
@@ -166,7 +117,6 @@ namespace Zaldenix.PELNEFEN.Data
 
 				providers = collection;
 				provider = defaultProvider;
-				configurationLoaded = true;
 			}
 		}
 

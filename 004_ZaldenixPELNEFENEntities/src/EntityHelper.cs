@@ -31,22 +31,6 @@ namespace Zaldenix.PELNEFEN.Entities
 		}
 
 		/// <summary>
-		///		Gets the attributes of type <typeparamref name="T"/> declared on an enum member.
-		/// </summary>
-		/// <typeparam name="T">The attribute type.</typeparam>
-		/// <param name="value">The enum member.</param>
-		/// <returns>The attributes, maybe none.</returns>
-		public static T[] GetAttributes<T>(Enum value) where T : Attribute
-		{
-			if (value == null)
-				return new T[0];
-			FieldInfo field = value.GetType().GetField(value.ToString(), BindingFlags.Public | BindingFlags.Static);
-			if (field == null)
-				return new T[0];
-			return (T[])field.GetCustomAttributes(typeof(T), false);
-		}
-
-		/// <summary>
 		///		Gets the <see cref="EnumTextValueAttribute"/> text of an enum member, or its name when it has none.
 		/// </summary>
 		/// <param name="value">The enum member.</param>
@@ -54,48 +38,6 @@ namespace Zaldenix.PELNEFEN.Entities
 		public static string GetEnumTextValue(Enum value)
 		{
 			return EnumTextValueAttribute.GetText(value);
-		}
-
-		/// <summary>
-		///		Finds the member of <typeparamref name="TEnum"/> whose <see cref="EnumTextValueAttribute"/>
-		///		text (or name) is <paramref name="text"/>, ignoring case.
-		/// </summary>
-		/// <typeparam name="TEnum">The enum type.</typeparam>
-		/// <param name="text">The text to look for.</param>
-		/// <returns>The member.</returns>
-		/// <exception cref="ArgumentException">No member has that text.</exception>
-		public static TEnum GetEnumValue<TEnum>(string text)
-		{
-			foreach (Enum value in Enum.GetValues(typeof(TEnum)))
-			{
-				if (String.Equals(GetEnumTextValue(value), text, StringComparison.OrdinalIgnoreCase)
-					|| String.Equals(value.ToString(), text, StringComparison.OrdinalIgnoreCase))
-					return (TEnum)(object)value;
-			}
-			throw new ArgumentException(String.Format("{0} has no member '{1}'.", typeof(TEnum).Name, text));
-		}
-
-		#endregion
-
-		#region Clone
-
-		/// <summary>
-		///		Makes a deep copy of a serializable object with binary serialization.
-		/// </summary>
-		/// <typeparam name="T">The object type.</typeparam>
-		/// <param name="item">The object to copy.</param>
-		/// <returns>The copy, or the default value for a null item.</returns>
-		public static T Clone<T>(T item)
-		{
-			if (item == null)
-				return default(T);
-			BinaryFormatter formatter = new BinaryFormatter();
-			using (MemoryStream stream = new MemoryStream())
-			{
-				formatter.Serialize(stream, item);
-				stream.Position = 0;
-				return (T)formatter.Deserialize(stream);
-			}
 		}
 
 		#endregion

@@ -126,18 +126,6 @@ namespace Zaldenix.PELNEFEN.Entities
 		#region Tracking
 
 		/// <summary>
-		///		Tracks <paramref name="entity"/> under <paramref name="key"/>.
-		/// </summary>
-		/// <param name="key">The tracking key.</param>
-		/// <param name="entity">The entity.</param>
-		public static void StartTracking(string key, IEntity entity)
-		{
-			locator.Add(key, entity);
-			entity.EntityTrackingKey = key;
-			entity.IsEntityTracked = true;
-		}
-
-		/// <summary>
 		///		Stops tracking the entity under <paramref name="key"/>.
 		/// </summary>
 		/// <param name="key">The tracking key; null is ignored.</param>
@@ -150,14 +138,6 @@ namespace Zaldenix.PELNEFEN.Entities
 			if (entity != null)
 				entity.IsEntityTracked = false;
 			return entity != null;
-		}
-
-		/// <summary>
-		///		Stops tracking every entity.
-		/// </summary>
-		public static void StopTrackingAll()
-		{
-			locator.Clear();
 		}
 
 		#endregion

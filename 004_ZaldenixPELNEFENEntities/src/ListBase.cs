@@ -221,32 +221,6 @@ namespace Zaldenix.PELNEFEN.Entities
 		}
 
 		/// <summary>
-		///		<c>true</c> when every item matches <paramref name="match"/>.
-		/// </summary>
-		public virtual bool TrueForAll(Predicate<T> match)
-		{
-			if (match == null)
-				throw new ArgumentNullException("match");
-			foreach (T item in this)
-			{
-				if (!match(item))
-					return false;
-			}
-			return true;
-		}
-
-		/// <summary>
-		///		Runs <paramref name="action"/> on every item.
-		/// </summary>
-		public virtual void ForEach(Action<T> action)
-		{
-			if (action == null)
-				throw new ArgumentNullException("action");
-			foreach (T item in new List<T>(this))
-				action(item);
-		}
-
-		/// <summary>
 		///		The items in a new array.
 		/// </summary>
 		public virtual T[] ToArray()

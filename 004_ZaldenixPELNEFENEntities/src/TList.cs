@@ -197,22 +197,6 @@ namespace Zaldenix.PELNEFEN.Entities
 		}
 
 		/// <summary>
-		///		Takes <paramref name="entity"/> out of the list without recording it as deleted.
-		/// </summary>
-		/// <param name="entity">The entity.</param>
-		/// <returns><c>true</c> when it was in the list.</returns>
-		public virtual bool RemoveEntity(T entity)
-		{
-			int index = IndexOf(entity);
-			if (index < 0)
-				return false;
-			base.RemoveItem(index);
-			if (entity != null && ReferenceEquals(entity.ParentCollection, this))
-				entity.ParentCollection = null;
-			return true;
-		}
-
-		/// <summary>
 		///		Accepts the changes of every entity and forgets the removed ones.
 		/// </summary>
 		public virtual void AcceptChanges()

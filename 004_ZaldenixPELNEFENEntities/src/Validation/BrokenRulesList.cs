@@ -59,22 +59,6 @@ namespace Zaldenix.PELNEFEN.Entities.Validation
 		}
 
 		/// <summary>
-		///		Gets the broken rules of one property.
-		/// </summary>
-		/// <param name="propertyName">The property name.</param>
-		/// <returns>The broken rules of that property, maybe none.</returns>
-		public List<BrokenRule> GetPropertyBrokenRules(string propertyName)
-		{
-			List<BrokenRule> result = new List<BrokenRule>();
-			foreach (BrokenRule rule in this)
-			{
-				if (rule.Property == propertyName)
-					result.Add(rule);
-			}
-			return result;
-		}
-
-		/// <summary>
 		///		Gets the descriptions of the broken rules of one property, joined by new lines.
 		/// </summary>
 		/// <param name="propertyName">The property name.</param>

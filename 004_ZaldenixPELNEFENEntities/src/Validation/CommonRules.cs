@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Text.RegularExpressions;
 
 namespace Zaldenix.PELNEFEN.Entities.Validation
 {
@@ -136,69 +135,6 @@ namespace Zaldenix.PELNEFEN.Entities.Validation
 			public override string ToString()
 			{
 				return base.ToString() + "!" + maxLength.ToString();
-			}
-		}
-
-		#endregion
-
-		#region RegexIsMatch
-
-		/// <summary>
-		///		The string property must match <see cref="RegexRuleArgs.Expression"/>. A null or
-		///		empty string passes (use <see cref="StringRequired"/> to require it).
-		/// </summary>
-		public static bool RegexIsMatch(object target, ValidationRuleArgs e)
-		{
-			RegexRuleArgs args = e as RegexRuleArgs;
-			if (args == null)
-				throw new ArgumentException("RegexIsMatch needs RegexRuleArgs.");
-			string value = GetValue(target, e.PropertyName) as string;
-			if (String.IsNullOrEmpty(value))
-				return true;
-			if (!Regex.IsMatch(value, args.Expression))
-			{
-				Describe(e, "{0} is not in the expected format.", e.PropertyName);
-				return false;
-			}
-			return true;
-		}
-
-		/// <summary>
-		///		Arguments of <see cref="RegexIsMatch"/>.
-		/// </summary>
-		public class RegexRuleArgs : ValidationRuleArgs
-		{
-			private string expression;
-
-			/// <summary>
-			///		Creates the arguments.
-			/// </summary>
-			/// <param name="propertyName">The property checked.</param>
-			/// <param name="expression">The regular expression the value must match.</param>
-			public RegexRuleArgs(string propertyName, string expression)
-				: base(propertyName)
-			{
-				this.expression = expression;
-			}
-
-			/// <summary>
-			///		Creates the arguments with a description.
-			/// </summary>
-			/// <param name="propertyName">The property checked.</param>
-			/// <param name="description">The text used when the rule is broken.</param>
-			/// <param name="expression">The regular expression the value must match.</param>
-			public RegexRuleArgs(string propertyName, string description, string expression)
-				: base(propertyName, description)
-			{
-				this.expression = expression;
-			}
-
-			/// <summary>
-			///		The regular expression the value must match.
-			/// </summary>
-			public string Expression
-			{
-				get { return expression; }
 			}
 		}
 

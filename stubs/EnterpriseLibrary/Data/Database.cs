@@ -134,15 +134,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 
 		/// <summary>
-		/// Adds an output parameter of the given size; read it with GetParameterValue after the
-		/// command has run.
-		/// </summary>
-		public void AddOutParameter(DbCommand command, string name, DbType dbType, int size)
-		{
-			AddParameter(command, name, dbType, size, ParameterDirection.Output, true, 0, 0, string.Empty, DataRowVersion.Default, DBNull.Value);
-		}
-
-		/// <summary>
 		/// Adds a parameter with its direction, source column and value.
 		/// </summary>
 		public void AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, string sourceColumn, DataRowVersion sourceVersion, object value)
@@ -169,14 +160,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 			parameter.SourceVersion = sourceVersion;
 			parameter.Value = value ?? DBNull.Value;
 			command.Parameters.Add(parameter);
-		}
-
-		/// <summary>
-		/// Returns the value of a parameter (after the command ran, for output parameters).
-		/// </summary>
-		public virtual object GetParameterValue(DbCommand command, string name)
-		{
-			return FindParameter(command, name).Value;
 		}
 
 		/// <summary>

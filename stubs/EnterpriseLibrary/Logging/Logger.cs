@@ -63,15 +63,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging
 				Deliver(CreateListener(listener), listener.Name, log);
 		}
 
-		/// <summary>
-		/// True unless the <c>loggingConfiguration</c> section turns logging off.
-		/// </summary>
-		public static bool IsLoggingEnabled()
-		{
-			LoggingSettings settings = ConfigurationReader.GetSection<LoggingSettings>(LoggingSettings.SectionName);
-			return settings == null || settings.Enabled;
-		}
-
 		#endregion
 
 		#region Helpers
