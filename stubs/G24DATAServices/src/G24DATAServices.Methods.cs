@@ -1,3 +1,4 @@
+// Stand-in part: the web methods of the G24DATAServices stand-in, each handing the call to DataRepository.
 using System;
 using System.Web.Services;
 using Zaldenix.PELNEFEN.Data;
