@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region CauHinhHeThongComparer
-	/// <summary>
-	/// Compares two <see cref="CauHinhHeThong"/> objects on one column.
-	/// </summary>
-	public class CauHinhHeThongComparer : System.Collections.Generic.IComparer<CauHinhHeThong>
-	{
-		private CauHinhHeThongColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public CauHinhHeThongComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public CauHinhHeThongComparer(CauHinhHeThongColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(CauHinhHeThong a, CauHinhHeThong b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(CauHinhHeThong entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(CauHinhHeThong a, CauHinhHeThong b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public CauHinhHeThongColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region CauHinhHeThongKey
 	/// <summary>
 	/// The primary key of a <see cref="CauHinhHeThong"/>.

@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region DiaBanComparer
-	/// <summary>
-	/// Compares two <see cref="DiaBan"/> objects on one column.
-	/// </summary>
-	public class DiaBanComparer : System.Collections.Generic.IComparer<DiaBan>
-	{
-		private DiaBanColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public DiaBanComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public DiaBanComparer(DiaBanColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(DiaBan a, DiaBan b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(DiaBan entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(DiaBan a, DiaBan b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public DiaBanColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region DiaBanKey
 	/// <summary>
 	/// The primary key of a <see cref="DiaBan"/>.

@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region DonViTinhComparer
-	/// <summary>
-	/// Compares two <see cref="DonViTinh"/> objects on one column.
-	/// </summary>
-	public class DonViTinhComparer : System.Collections.Generic.IComparer<DonViTinh>
-	{
-		private DonViTinhColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public DonViTinhComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public DonViTinhComparer(DonViTinhColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(DonViTinh a, DonViTinh b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(DonViTinh entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(DonViTinh a, DonViTinh b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public DonViTinhColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region DonViTinhKey
 	/// <summary>
 	/// The primary key of a <see cref="DonViTinh"/>.

@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region LienHeComparer
-	/// <summary>
-	/// Compares two <see cref="LienHe"/> objects on one column.
-	/// </summary>
-	public class LienHeComparer : System.Collections.Generic.IComparer<LienHe>
-	{
-		private LienHeColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public LienHeComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public LienHeComparer(LienHeColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(LienHe a, LienHe b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(LienHe entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(LienHe a, LienHe b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public LienHeColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region LienHeKey
 	/// <summary>
 	/// The primary key of a <see cref="LienHe"/>.

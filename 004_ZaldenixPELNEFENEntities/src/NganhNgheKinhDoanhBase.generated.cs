@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NganhNgheKinhDoanhComparer
-	/// <summary>
-	/// Compares two <see cref="NganhNgheKinhDoanh"/> objects on one column.
-	/// </summary>
-	public class NganhNgheKinhDoanhComparer : System.Collections.Generic.IComparer<NganhNgheKinhDoanh>
-	{
-		private NganhNgheKinhDoanhColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NganhNgheKinhDoanhComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NganhNgheKinhDoanhComparer(NganhNgheKinhDoanhColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NganhNgheKinhDoanh a, NganhNgheKinhDoanh b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NganhNgheKinhDoanh entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NganhNgheKinhDoanh a, NganhNgheKinhDoanh b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NganhNgheKinhDoanhColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NganhNgheKinhDoanhKey
 	/// <summary>
 	/// The primary key of a <see cref="NganhNgheKinhDoanh"/>.

@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NgheNghiepComparer
-	/// <summary>
-	/// Compares two <see cref="NgheNghiep"/> objects on one column.
-	/// </summary>
-	public class NgheNghiepComparer : System.Collections.Generic.IComparer<NgheNghiep>
-	{
-		private NgheNghiepColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NgheNghiepComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NgheNghiepComparer(NgheNghiepColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NgheNghiep a, NgheNghiep b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NgheNghiep entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NgheNghiep a, NgheNghiep b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NgheNghiepColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NgheNghiepKey
 	/// <summary>
 	/// The primary key of a <see cref="NgheNghiep"/>.

@@ -12,65 +12,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// </summary>
 	public delegate void NguoiDungDiaBanEventHandler(object sender, NguoiDungDiaBanEventArgs e);
 
-	#region NguoiDungDiaBanComparer
-	/// <summary>
-	/// Compares two <see cref="NguoiDungDiaBan"/> objects on one column.
-	/// </summary>
-	public class NguoiDungDiaBanComparer : System.Collections.Generic.IComparer<NguoiDungDiaBan>
-	{
-		private NguoiDungDiaBanColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NguoiDungDiaBanComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NguoiDungDiaBanComparer(NguoiDungDiaBanColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NguoiDungDiaBan a, NguoiDungDiaBan b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NguoiDungDiaBan entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NguoiDungDiaBan a, NguoiDungDiaBan b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NguoiDungDiaBanColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NguoiDungDiaBanKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungDiaBan"/>.

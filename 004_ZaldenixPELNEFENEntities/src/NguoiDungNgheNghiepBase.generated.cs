@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NguoiDungNgheNghiepComparer
-	/// <summary>
-	/// Compares two <see cref="NguoiDungNgheNghiep"/> objects on one column.
-	/// </summary>
-	public class NguoiDungNgheNghiepComparer : System.Collections.Generic.IComparer<NguoiDungNgheNghiep>
-	{
-		private NguoiDungNgheNghiepColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NguoiDungNgheNghiepComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NguoiDungNgheNghiepComparer(NguoiDungNgheNghiepColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NguoiDungNgheNghiep a, NguoiDungNgheNghiep b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NguoiDungNgheNghiep entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NguoiDungNgheNghiep a, NguoiDungNgheNghiep b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NguoiDungNgheNghiepColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NguoiDungNgheNghiepKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungNgheNghiep"/>.

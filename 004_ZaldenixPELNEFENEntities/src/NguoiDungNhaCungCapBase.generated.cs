@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NguoiDungNhaCungCapComparer
-	/// <summary>
-	/// Compares two <see cref="NguoiDungNhaCungCap"/> objects on one column.
-	/// </summary>
-	public class NguoiDungNhaCungCapComparer : System.Collections.Generic.IComparer<NguoiDungNhaCungCap>
-	{
-		private NguoiDungNhaCungCapColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NguoiDungNhaCungCapComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NguoiDungNhaCungCapComparer(NguoiDungNhaCungCapColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NguoiDungNhaCungCap a, NguoiDungNhaCungCap b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NguoiDungNhaCungCap entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NguoiDungNhaCungCap a, NguoiDungNhaCungCap b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NguoiDungNhaCungCapColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NguoiDungNhaCungCapKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungNhaCungCap"/>.

@@ -12,65 +12,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// </summary>
 	public delegate void NguoiDungVaiTroEventHandler(object sender, NguoiDungVaiTroEventArgs e);
 
-	#region NguoiDungVaiTroComparer
-	/// <summary>
-	/// Compares two <see cref="NguoiDungVaiTro"/> objects on one column.
-	/// </summary>
-	public class NguoiDungVaiTroComparer : System.Collections.Generic.IComparer<NguoiDungVaiTro>
-	{
-		private NguoiDungVaiTroColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NguoiDungVaiTroComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NguoiDungVaiTroComparer(NguoiDungVaiTroColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NguoiDungVaiTro a, NguoiDungVaiTro b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NguoiDungVaiTro entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NguoiDungVaiTro a, NguoiDungVaiTro b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NguoiDungVaiTroColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NguoiDungVaiTroKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungVaiTro"/>.

@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NhaCungCapDiaBanComparer
-	/// <summary>
-	/// Compares two <see cref="NhaCungCapDiaBan"/> objects on one column.
-	/// </summary>
-	public class NhaCungCapDiaBanComparer : System.Collections.Generic.IComparer<NhaCungCapDiaBan>
-	{
-		private NhaCungCapDiaBanColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NhaCungCapDiaBanComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NhaCungCapDiaBanComparer(NhaCungCapDiaBanColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NhaCungCapDiaBan a, NhaCungCapDiaBan b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NhaCungCapDiaBan entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NhaCungCapDiaBan a, NhaCungCapDiaBan b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NhaCungCapDiaBanColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NhaCungCapDiaBanKey
 	/// <summary>
 	/// The primary key of a <see cref="NhaCungCapDiaBan"/>.

@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NhaCungCapLienHeComparer
-	/// <summary>
-	/// Compares two <see cref="NhaCungCapLienHe"/> objects on one column.
-	/// </summary>
-	public class NhaCungCapLienHeComparer : System.Collections.Generic.IComparer<NhaCungCapLienHe>
-	{
-		private NhaCungCapLienHeColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NhaCungCapLienHeComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NhaCungCapLienHeComparer(NhaCungCapLienHeColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NhaCungCapLienHe a, NhaCungCapLienHe b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NhaCungCapLienHe entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NhaCungCapLienHe a, NhaCungCapLienHe b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NhaCungCapLienHeColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NhaCungCapLienHeKey
 	/// <summary>
 	/// The primary key of a <see cref="NhaCungCapLienHe"/>.

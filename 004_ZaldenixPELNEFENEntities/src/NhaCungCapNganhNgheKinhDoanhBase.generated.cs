@@ -58,65 +58,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region NhaCungCapNganhNgheKinhDoanhComparer
-	/// <summary>
-	/// Compares two <see cref="NhaCungCapNganhNgheKinhDoanh"/> objects on one column.
-	/// </summary>
-	public class NhaCungCapNganhNgheKinhDoanhComparer : System.Collections.Generic.IComparer<NhaCungCapNganhNgheKinhDoanh>
-	{
-		private NhaCungCapNganhNgheKinhDoanhColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public NhaCungCapNganhNgheKinhDoanhComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public NhaCungCapNganhNgheKinhDoanhComparer(NhaCungCapNganhNgheKinhDoanhColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(NhaCungCapNganhNgheKinhDoanh a, NhaCungCapNganhNgheKinhDoanh b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(NhaCungCapNganhNgheKinhDoanh entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(NhaCungCapNganhNgheKinhDoanh a, NhaCungCapNganhNgheKinhDoanh b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public NhaCungCapNganhNgheKinhDoanhColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region NhaCungCapNganhNgheKinhDoanhKey
 	/// <summary>
 	/// The primary key of a <see cref="NhaCungCapNganhNgheKinhDoanh"/>.

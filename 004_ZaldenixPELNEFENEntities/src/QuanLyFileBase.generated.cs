@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region QuanLyFileComparer
-	/// <summary>
-	/// Compares two <see cref="QuanLyFile"/> objects on one column.
-	/// </summary>
-	public class QuanLyFileComparer : System.Collections.Generic.IComparer<QuanLyFile>
-	{
-		private QuanLyFileColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public QuanLyFileComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public QuanLyFileComparer(QuanLyFileColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(QuanLyFile a, QuanLyFile b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(QuanLyFile entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(QuanLyFile a, QuanLyFile b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public QuanLyFileColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region QuanLyFileKey
 	/// <summary>
 	/// The primary key of a <see cref="QuanLyFile"/>.

@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region SanPhamBinhLuanComparer
-	/// <summary>
-	/// Compares two <see cref="SanPhamBinhLuan"/> objects on one column.
-	/// </summary>
-	public class SanPhamBinhLuanComparer : System.Collections.Generic.IComparer<SanPhamBinhLuan>
-	{
-		private SanPhamBinhLuanColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public SanPhamBinhLuanComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public SanPhamBinhLuanComparer(SanPhamBinhLuanColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(SanPhamBinhLuan a, SanPhamBinhLuan b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(SanPhamBinhLuan entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(SanPhamBinhLuan a, SanPhamBinhLuan b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public SanPhamBinhLuanColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region SanPhamBinhLuanKey
 	/// <summary>
 	/// The primary key of a <see cref="SanPhamBinhLuan"/>.

@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region SanPhamDanhMucComparer
-	/// <summary>
-	/// Compares two <see cref="SanPhamDanhMuc"/> objects on one column.
-	/// </summary>
-	public class SanPhamDanhMucComparer : System.Collections.Generic.IComparer<SanPhamDanhMuc>
-	{
-		private SanPhamDanhMucColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public SanPhamDanhMucComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public SanPhamDanhMucComparer(SanPhamDanhMucColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(SanPhamDanhMuc a, SanPhamDanhMuc b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(SanPhamDanhMuc entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(SanPhamDanhMuc a, SanPhamDanhMuc b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public SanPhamDanhMucColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region SanPhamDanhMucKey
 	/// <summary>
 	/// The primary key of a <see cref="SanPhamDanhMuc"/>.

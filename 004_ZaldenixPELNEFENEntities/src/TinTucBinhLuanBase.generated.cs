@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region TinTucBinhLuanComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucBinhLuan"/> objects on one column.
-	/// </summary>
-	public class TinTucBinhLuanComparer : System.Collections.Generic.IComparer<TinTucBinhLuan>
-	{
-		private TinTucBinhLuanColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucBinhLuanComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucBinhLuanComparer(TinTucBinhLuanColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucBinhLuan a, TinTucBinhLuan b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucBinhLuan entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucBinhLuan a, TinTucBinhLuan b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucBinhLuanColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucBinhLuanKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucBinhLuan"/>.

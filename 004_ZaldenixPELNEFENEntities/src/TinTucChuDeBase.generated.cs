@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region TinTucChuDeComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucChuDe"/> objects on one column.
-	/// </summary>
-	public class TinTucChuDeComparer : System.Collections.Generic.IComparer<TinTucChuDe>
-	{
-		private TinTucChuDeColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucChuDeComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucChuDeComparer(TinTucChuDeColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucChuDe a, TinTucChuDe b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucChuDe entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucChuDe a, TinTucChuDe b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucChuDeColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucChuDeKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucChuDe"/>.

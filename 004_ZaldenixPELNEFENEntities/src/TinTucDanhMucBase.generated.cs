@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region TinTucDanhMucComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucDanhMuc"/> objects on one column.
-	/// </summary>
-	public class TinTucDanhMucComparer : System.Collections.Generic.IComparer<TinTucDanhMuc>
-	{
-		private TinTucDanhMucColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucDanhMucComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucDanhMucComparer(TinTucDanhMucColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucDanhMuc a, TinTucDanhMuc b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucDanhMuc entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucDanhMuc a, TinTucDanhMuc b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucDanhMucColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucDanhMucKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucDanhMuc"/>.

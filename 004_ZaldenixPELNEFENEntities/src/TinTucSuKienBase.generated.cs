@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region TinTucSuKienComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucSuKien"/> objects on one column.
-	/// </summary>
-	public class TinTucSuKienComparer : System.Collections.Generic.IComparer<TinTucSuKien>
-	{
-		private TinTucSuKienColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucSuKienComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucSuKienComparer(TinTucSuKienColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucSuKien a, TinTucSuKien b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucSuKien entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucSuKien a, TinTucSuKien b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucSuKienColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucSuKienKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucSuKien"/>.

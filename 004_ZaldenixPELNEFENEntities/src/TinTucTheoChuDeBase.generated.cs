@@ -51,65 +51,6 @@ namespace Zaldenix.PELNEFEN.Entities
 	}
 	#endregion
 
-	#region TinTucTheoChuDeComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucTheoChuDe"/> objects on one column.
-	/// </summary>
-	public class TinTucTheoChuDeComparer : System.Collections.Generic.IComparer<TinTucTheoChuDe>
-	{
-		private TinTucTheoChuDeColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucTheoChuDeComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucTheoChuDeComparer(TinTucTheoChuDeColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucTheoChuDe a, TinTucTheoChuDe b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucTheoChuDe entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucTheoChuDe a, TinTucTheoChuDe b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucTheoChuDeColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucTheoChuDeKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucTheoChuDe"/>.

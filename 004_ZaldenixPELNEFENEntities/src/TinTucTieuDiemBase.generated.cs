@@ -7,65 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	#region TinTucTieuDiemComparer
-	/// <summary>
-	/// Compares two <see cref="TinTucTieuDiem"/> objects on one column.
-	/// </summary>
-	public class TinTucTieuDiemComparer : System.Collections.Generic.IComparer<TinTucTieuDiem>
-	{
-		private TinTucTieuDiemColumn whichComparison;
-
-		/// <summary>
-		/// Creates a comparer on the enum's default column.
-		/// </summary>
-		public TinTucTieuDiemComparer()
-		{
-		}
-
-		/// <summary>
-		/// Creates a comparer on the given column.
-		/// </summary>
-		public TinTucTieuDiemComparer(TinTucTieuDiemColumn column)
-		{
-			this.whichComparison = column;
-		}
-
-		/// <summary>
-		/// True when a and b are equal on the chosen column.
-		/// </summary>
-		public bool Equals(TinTucTieuDiem a, TinTucTieuDiem b)
-		{
-			return this.Compare(a, b) == 0;
-		}
-
-		/// <summary>
-		/// Returns the entity's hash code.
-		/// </summary>
-		public int GetHashCode(TinTucTieuDiem entity)
-		{
-			return entity.GetHashCode();
-		}
-
-		/// <summary>
-		/// Compares a and b on the property named like the chosen column.
-		/// </summary>
-		public int Compare(TinTucTieuDiem a, TinTucTieuDiem b)
-		{
-			EntityPropertyComparer comparer = new EntityPropertyComparer(this.whichComparison.ToString());
-			return comparer.Compare(a, b);
-		}
-
-		/// <summary>
-		/// Gets or sets the column to compare on.
-		/// </summary>
-		public TinTucTieuDiemColumn WhichComparison
-		{
-			get { return this.whichComparison; }
-			set { this.whichComparison = value; }
-		}
-	}
-	#endregion
-
 	#region TinTucTieuDiemKey
 	/// <summary>
 	/// The primary key of a <see cref="TinTucTieuDiem"/>.

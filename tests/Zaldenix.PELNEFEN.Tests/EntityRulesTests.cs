@@ -64,8 +64,6 @@ namespace Zaldenix.PELNEFEN.Tests
 			added.Ten = "B";
 			list.Add(added);
 
-			list.Sort(new NgheNghiepComparer(NgheNghiepColumn.Ten));
-			Assert.Equal(new[] { "A", "B", "C" }, Array.ConvertAll(list.ToArray(), x => x.Ten));
 			list.Sort("Ten", ListSortDirection.Descending);
 			Assert.Equal("C", list[0].Ten);
 
@@ -81,6 +79,20 @@ namespace Zaldenix.PELNEFEN.Tests
 			Assert.Same(c, list.DeletedItems[0]);
 			Assert.True(c.IsDeleted);
 			Assert.True(list.IsDirty);
+		}
+
+		[Fact]
+		public void ComparerSortsOnTheChosenColumn()
+		{
+			TList<NguoiDung> list = new TList<NguoiDung>();
+			foreach (string ten in new[] { "c", "a", "b" })
+			{
+				NguoiDung n = new NguoiDung();
+				n.TenSuDung = ten;
+				list.Add(n);
+			}
+			list.Sort(new NguoiDungComparer(NguoiDungColumn.TenSuDung));
+			Assert.Equal(new[] { "a", "b", "c" }, Array.ConvertAll(list.ToArray(), x => x.TenSuDung));
 		}
 
 		[Fact]
