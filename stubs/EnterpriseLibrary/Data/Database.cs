@@ -134,14 +134,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
 		}
 
 		/// <summary>
-		/// Adds a parameter with its direction, source column and value.
-		/// </summary>
-		public void AddParameter(DbCommand command, string name, DbType dbType, ParameterDirection direction, string sourceColumn, DataRowVersion sourceVersion, object value)
-		{
-			AddParameter(command, name, dbType, 0, direction, false, 0, 0, sourceColumn, sourceVersion, value);
-		}
-
-		/// <summary>
 		/// Adds a parameter with every setting given.
 		/// </summary>
 		public virtual void AddParameter(DbCommand command, string name, DbType dbType, int size, ParameterDirection direction, bool nullable, byte precision, byte scale, string sourceColumn, DataRowVersion sourceVersion, object value)

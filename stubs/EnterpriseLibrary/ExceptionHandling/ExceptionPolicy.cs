@@ -2,7 +2,6 @@
 // (the services' DomainUtil.HandleException(ex, "NoneExceptionPolicy")); not Microsoft's code.
 using System;
 using System.Configuration;
-using System.Runtime.ExceptionServices;
 using Microsoft.Practices.EnterpriseLibrary.Common;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.Configuration;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.Instrumentation;
@@ -21,8 +20,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 		/// exception's class (or its nearest listed base class), logs it if the entry says so,
 		/// then applies the entry's postHandlingAction. Returns true when the caller should
 		/// rethrow (NotifyRethrow, or no entry for this exception), false when the exception is
-		/// swallowed (None); ThrowNewException throws from here. An unknown policy name is a
-		/// configuration error.
+		/// swallowed (None). An unknown policy name is a configuration error.
 		/// </summary>
 		public static bool HandleException(Exception exceptionToHandle, string policyName)
 		{
@@ -48,10 +46,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 			{
 				case PostHandlingAction.None:
 					return false;
-				case PostHandlingAction.ThrowNewException:
-					if (string.IsNullOrEmpty(entry.NewExceptionType))
-						ExceptionDispatchInfo.Capture(exceptionToHandle).Throw();
-					throw CreateNewException(entry, exceptionToHandle);
 				default:
 					return true;
 			}
@@ -87,29 +81,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 				}
 			}
 			return null;
-		}
-
-		/// <summary>
-		/// Builds the entry's new exception: its message (or the original's), and the original as
-		/// inner exception unless wrapOriginal is false.
-		/// </summary>
-		private static Exception CreateNewException(ExceptionTypeData entry, Exception original)
-		{
-			Type type = ConfigurationReader.ResolveType(entry.NewExceptionType, "newExceptionType of " + entry.Name);
-			if (!typeof(Exception).IsAssignableFrom(type))
-				throw new ConfigurationErrorsException(string.Format("The newExceptionType '{0}' is not an exception.", entry.NewExceptionType));
-			string message = string.IsNullOrEmpty(entry.NewExceptionMessage) ? original.Message : entry.NewExceptionMessage;
-			object[] arguments = entry.WrapOriginal ? new object[] { message, original } : new object[] { message };
-			try
-			{
-				return (Exception)Activator.CreateInstance(type, arguments);
-			}
-			catch (MissingMethodException)
-			{
-				throw new ConfigurationErrorsException(string.Format(
-					"The newExceptionType '{0}' has no constructor taking {1}.", entry.NewExceptionType,
-					entry.WrapOriginal ? "(string, Exception)" : "(string)"));
-			}
 		}
 	}
 }

@@ -10,8 +10,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling
 		/// <summary>The exception is swallowed: HandleException returns false.</summary>
 		None,
 		/// <summary>HandleException returns true: the caller should rethrow.</summary>
-		NotifyRethrow,
-		/// <summary>HandleException throws the new (or the original) exception itself.</summary>
-		ThrowNewException
+		NotifyRethrow
 	}
 }

@@ -22,30 +22,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging
 
 		#region Write
 
-		/// <summary>Writes a message in the default category.</summary>
-		public static void Write(object message)
-		{
-			Write(new LogEntry(message, null, -1, 0, TraceEventType.Information, string.Empty));
-		}
-
-		/// <summary>Writes a message in the given category.</summary>
-		public static void Write(object message, string category)
-		{
-			Write(new LogEntry(message, new string[] { category }, -1, 0, TraceEventType.Information, string.Empty));
-		}
-
-		/// <summary>Writes a message in the given category with a priority.</summary>
-		public static void Write(object message, string category, int priority)
-		{
-			Write(new LogEntry(message, new string[] { category }, priority, 0, TraceEventType.Information, string.Empty));
-		}
-
-		/// <summary>Writes a message with every setting given.</summary>
-		public static void Write(object message, string category, int priority, int eventId, TraceEventType severity, string title)
-		{
-			Write(new LogEntry(message, new string[] { category }, priority, eventId, severity, title));
-		}
-
 		/// <summary>Writes an entry to the listeners of its categories.</summary>
 		public static void Write(LogEntry log)
 		{
@@ -117,12 +93,8 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging
 		{
 			switch ((data.Type ?? string.Empty).Trim().ToLowerInvariant())
 			{
-				case "file":
-					return new FileLogListener(data.FileName);
 				case "trace":
 					return new TraceLogListener();
-				case "console":
-					return new ConsoleLogListener();
 			}
 			Type type = ConfigurationReader.ResolveType(data.Type, "listener " + data.Name);
 			if (!typeof(ILogListener).IsAssignableFrom(type))

@@ -12,17 +12,12 @@
 //				<exceptionTypes>
 //					<!-- type: the exception class this entry handles (subclasses too, the nearest
 //					     listed base class wins); postHandlingAction: None (swallow, HandleException
-//					     returns false), NotifyRethrow (returns true: the caller rethrows) or
-//					     ThrowNewException (HandleException throws: newExceptionType built with
-//					     newExceptionMessage, the original as inner exception unless
-//					     wrapOriginal="false"; without newExceptionType the original is thrown).
+//					     returns false) or NotifyRethrow (returns true: the caller rethrows).
 //					     logCategory: when set, the exception is logged in that category through the
 //					     Logger, with logSeverity (TraceEventType), logTitle, logEventId, logPriority. -->
 //					<add name="Exception" type="System.Exception, mscorlib" postHandlingAction="None"
 //						logCategory="Exceptions" logSeverity="Error" logTitle="Service layer" logEventId="100" logPriority="0" />
 //					<add name="Security" type="System.Security.SecurityException, mscorlib" postHandlingAction="NotifyRethrow" />
-//					<add name="Data" type="System.Data.Common.DbException, System.Data" postHandlingAction="ThrowNewException"
-//						newExceptionType="System.ApplicationException, mscorlib" newExceptionMessage="A database error occurred." />
 //				</exceptionTypes>
 //			</add>
 //		</exceptionPolicies>
@@ -112,27 +107,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.ExceptionHandling.Configuration
 		{
 			get { return (int)this["logPriority"]; }
 			set { this["logPriority"] = value; }
-		}
-
-		[ConfigurationProperty("newExceptionType", IsRequired = false, DefaultValue = "")]
-		public string NewExceptionType
-		{
-			get { return (string)this["newExceptionType"]; }
-			set { this["newExceptionType"] = value; }
-		}
-
-		[ConfigurationProperty("newExceptionMessage", IsRequired = false, DefaultValue = "")]
-		public string NewExceptionMessage
-		{
-			get { return (string)this["newExceptionMessage"]; }
-			set { this["newExceptionMessage"] = value; }
-		}
-
-		[ConfigurationProperty("wrapOriginal", IsRequired = false, DefaultValue = true)]
-		public bool WrapOriginal
-		{
-			get { return (bool)this["wrapOriginal"]; }
-			set { this["wrapOriginal"] = value; }
 		}
 	}
 }

@@ -8,16 +8,14 @@
 //	</configSections>
 //	<loggingConfiguration enabled="true" defaultCategory="General">
 //		<listeners>
-//			<!-- type: "file" (needs fileName, relative to the application folder), "trace",
-//			     "console", or the assembly-qualified name of a class implementing ILogListener -->
-//			<add name="LogFile" type="file" fileName="App_Data/pelnefen.log" />
+//			<!-- type: "trace", or the assembly-qualified name of a class implementing ILogListener -->
 //			<add name="Trace" type="trace" />
 //		</listeners>
 //		<categories>
 //			<!-- listeners: comma-separated listener names; minimumSeverity: a TraceEventType
 //			     (Critical, Error, Warning, Information, Verbose); less severe entries are dropped -->
-//			<add name="General" listeners="LogFile,Trace" minimumSeverity="Verbose" />
-//			<add name="Exceptions" listeners="LogFile" minimumSeverity="Warning" />
+//			<add name="General" listeners="Trace" minimumSeverity="Verbose" />
+//			<add name="Exceptions" listeners="Trace" minimumSeverity="Warning" />
 //		</categories>
 //	</loggingConfiguration>
 //
@@ -67,7 +65,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging.Configuration
 	}
 
 	/// <summary>
-	/// One listener: its kind (or class) and, for files, the file name.
+	/// One listener: its kind (or class).
 	/// </summary>
 	public class ListenerData : NamedConfigurationElement
 	{
@@ -76,13 +74,6 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging.Configuration
 		{
 			get { return (string)this["type"]; }
 			set { this["type"] = value; }
-		}
-
-		[ConfigurationProperty("fileName", IsRequired = false, DefaultValue = "")]
-		public string FileName
-		{
-			get { return (string)this["fileName"]; }
-			set { this["fileName"] = value; }
 		}
 	}
 
