@@ -12,7 +12,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 {
 	///<summary>
 	/// This class is the Sql implementation of the <see cref="ViewBangGiaSanPhamProviderBase"/> class.
-	/// The view is read only: it offers the whole list and a filtered, ordered page.
+	/// The view is read only: it offers the whole list and a filtered, ordered page (by a where clause or a parameterized filter).
 	///</summary>
 	public abstract class SqlViewBangGiaSanPhamProviderBase : Zaldenix.PELNEFEN.Data.Bases.ViewBangGiaSanPhamProviderBase
 	{
@@ -162,6 +162,36 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 
 			// The server already paged the rows, so Fill keeps them all.
 			return Read(transactionManager, database, commandWrapper, "Get", 0, int.MaxValue, null, out count);
+		}
+
+		#endregion
+
+		#region Find
+
+		///<summary>
+		/// Gets a page of the rows of the view matching a parameterized filter.
+		///</summary>
+		/// <param name="transactionManager">A <see cref="TransactionManager"/> object.</param>
+		/// <param name="parameters">The filter; null for all rows. Its values go in as command parameters.</param>
+		/// <param name="orderBy">The ORDER BY list, run as given.</param>
+		/// <param name="start">Row number at which to start reading.</param>
+		/// <param name="pageLength">Number of rows to return.</param>
+		/// <param name="count">Number of matching rows in the DB.</param>
+		/// <returns>Returns a typed collection of ViewBangGiaSanPham objects.</returns>
+		public override VList<ViewBangGiaSanPham> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
+		{
+			SqlFilterParameterCollection sqlParams = parameters == null ? new SqlFilterParameterCollection() : parameters.GetParameters();
+			Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase database = new Microsoft.Practices.EnterpriseLibrary.Data.Sql.SqlDatabase(_connectionString);
+			DbCommand commandWrapper = StoredProcedureProvider.GetCommandWrapper
+				(database, "dbo.ViewBangGiaSanPham_Find_Dynamic", typeof(ViewBangGiaSanPhamColumn), sqlParams, orderBy, start, pageLength);
+
+			foreach (SqlFilterParameter param in sqlParams)
+			{
+				database.AddInParameter(commandWrapper, param.Name, param.DbType, param.GetValue());
+			}
+
+			// The server already paged the rows, so Fill keeps them all.
+			return Read(transactionManager, database, commandWrapper, "Find", 0, int.MaxValue, null, out count);
 		}
 
 		#endregion

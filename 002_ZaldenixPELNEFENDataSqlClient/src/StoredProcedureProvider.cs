@@ -120,10 +120,10 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 		}
 
 		/// <summary>
-		/// Gets the text command for a <c>_Find_Dynamic</c> name: a SELECT over the table filtered
+		/// Gets the text command for a <c>_Find_Dynamic</c> name: a SELECT over the table or view filtered
 		/// by the parameterized filter expression (values as @Param0, @Param1, ... added by the
-		/// caller), ordered, paged from row <paramref name="start"/>, and followed by the total
-		/// number of matching rows as a second result set.
+		/// caller), ordered, paged from row <paramref name="start"/> (values as @Start and @PageLength,
+		/// added here), and followed by the total number of matching rows as a second result set.
 		/// </summary>
 		/// <param name="database">The database that creates the command.</param>
 		/// <param name="commandName">The command name, such as <c>dbo.tb_NgheNghiep_Find_Dynamic</c>.</param>
@@ -132,7 +132,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 		/// <param name="orderBy">The ORDER BY list, or null or empty for the table order.</param>
 		/// <param name="start">Row number at which to start reading.</param>
 		/// <param name="pageLength">Number of rows to return; zero or less returns all rows.</param>
-		/// <returns>The command, without parameters.</returns>
+		/// <returns>The command, with the paging parameters only.</returns>
 		public static DbCommand GetCommandWrapper(Database database, string commandName, Type columnEnum, SqlFilterParameterCollection parameters, string orderBy, int start, int pageLength)
 		{
 			StringBuilder sql = new StringBuilder();
@@ -151,15 +151,18 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			}
 			if (pageLength > 0)
 			{
-				sql.Append(" LIMIT ").Append(pageLength).Append(" OFFSET ").Append(Math.Max(start, 0));
+				sql.Append(" LIMIT @PageLength OFFSET @Start");
 			}
 			else if (start > 0)
 			{
-				sql.Append(" LIMIT 18446744073709551615 OFFSET ").Append(start);
+				sql.Append(" LIMIT 18446744073709551615 OFFSET @Start");
 			}
 			sql.Append(";\nSELECT FOUND_ROWS() AS TotalRowCount;\nSET SESSION sql_mode = @pelnefen_mode;");
 
-			return database.GetSqlStringCommand(sql.ToString());
+			DbCommand command = database.GetSqlStringCommand(sql.ToString());
+			database.AddInParameter(command, "@PageLength", DbType.Int32, pageLength);
+			database.AddInParameter(command, "@Start", DbType.Int32, Math.Max(start, 0));
+			return command;
 		}
 
 		/// <summary>

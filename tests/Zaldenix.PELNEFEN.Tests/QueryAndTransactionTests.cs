@@ -205,6 +205,49 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 		}
 
+		[Fact]
+		public void ViewFindSendsFilterValuesAndPagingAsParameters()
+		{
+			string tag = Tag();
+			DateTime now = DateTime.Now;
+			NhaCungCap ncc = Supplier(tag + "'s");
+			NgoaiTe nt = new NgoaiTe { IDNgoaiTe = Guid.NewGuid(), KyHieu = tag, ThoiDiemChinhSua = now, ThoiDiemCapNhat = now };
+			DiaBan db = new DiaBan { IDDiaBan = Guid.NewGuid(), MaDiaBan = tag, Ten = tag };
+			SanPhamDanhMuc dm = new SanPhamDanhMuc { IDSanPhamDanhMuc = Guid.NewGuid(), Ten = tag, ThoiDiemChinhSua = now, ThoiDiemCapNhat = now };
+			string text = null;
+			EventHandler<Zaldenix.PELNEFEN.Data.Bases.CommandEventArgs> seen = (s, e) => { if (e.MethodName == "Find") text = e.Command.CommandText; };
+			TransactionManager tm = DataRepository.Provider.CreateTransaction();
+			tm.BeginTransaction();
+			DataRepository.ViewBangGiaSanPhamProvider.DataRequested += seen;
+			try
+			{
+				Assert.True(DataRepository.NhaCungCapProvider.Insert(tm, ncc) && DataRepository.NgoaiTeProvider.Insert(tm, nt)
+					&& DataRepository.DiaBanProvider.Insert(tm, db) && DataRepository.SanPhamDanhMucProvider.Insert(tm, dm));
+				foreach (string name in new[] { "A", "B", "C" })
+				{
+					SanPham sp = new SanPham { IDSanPham = Guid.NewGuid(), IDSanPhamDanhMuc = dm.IDSanPhamDanhMuc, NhaCungCap = ncc.NhaCungCap, Ten = tag + name, ThoiDiemCapNhat = now };
+					Assert.True(DataRepository.SanPhamProvider.Insert(tm, sp) && DataRepository.BangGiaSanPhamProvider.Insert(tm, new BangGiaSanPham { IDSanPham = sp.IDSanPham,
+						IDNhaCungCap = ncc.IDNhaCungCap, IDDiaBan = db.IDDiaBan, IDNgoaiTe = nt.IDNgoaiTe, KeyBangGia = Guid.NewGuid(), DonGia = 1m,
+						ThoiDiemDangBaoGia = now, ThoiDiemHetHieuLuc = now, ThoiDiemChinhSua = now, ThoiDiemCapNhat = now }));
+				}
+
+				ViewBangGiaSanPhamQuery query = new ViewBangGiaSanPhamQuery();
+				query.AppendEquals(ViewBangGiaSanPhamColumn.TenNhaCungCap, ncc.Ten);
+				int total;
+				VList<ViewBangGiaSanPham> page = DataRepository.ViewBangGiaSanPhamProvider.Find(tm, query, "TenSanPham DESC", 1, 2, out total);
+				Assert.Equal(new[] { tag + "B", tag + "A" }, Array.ConvertAll(page.ToArray(), x => x.TenSanPham));
+				Assert.Equal(3, total);
+				Assert.Contains("@Param0", text);
+				Assert.Contains("LIMIT @PageLength OFFSET @Start", text);
+				Assert.DoesNotContain(tag, text);
+			}
+			finally
+			{
+				DataRepository.ViewBangGiaSanPhamProvider.DataRequested -= seen;
+				tm.Rollback();
+			}
+		}
+
 		#endregion Job 8
 
 		#region Job 9: transactions

@@ -253,9 +253,9 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 		/// 	Gets a page of the rows of the view matching a parameterized filter.
 		/// </summary>
 		/// <remarks>
-		/// The default writes the parameter values into the filter as literals, reads every matching
-		/// row through <see cref="Get(TransactionManager, string, string, int, int, out int)"/> and
-		/// keeps the requested rows.
+		/// Providers that run parameterized statements override this. The default writes the
+		/// parameter values into the filter as literals, reads every matching row through
+		/// <see cref="Get(TransactionManager, string, string, int, int, out int)"/> and keeps the requested rows.
 		/// </remarks>
 		/// <param name="transactionManager">A <see cref="TransactionManager"/> object, or null.</param>
 		/// <param name="parameters">The filter; null for all rows.</param>
