@@ -106,6 +106,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 				outItem.ThoiDiemHetHieuLuc = item.ThoiDiemHetHieuLuc;
 				outItem.ThoiDiemChinhSua = item.ThoiDiemChinhSua;
 				outItem.ThoiDiemCapNhat = item.ThoiDiemCapNhat;
+				outItem.KeyBangGia = item.KeyBangGia;
 				// The Original key fields take the current key values just read, so a later Update
 				// or Delete targets the row as the service now holds it.
 				outItem.OriginalIDSanPham = item.IDSanPham;
@@ -144,6 +145,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			outItem.ThoiDiemHetHieuLuc = item.ThoiDiemHetHieuLuc;
 			outItem.ThoiDiemChinhSua = item.ThoiDiemChinhSua;
 			outItem.ThoiDiemCapNhat = item.ThoiDiemCapNhat;
+			outItem.KeyBangGia = item.KeyBangGia;
 			outItem.OriginalIDSanPham = item.OriginalIDSanPham;
 			outItem.OriginalIDNhaCungCap = item.OriginalIDNhaCungCap;
 			outItem.OriginalIDDiaBan = item.OriginalIDDiaBan;

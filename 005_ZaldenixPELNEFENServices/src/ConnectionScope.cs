@@ -122,7 +122,8 @@ namespace Zaldenix.PELNEFEN.Services
 
 		/// <summary>
 		/// Returns the scope's open transaction, or begins a new one of the caller's own (not
-		/// stored in the scope: the caller commits or rolls it back).
+		/// stored in the scope: the caller commits or rolls it back); null with a provider that
+		/// supports no transactions.
 		/// </summary>
 		public static TransactionManager ValidateOrCreateTransaction()
 		{
@@ -131,8 +132,8 @@ namespace Zaldenix.PELNEFEN.Services
 
 		/// <summary>
 		/// Returns the scope's open transaction; without one, begins a new one of the caller's
-		/// own when <paramref name="createTransaction"/> is true and returns null otherwise (the
-		/// provider then runs without a transaction).
+		/// own when <paramref name="createTransaction"/> is true and the provider supports
+		/// transactions, and returns null otherwise (the provider then runs without a transaction).
 		/// </summary>
 		/// <param name="createTransaction">Whether to begin a transaction when the scope has none.</param>
 		public static TransactionManager ValidateOrCreateTransaction(bool createTransaction)
@@ -140,7 +141,7 @@ namespace Zaldenix.PELNEFEN.Services
 			ConnectionScope scope = Current;
 			if (scope.HasTransaction)
 				return scope.transactionManager;
-			if (!createTransaction)
+			if (!createTransaction || !scope.DataProvider.IsTransactionSupported)
 				return null;
 
 			TransactionManager transaction = scope.DataProvider.CreateTransaction();

@@ -5,6 +5,7 @@ using Xunit;
 using Zaldenix.PELNEFEN.Data;
 using Zaldenix.PELNEFEN.Data.Bases;
 using Zaldenix.PELNEFEN.Entities;
+using Zaldenix.PELNEFEN.Services;
 
 namespace Zaldenix.PELNEFEN.Tests
 {
@@ -180,23 +181,60 @@ namespace Zaldenix.PELNEFEN.Tests
 			unit.KyHieu = "ws" + Guid.NewGuid().ToString("N").Substring(0, 8);
 			unit.MoTa = "job 12 site";
 			unit.ThoiDiemChinhSua = unit.ThoiDiemCapNhat = DateTime.Now;
-			string row = "<li>" + unit.KyHieu + ": job 12 site</li>";
-			DonViTinhProviderBase ws = WebServiceFixture.Ws.DonViTinhProvider;
+			string row = "<li>" + unit.KyHieu + ": ";
+			DonViTinhService service = new DonViTinhService();
+			DonViTinhProviderBase sql = DataRepository.Provider.DonViTinhProvider;
+			ConnectionScope.Current.DataProvider = WebServiceFixture.Ws;
 			try
 			{
-				Assert.True(ws.Insert(unit));
-				Assert.Equal(unit.KyHieu, DataRepository.Provider.DonViTinhProvider.GetByIDDonViTinh(unit.IDDonViTinh).KyHieu);
+				// The service writes through the web service provider, which has no transactions.
+				Assert.True(service.Insert(unit));
+				Assert.Equal(unit.KyHieu, sql.GetByIDDonViTinh(unit.IDDonViTinh).KyHieu);
 				using (WebClient client = new WebClient())
 				{
-					Assert.Contains(row, client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
-					Assert.True(ws.Delete(unit.IDDonViTinh));
-					Assert.Null(DataRepository.Provider.DonViTinhProvider.GetByIDDonViTinh(unit.IDDonViTinh));
+					Assert.Contains(row + "job 12 site</li>", client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
+					unit.MoTa = "job 12 service";
+					Assert.True(service.Update(unit));
+					Assert.Equal("job 12 service", sql.GetByIDDonViTinh(unit.IDDonViTinh).MoTa);
+					Assert.True(service.Delete(unit));
+					Assert.Null(sql.GetByIDDonViTinh(unit.IDDonViTinh));
 					Assert.DoesNotContain(row, client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
 				}
 			}
 			finally
 			{
-				DataRepository.Provider.DonViTinhProvider.Delete(unit.IDDonViTinh);
+				ConnectionScope.Current.DataProvider = null;
+				sql.Delete(unit.IDDonViTinh);
+			}
+		}
+
+		[Fact]
+		public void PriceRowsKeepTheirKeysThroughTheService()
+		{
+			BangGiaSanPhamProviderBase ws = WebServiceFixture.Ws.BangGiaSanPhamProvider;
+			BangGiaSanPhamProviderBase sql = DataRepository.Provider.BangGiaSanPhamProvider;
+			BangGiaSanPham[] rows = new BangGiaSanPham[2];
+			for (int i = 0; i < rows.Length; i++)
+			{
+				rows[i] = new BangGiaSanPham();
+				rows[i].IDSanPham = Guid.NewGuid(); rows[i].IDNhaCungCap = Guid.NewGuid(); rows[i].IDDiaBan = Guid.NewGuid();
+				rows[i].IDNgoaiTe = Guid.NewGuid(); rows[i].KeyBangGia = Guid.NewGuid();
+				rows[i].ThoiDiemDangBaoGia = rows[i].ThoiDiemHetHieuLuc = rows[i].ThoiDiemChinhSua = rows[i].ThoiDiemCapNhat = DateTime.Now;
+			}
+			try
+			{
+				foreach (BangGiaSanPham row in rows)
+					Assert.True(ws.Insert(row));
+				foreach (BangGiaSanPham row in rows)
+				{
+					Assert.Equal(row.IDSanPham, ws.GetByKeyBangGia(row.KeyBangGia).IDSanPham);
+					Assert.Equal(row.KeyBangGia, sql.GetByIDSanPhamIDNhaCungCapIDDiaBan(row.IDSanPham, row.IDNhaCungCap, row.IDDiaBan).KeyBangGia);
+				}
+			}
+			finally
+			{
+				foreach (BangGiaSanPham row in rows)
+					sql.Delete(row.IDSanPham, row.IDNhaCungCap, row.IDDiaBan);
 			}
 		}
 	}

@@ -51,6 +51,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
         
         private System.DateTime thoiDiemCapNhatField;
         
+        private System.Guid keyBangGiaField;
+        
         /// <remarks/>
         public System.Guid IDSanPham {
             get {
@@ -251,6 +253,16 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy {
             }
             set {
                 this.thoiDiemCapNhatField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Guid KeyBangGia {
+            get {
+                return this.keyBangGiaField;
+            }
+            set {
+                this.keyBangGiaField = value;
             }
         }
     }
