@@ -151,22 +151,16 @@ namespace Zaldenix.PELNEFEN.Tests
 	/// Runs a test body in an application domain of its own. Mono switches a domain's
 	/// configuration to web.config files as soon as System.Web starts in it, as it does in a
 	/// web host: tests that start System.Web in-process run apart, so the others keep the
-	/// test configuration.
+	/// test configuration. The domain is not unloaded (it ends with the test host): Mono's
+	/// test host could crash loading types while other tests ran after an unload.
 	/// </summary>
 	public class WebDomain : MarshalByRefObject
 	{
 		public static void Invoke(Type testClass, string method)
 		{
 			AppDomain domain = AppDomain.CreateDomain(method, null, AppDomain.CurrentDomain.SetupInformation);
-			try
-			{
-				WebDomain runner = (WebDomain)domain.CreateInstanceAndUnwrap(typeof(WebDomain).Assembly.FullName, typeof(WebDomain).FullName);
-				runner.Run(testClass.AssemblyQualifiedName, method);
-			}
-			finally
-			{
-				AppDomain.Unload(domain);
-			}
+			WebDomain runner = (WebDomain)domain.CreateInstanceAndUnwrap(typeof(WebDomain).Assembly.FullName, typeof(WebDomain).FullName);
+			runner.Run(testClass.AssemblyQualifiedName, method);
 		}
 
 		public void Run(string testClass, string method)
