@@ -1008,7 +1008,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 
             // All selected rows are sent in one call; if it throws, no entity has been marked as
             // accepted.
-            bulkCopy.WriteToServer(dataTable);
+            try
+            {
+                bulkCopy.WriteToServer(dataTable);
+            }
+            finally
+            {
+                bulkCopy.Close();
+            }
             
             // The second pass runs only after a successful copy, so entities stay Added when the
             // load fails and can be sent again.
