@@ -919,7 +919,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// The whole table is sent in one call. If it throws, none of the entities below have
 			// AcceptChanges called, so they stay in the Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// The state is checked again here, so only the entities that were just copied are
 			// marked unchanged.
