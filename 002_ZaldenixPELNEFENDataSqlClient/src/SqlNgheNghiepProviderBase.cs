@@ -713,7 +713,14 @@ public abstract class SqlNgheNghiepProviderBase : Zaldenix.PELNEFEN.Data.Bases.N
 		}
 
 		// All rows go in one call; if it throws, no entity state is changed below.
-		bulkCopy.WriteToServer(dataTable);
+		try
+		{
+			bulkCopy.WriteToServer(dataTable);
+		}
+		finally
+		{
+			bulkCopy.Close();
+		}
 		
         // Changes are accepted only after the copy, so on failure the entities stay Added and can
         // be sent again.
