@@ -777,7 +777,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// AcceptChanges runs only after WriteToServer returns, so if the copy fails every
 			// entity keeps its Added state and can be tried again.
-			bulkCopy.WriteToServer(dt);
+			try
+			{
+				bulkCopy.WriteToServer(dt);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// All succeeded, lets accept changes
 			foreach (NgoaiTe entity in entities)
