@@ -690,7 +690,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				table.Rows.Add(row);
 			}
 			// write the data in the "dataTable"
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Re-sync the entities
 			foreach(Zaldenix.PELNEFEN.Entities.NguoiDungNhaCungCap entity in entities)
