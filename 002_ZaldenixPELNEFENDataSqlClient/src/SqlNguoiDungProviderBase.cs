@@ -861,145 +861,152 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				copyObject = new System.Data.SqlClient.SqlBulkCopy(_connectionString, System.Data.SqlClient.SqlBulkCopyOptions.CheckConstraints);
 			}
 
-			// The timeout is in seconds: 360 means six minutes for the whole copy.
-			copyObject.BulkCopyTimeout = 360;
-			copyObject.DestinationTableName = "tb_NguoiDung";
-
-			//build an in-memory table to use for the source of the bulk copy and set up the mappings for it
-
-			DataTable dt = new DataTable();
-			
-			DataColumn column;
-
-			// The AllowDBNull settings mirror the table: a null in a non-nullable column fails in
-			// dt.Rows.Add before anything is sent to the server.
-			column = dt.Columns.Add("ID_NguoiDung", typeof(System.Guid));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("TenSuDung", typeof(string));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("MatKhau", typeof(string));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("ChungThuc", typeof(bool));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("MaKichHoat", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("KichHoat", typeof(bool));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("CamHoatDong", typeof(bool));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("Xoa", typeof(bool));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("Ten", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("Ho", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("Email", typeof(string));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("NgaySinh", typeof(DateTime));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("DiaChi", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("MoTa", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("HinhMinhHoa", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("DienThoai", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("Mobile", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("MSN", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("Yahoo", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("Skype", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("IP", typeof(string));
-			column.AllowDBNull = true;
-			column = dt.Columns.Add("ThoiDiemTruyCap", typeof(DateTime));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("ThoiDiemThoat", typeof(DateTime));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("ThoiDiemCapNhat", typeof(DateTime));
-			column.AllowDBNull = false;
-			column = dt.Columns.Add("ThoiDiemChinhSua", typeof(DateTime));
-			column.AllowDBNull = false;
-			
-
-			// mapping
-			copyObject.ColumnMappings.Add("ID_NguoiDung", "ID_NguoiDung");
-			copyObject.ColumnMappings.Add("TenSuDung", "TenSuDung");
-			copyObject.ColumnMappings.Add("MatKhau", "MatKhau");
-			copyObject.ColumnMappings.Add("ChungThuc", "ChungThuc");
-			copyObject.ColumnMappings.Add("MaKichHoat", "MaKichHoat");
-			copyObject.ColumnMappings.Add("KichHoat", "KichHoat");
-			copyObject.ColumnMappings.Add("CamHoatDong", "CamHoatDong");
-			copyObject.ColumnMappings.Add("Xoa", "Xoa");
-			copyObject.ColumnMappings.Add("Ten", "Ten");
-			copyObject.ColumnMappings.Add("Ho", "Ho");
-			copyObject.ColumnMappings.Add("Email", "Email");
-			copyObject.ColumnMappings.Add("NgaySinh", "NgaySinh");
-			copyObject.ColumnMappings.Add("DiaChi", "DiaChi");
-			copyObject.ColumnMappings.Add("MoTa", "MoTa");
-			copyObject.ColumnMappings.Add("HinhMinhHoa", "HinhMinhHoa");
-			copyObject.ColumnMappings.Add("DienThoai", "DienThoai");
-			copyObject.ColumnMappings.Add("Mobile", "Mobile");
-			copyObject.ColumnMappings.Add("MSN", "MSN");
-			copyObject.ColumnMappings.Add("Yahoo", "Yahoo");
-			copyObject.ColumnMappings.Add("Skype", "Skype");
-			copyObject.ColumnMappings.Add("IP", "IP");
-			copyObject.ColumnMappings.Add("ThoiDiemTruyCap", "ThoiDiemTruyCap");
-			copyObject.ColumnMappings.Add("ThoiDiemThoat", "ThoiDiemThoat");
-			copyObject.ColumnMappings.Add("ThoiDiemCapNhat", "ThoiDiemCapNhat");
-			copyObject.ColumnMappings.Add("ThoiDiemChinhSua", "ThoiDiemChinhSua");
-			
-
-			foreach (NguoiDung entity in entities)
+			try
 			{
-				// Only entities in the Added state are copied. Entities that are modified, deleted
-				// or unchanged in the list are skipped silently.
-				if (entity.EntityState != EntityState.Added) continue;
-				DataRow row = dt.NewRow();
-				row["ID_NguoiDung"] = entity.IDNguoiDung;
-				row["TenSuDung"] = entity.TenSuDung;
-				row["MatKhau"] = entity.MatKhau;
-				row["ChungThuc"] = entity.ChungThuc;
-				row["MaKichHoat"] = entity.MaKichHoat;
-				row["KichHoat"] = entity.KichHoat;
-				row["CamHoatDong"] = entity.CamHoatDong;
-				row["Xoa"] = entity.Xoa;
-				row["Ten"] = entity.Ten;
-				row["Ho"] = entity.Ho;
-				row["Email"] = entity.Email;
-				// A nullable date is written as DBNull because a DataRow cannot store a null
-				// Nullable value. The other nullable columns receive reference values directly.
-				row["NgaySinh"] = entity.NgaySinh.HasValue ? (object)entity.NgaySinh : System.DBNull.Value;
-				row["DiaChi"] = entity.DiaChi;
-				row["MoTa"] = entity.MoTa;
-				row["HinhMinhHoa"] = entity.HinhMinhHoa;
-				row["DienThoai"] = entity.DienThoai;
-				row["Mobile"] = entity.Mobile;
-				row["MSN"] = entity.MSN;
-				row["Yahoo"] = entity.Yahoo;
-				row["Skype"] = entity.Skype;
-				row["IP"] = entity.IP;
-				row["ThoiDiemTruyCap"] = entity.ThoiDiemTruyCap;
-				row["ThoiDiemThoat"] = entity.ThoiDiemThoat;
-				row["ThoiDiemCapNhat"] = entity.ThoiDiemCapNhat;
-				row["ThoiDiemChinhSua"] = entity.ThoiDiemChinhSua;
-				dt.Rows.Add(row);
+				// The timeout is in seconds: 360 means six minutes for the whole copy.
+				copyObject.BulkCopyTimeout = 360;
+				copyObject.DestinationTableName = "tb_NguoiDung";
+
+				//build an in-memory table to use for the source of the bulk copy and set up the mappings for it
+
+				DataTable dt = new DataTable();
+			
+				DataColumn column;
+
+				// The AllowDBNull settings mirror the table: a null in a non-nullable column fails in
+				// dt.Rows.Add before anything is sent to the server.
+				column = dt.Columns.Add("ID_NguoiDung", typeof(System.Guid));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("TenSuDung", typeof(string));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("MatKhau", typeof(string));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("ChungThuc", typeof(bool));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("MaKichHoat", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("KichHoat", typeof(bool));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("CamHoatDong", typeof(bool));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("Xoa", typeof(bool));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("Ten", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("Ho", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("Email", typeof(string));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("NgaySinh", typeof(DateTime));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("DiaChi", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("MoTa", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("HinhMinhHoa", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("DienThoai", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("Mobile", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("MSN", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("Yahoo", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("Skype", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("IP", typeof(string));
+				column.AllowDBNull = true;
+				column = dt.Columns.Add("ThoiDiemTruyCap", typeof(DateTime));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("ThoiDiemThoat", typeof(DateTime));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("ThoiDiemCapNhat", typeof(DateTime));
+				column.AllowDBNull = false;
+				column = dt.Columns.Add("ThoiDiemChinhSua", typeof(DateTime));
+				column.AllowDBNull = false;
+			
+
+				// mapping
+				copyObject.ColumnMappings.Add("ID_NguoiDung", "ID_NguoiDung");
+				copyObject.ColumnMappings.Add("TenSuDung", "TenSuDung");
+				copyObject.ColumnMappings.Add("MatKhau", "MatKhau");
+				copyObject.ColumnMappings.Add("ChungThuc", "ChungThuc");
+				copyObject.ColumnMappings.Add("MaKichHoat", "MaKichHoat");
+				copyObject.ColumnMappings.Add("KichHoat", "KichHoat");
+				copyObject.ColumnMappings.Add("CamHoatDong", "CamHoatDong");
+				copyObject.ColumnMappings.Add("Xoa", "Xoa");
+				copyObject.ColumnMappings.Add("Ten", "Ten");
+				copyObject.ColumnMappings.Add("Ho", "Ho");
+				copyObject.ColumnMappings.Add("Email", "Email");
+				copyObject.ColumnMappings.Add("NgaySinh", "NgaySinh");
+				copyObject.ColumnMappings.Add("DiaChi", "DiaChi");
+				copyObject.ColumnMappings.Add("MoTa", "MoTa");
+				copyObject.ColumnMappings.Add("HinhMinhHoa", "HinhMinhHoa");
+				copyObject.ColumnMappings.Add("DienThoai", "DienThoai");
+				copyObject.ColumnMappings.Add("Mobile", "Mobile");
+				copyObject.ColumnMappings.Add("MSN", "MSN");
+				copyObject.ColumnMappings.Add("Yahoo", "Yahoo");
+				copyObject.ColumnMappings.Add("Skype", "Skype");
+				copyObject.ColumnMappings.Add("IP", "IP");
+				copyObject.ColumnMappings.Add("ThoiDiemTruyCap", "ThoiDiemTruyCap");
+				copyObject.ColumnMappings.Add("ThoiDiemThoat", "ThoiDiemThoat");
+				copyObject.ColumnMappings.Add("ThoiDiemCapNhat", "ThoiDiemCapNhat");
+				copyObject.ColumnMappings.Add("ThoiDiemChinhSua", "ThoiDiemChinhSua");
+			
+
+				foreach (NguoiDung entity in entities)
+				{
+					// Only entities in the Added state are copied. Entities that are modified, deleted
+					// or unchanged in the list are skipped silently.
+					if (entity.EntityState != EntityState.Added) continue;
+					DataRow row = dt.NewRow();
+					row["ID_NguoiDung"] = entity.IDNguoiDung;
+					row["TenSuDung"] = entity.TenSuDung;
+					row["MatKhau"] = entity.MatKhau;
+					row["ChungThuc"] = entity.ChungThuc;
+					row["MaKichHoat"] = entity.MaKichHoat;
+					row["KichHoat"] = entity.KichHoat;
+					row["CamHoatDong"] = entity.CamHoatDong;
+					row["Xoa"] = entity.Xoa;
+					row["Ten"] = entity.Ten;
+					row["Ho"] = entity.Ho;
+					row["Email"] = entity.Email;
+					// A nullable date is written as DBNull because a DataRow cannot store a null
+					// Nullable value. The other nullable columns receive reference values directly.
+					row["NgaySinh"] = entity.NgaySinh.HasValue ? (object)entity.NgaySinh : System.DBNull.Value;
+					row["DiaChi"] = entity.DiaChi;
+					row["MoTa"] = entity.MoTa;
+					row["HinhMinhHoa"] = entity.HinhMinhHoa;
+					row["DienThoai"] = entity.DienThoai;
+					row["Mobile"] = entity.Mobile;
+					row["MSN"] = entity.MSN;
+					row["Yahoo"] = entity.Yahoo;
+					row["Skype"] = entity.Skype;
+					row["IP"] = entity.IP;
+					row["ThoiDiemTruyCap"] = entity.ThoiDiemTruyCap;
+					row["ThoiDiemThoat"] = entity.ThoiDiemThoat;
+					row["ThoiDiemCapNhat"] = entity.ThoiDiemCapNhat;
+					row["ThoiDiemChinhSua"] = entity.ThoiDiemChinhSua;
+					dt.Rows.Add(row);
+				}
+
+				// WriteToServer sends every row in one operation. If it throws, the loop below does
+				// not run, so no entity is marked as saved.
+				copyObject.WriteToServer(dt);
+			
+				// Acceptance runs only after the copy succeeds, so the same Added filter must pick the
+				// same entities as the row-building loop above.
+				foreach (NguoiDung entity in entities)
+				{
+					if (entity.EntityState != EntityState.Added) continue;
+					entity.AcceptChanges();
+				}			
 			}
-
-			// WriteToServer sends every row in one operation. If it throws, the loop below does
-			// not run, so no entity is marked as saved.
-			copyObject.WriteToServer(dt);
-			
-			// Acceptance runs only after the copy succeeds, so the same Added filter must pick the
-			// same entities as the row-building loop above.
-			foreach (NguoiDung entity in entities)
+			finally
 			{
-				if (entity.EntityState != EntityState.Added) continue;
-				entity.AcceptChanges();
-			}			
+				copyObject.Close();
+			}
 		}
 		
 		/// <summary>
