@@ -1351,7 +1351,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// If the copy throws, the loop below never runs, so the entities remain in the Added
 			// state and can be retried.
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// The filter matches the first loop, so exactly the copied entities are marked
 			// unchanged.
