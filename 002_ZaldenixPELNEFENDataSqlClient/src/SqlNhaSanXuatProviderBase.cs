@@ -614,7 +614,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			}
 			// If WriteToServer throws, no entity is marked as accepted, so the added ones keep
 			// their state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 						foreach ( NhaSanXuat e in entities )
 			{
 				// AcceptChanges is called only after the whole write has succeeded; an empty list
