@@ -800,7 +800,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// All rows go in one write. If it throws, the loop below never runs and the entities
 			// stay Added, so the call can be retried.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Loop through the source again (this time for entities with entity state of 'added' only) to accept changes
 			foreach (SanPhamDanhMuc entity in entities)
