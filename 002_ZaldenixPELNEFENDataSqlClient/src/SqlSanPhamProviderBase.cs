@@ -713,7 +713,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				}
 			}
 
-			bulkCopy.WriteToServer(table);
+			try
+			{
+				bulkCopy.WriteToServer(table);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			foreach (SanPham entity in entities)
 			{
 				if (entity.EntityState == EntityState.Added)
