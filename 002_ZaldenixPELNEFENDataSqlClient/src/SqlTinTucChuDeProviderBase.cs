@@ -599,7 +599,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 
             // An empty table, where nothing is in the Added state, still makes this call but
             // writes no rows.
-            sqlBulkCopy.WriteToServer(tbl);
+            try
+            {
+                sqlBulkCopy.WriteToServer(tbl);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
             // AcceptChanges runs only after WriteToServer returns. If the copy throws, every added
             // entity stays in the Added state so it can be retried.
             foreach(TinTucChuDe entity in entities)
