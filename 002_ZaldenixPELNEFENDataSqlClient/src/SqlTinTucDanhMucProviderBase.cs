@@ -747,7 +747,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// If the copy fails, this throws before AcceptChanges, so the entities stay in the
 			// Added state and can be sent again.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are checked again here so that only entities that were actually copied are
 			// accepted; AcceptChanges must come after the copy for that reason.
