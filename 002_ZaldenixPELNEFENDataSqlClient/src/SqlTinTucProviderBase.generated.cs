@@ -745,80 +745,87 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				copy = new SqlBulkCopy(_connectionString, SqlBulkCopyOptions.CheckConstraints);
 			}
 			
-			// The 360-second timeout covers the whole WriteToServer call, not each row.
-			copy.BulkCopyTimeout = 360;		// 6 minutes
-			copy.DestinationTableName = "tb_TinTuc";
-			DataTable table = new DataTable();
-			DataColumn Column;
-			
-			// The staging table's columns and nullability must match the destination table; a null
-			// in a non-null column fails when the row is added.
-			Column = table.Columns.Add("ID_TinTuc", typeof(System.Guid));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("ID_TinTucDanhMuc", typeof(System.Guid));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("TieuDe", typeof(System.String));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("MoTa", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("NoiDung", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("HinhMinhHoa", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("MoTaHinh", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("SolanXem", typeof(System.Int64));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("NguonTin", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("NhaCungCap", typeof(System.String));
-			Column.AllowDBNull = true;
-			Column = table.Columns.Add("TrangThai", typeof(System.Boolean));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("ThoiDiemChinhSua", typeof(System.DateTime));
-			Column.AllowDBNull = false;
-			Column = table.Columns.Add("ThoiDiemCapNhat", typeof(System.DateTime));
-			Column.AllowDBNull = false;
-			
-			copy.ColumnMappings.Add("ID_TinTuc", "ID_TinTuc");
-			copy.ColumnMappings.Add("ID_TinTucDanhMuc", "ID_TinTucDanhMuc");
-			copy.ColumnMappings.Add("TieuDe", "TieuDe");
-			copy.ColumnMappings.Add("MoTa", "MoTa");
-			copy.ColumnMappings.Add("NoiDung", "NoiDung");
-			copy.ColumnMappings.Add("HinhMinhHoa", "HinhMinhHoa");
-			copy.ColumnMappings.Add("MoTaHinh", "MoTaHinh");
-			copy.ColumnMappings.Add("SolanXem", "SolanXem");
-			copy.ColumnMappings.Add("NguonTin", "NguonTin");
-			copy.ColumnMappings.Add("NhaCungCap", "NhaCungCap");
-			copy.ColumnMappings.Add("TrangThai", "TrangThai");
-			copy.ColumnMappings.Add("ThoiDiemChinhSua", "ThoiDiemChinhSua");
-			copy.ColumnMappings.Add("ThoiDiemCapNhat", "ThoiDiemCapNhat");
-			
-			// Only entities in the Added state are copied; modified or unchanged entities in the
-			// list are skipped silently.
-			foreach (TinTuc entity in entities)
+			try
 			{
-				if (entity.EntityState != EntityState.Added) continue;
-				DataRow row = table.NewRow();
-				row["ID_TinTuc"] = entity.IDTinTuc;
-				row["ID_TinTucDanhMuc"] = entity.IDTinTucDanhMuc;
-				row["TieuDe"] = entity.TieuDe;
-				// Null string properties are stored as nulls in columns that allow them.
-				row["MoTa"] = entity.MoTa;
-				row["NoiDung"] = entity.NoiDung;
-				row["HinhMinhHoa"] = entity.HinhMinhHoa;
-				row["MoTaHinh"] = entity.MoTaHinh;
-				row["SolanXem"] = entity.SolanXem;
-				row["NguonTin"] = entity.NguonTin;
-				row["NhaCungCap"] = entity.NhaCungCap;
-				row["TrangThai"] = entity.TrangThai;
-				row["ThoiDiemChinhSua"] = entity.ThoiDiemChinhSua;
-				row["ThoiDiemCapNhat"] = entity.ThoiDiemCapNhat;
-				table.Rows.Add(row);
-			}
+				// The 360-second timeout covers the whole WriteToServer call, not each row.
+				copy.BulkCopyTimeout = 360;		// 6 minutes
+				copy.DestinationTableName = "tb_TinTuc";
+				DataTable table = new DataTable();
+				DataColumn Column;
 			
-			// If the copy throws, the loop below never runs, so no entity is marked as saved.
-			copy.WriteToServer(table);
+				// The staging table's columns and nullability must match the destination table; a null
+				// in a non-null column fails when the row is added.
+				Column = table.Columns.Add("ID_TinTuc", typeof(System.Guid));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("ID_TinTucDanhMuc", typeof(System.Guid));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("TieuDe", typeof(System.String));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("MoTa", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("NoiDung", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("HinhMinhHoa", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("MoTaHinh", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("SolanXem", typeof(System.Int64));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("NguonTin", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("NhaCungCap", typeof(System.String));
+				Column.AllowDBNull = true;
+				Column = table.Columns.Add("TrangThai", typeof(System.Boolean));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("ThoiDiemChinhSua", typeof(System.DateTime));
+				Column.AllowDBNull = false;
+				Column = table.Columns.Add("ThoiDiemCapNhat", typeof(System.DateTime));
+				Column.AllowDBNull = false;
+			
+				copy.ColumnMappings.Add("ID_TinTuc", "ID_TinTuc");
+				copy.ColumnMappings.Add("ID_TinTucDanhMuc", "ID_TinTucDanhMuc");
+				copy.ColumnMappings.Add("TieuDe", "TieuDe");
+				copy.ColumnMappings.Add("MoTa", "MoTa");
+				copy.ColumnMappings.Add("NoiDung", "NoiDung");
+				copy.ColumnMappings.Add("HinhMinhHoa", "HinhMinhHoa");
+				copy.ColumnMappings.Add("MoTaHinh", "MoTaHinh");
+				copy.ColumnMappings.Add("SolanXem", "SolanXem");
+				copy.ColumnMappings.Add("NguonTin", "NguonTin");
+				copy.ColumnMappings.Add("NhaCungCap", "NhaCungCap");
+				copy.ColumnMappings.Add("TrangThai", "TrangThai");
+				copy.ColumnMappings.Add("ThoiDiemChinhSua", "ThoiDiemChinhSua");
+				copy.ColumnMappings.Add("ThoiDiemCapNhat", "ThoiDiemCapNhat");
+			
+				// Only entities in the Added state are copied; modified or unchanged entities in the
+				// list are skipped silently.
+				foreach (TinTuc entity in entities)
+				{
+					if (entity.EntityState != EntityState.Added) continue;
+					DataRow row = table.NewRow();
+					row["ID_TinTuc"] = entity.IDTinTuc;
+					row["ID_TinTucDanhMuc"] = entity.IDTinTucDanhMuc;
+					row["TieuDe"] = entity.TieuDe;
+					// Null string properties are stored as nulls in columns that allow them.
+					row["MoTa"] = entity.MoTa;
+					row["NoiDung"] = entity.NoiDung;
+					row["HinhMinhHoa"] = entity.HinhMinhHoa;
+					row["MoTaHinh"] = entity.MoTaHinh;
+					row["SolanXem"] = entity.SolanXem;
+					row["NguonTin"] = entity.NguonTin;
+					row["NhaCungCap"] = entity.NhaCungCap;
+					row["TrangThai"] = entity.TrangThai;
+					row["ThoiDiemChinhSua"] = entity.ThoiDiemChinhSua;
+					row["ThoiDiemCapNhat"] = entity.ThoiDiemCapNhat;
+					table.Rows.Add(row);
+				}
+			
+				// If the copy throws, the loop below never runs, so no entity is marked as saved.
+				copy.WriteToServer(table);
+			}
+			finally
+			{
+				copy.Close();
+			}
 			
 			// Changes are accepted only after the whole copy succeeds, and only for the entities
 			// that were sent.
