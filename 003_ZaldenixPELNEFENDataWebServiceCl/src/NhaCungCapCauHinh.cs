@@ -78,7 +78,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		public static Entities.NhaCungCapCauHinh Convert(WsProxy.NhaCungCapCauHinh item)
 		{
 			Entities.NhaCungCapCauHinh entity = new Entities.NhaCungCapCauHinh();
-			// A null reply leaves a new blank entity rather than returning null.
+			// A null item leaves a new blank entity rather than returning null.
 			Convert(entity, item);
 			
 			return entity;
@@ -266,10 +266,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			G24DATAServices srv = new G24DATAServices();
 			srv.Url = this.Url;
 			
-			// A null reply becomes a blank entity, so a missing row is not returned as null.
+			// A null reply means a missing row and is returned as null.
 			WsProxy.NhaCungCapCauHinh items = srv.NhaCungCapCauHinhProvider_GetByIDNhaCungCap(iDNhaCungCap, start, pageLength, out count);
 			
-			return Convert(items);
+			return items == null ? null : Convert(items);
 		}
 		
 		#endregion
@@ -320,9 +320,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			}
 			catch (Exception exc)
 			{
-				// Failures are swallowed and nothing is returned, so a failed call looks like a
-				// successful one.
+				// Failures are written to debug output and then passed on to the caller.
 				System.Diagnostics.Debug.WriteLine( exc );
+				throw;
 			}
 		}
 
