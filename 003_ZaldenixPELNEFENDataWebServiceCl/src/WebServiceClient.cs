@@ -79,6 +79,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         /// <returns>A <see cref="NgoaiTe"/> object.</returns>
         public static NgoaiTe Convert(WsProxy.NgoaiTe item)
         {
+            if (item == null)
+                return null;
             NgoaiTe outItem = new NgoaiTe();
             Convert(outItem, item);
             return outItem;
@@ -93,9 +95,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         /// <returns>A <see cref="NgoaiTe"/> object.</returns>
         public static NgoaiTe Convert(NgoaiTe outItem, WsProxy.NgoaiTe item)
         {
-            // When either argument is null nothing is copied and outItem is returned as given, so
-            // a null transfer object yields a fresh, unfilled entity from the single-item overload
-            // rather than null.
+            // When either argument is null nothing is copied and outItem is returned as given.
             if (item != null && outItem != null)
             {
                 outItem.IDNgoaiTe = item.IDNgoaiTe;
@@ -263,8 +263,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
             WsProxy.NgoaiTe tmpItem = service.NgoaiTeProvider_GetByIDNgoaiTe(iDNgoaiTe, start, pageLength, out count);
 
-            // If the service finds no record and returns null, the caller still gets a new empty
-            // NgoaiTe, not null, because the single-item Convert always allocates one.
+            // If the service finds no record and returns null, the caller gets null.
             return Convert(tmpItem);
         }
 
@@ -283,7 +282,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
             WsProxy.NgoaiTe tmpItem = service.NgoaiTeProvider_GetByKyHieu(kyHieu, start, pageLength, out count);
 
-            // As with the key lookup, a missing KyHieu comes back as an empty NgoaiTe, not null.
+            // As with the key lookup, a missing KyHieu comes back as null.
             return Convert(tmpItem);
         }
 
@@ -327,14 +326,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             service.Url = this.Url;
             try
             {
-                // Failures here are swallowed after a debug write and the method returns normally,
-                // so a caller cannot tell a failed bulk insert from a successful one. Entities in
-                // the list are not refreshed from the service.
+                // Failures are written to debug output and then passed on to the caller. Entities
+                // in the list are not refreshed from the service.
                 service.NgoaiTeProvider_BulkInsert(Convert(entityList));
             }
             catch (Exception ex)
             {
                 Debug.WriteLine(ex);
+                throw;
             }
         }
 
@@ -469,6 +468,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         /// <returns>A <see cref="DonViTinh"/> object.</returns>
         public static DonViTinh Convert(WsProxy.DonViTinh item)
         {
+            if (item == null)
+                return null;
             DonViTinh outItem = new DonViTinh();
             Convert(outItem, item);
             return outItem;
@@ -483,8 +484,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         /// <returns>A <see cref="DonViTinh"/> object.</returns>
         public static DonViTinh Convert(DonViTinh outItem, WsProxy.DonViTinh item)
         {
-            // When either argument is null nothing is copied and outItem is returned as given, so
-            // a null transfer object yields an empty DonViTinh, not null.
+            // When either argument is null nothing is copied and outItem is returned as given.
             if (item != null && outItem != null)
             {
                 outItem.IDDonViTinh = item.IDDonViTinh;
@@ -641,7 +641,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
             WsProxy.DonViTinh tmpItem = service.DonViTinhProvider_GetByIDDonViTinh(iDDonViTinh, start, pageLength, out count);
 
-            // A lookup that finds nothing still returns a new empty DonViTinh rather than null.
+            // A lookup that finds nothing returns null.
             return Convert(tmpItem);
         }
 
@@ -660,7 +660,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
             WsProxy.DonViTinh tmpItem = service.DonViTinhProvider_GetByKyHieu(kyHieu, start, pageLength, out count);
 
-            // A missing KyHieu likewise comes back as an empty DonViTinh.
+            // A missing KyHieu likewise comes back as null.
             return Convert(tmpItem);
         }
 
@@ -702,13 +702,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             service.Url = this.Url;
             try
             {
-                // Failures are swallowed after a debug write, so the caller cannot tell success
-                // from failure; entities are not refreshed.
+                // Failures are written to debug output and then passed on to the caller; entities
+                // are not refreshed.
                 service.DonViTinhProvider_BulkInsert(Convert(entityList));
             }
             catch (Exception ex)
             {
                 Debug.WriteLine(ex);
+                throw;
             }
         }
 
