@@ -67,11 +67,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		}
 
 		/// <summary>
-		/// Always returns a new entity, even when item is null, in which case the entity keeps its
-		/// default values.
+		/// Returns a new entity filled from item, or null when item is null.
 		/// </summary>
 		public static BangGiaSanPham Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.BangGiaSanPham item)
 		{
+			if (item == null)
+				return null;
+
 			// Create a new entity base
 			BangGiaSanPham outItem = new BangGiaSanPham();
 
@@ -321,8 +323,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 		    Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices ws = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 		    ws.Url = this.Url;
-            // The service returns one item for the full three-part key; a null reply still yields
-            // a new, empty entity rather than null.
+            // The service returns one item for the full three-part key; a null reply yields null.
             Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.BangGiaSanPham item = ws.BangGiaSanPhamProvider_GetByIDSanPhamIDNhaCungCapIDDiaBan(iDSanPham, iDNhaCungCap, iDDiaBan, start, pageLength, out count);
 		    return Convert(item);
 		}
@@ -383,13 +384,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
 		    try
 		    {
-		        // Failures are swallowed and only written to debug output, so the caller cannot
-		        // tell whether any rows were stored; entities are not refreshed from the service.
+		        // Failures are written to debug output and passed on to the caller; entities are
+		        // not refreshed from the service.
 		        ws.BangGiaSanPhamProvider_BulkInsert(Convert(entityList));
 		    }
 		    catch (Exception ex)
 		    {
 		        Debug.WriteLine(ex);
+		        throw;
 		    }
 		} // bulk insert
 
