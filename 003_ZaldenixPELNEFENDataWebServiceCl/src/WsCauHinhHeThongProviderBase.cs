@@ -65,10 +65,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		}
 
 		/// <summary>
-		/// Returns a new entity even for a null item, leaving its defaults in place.
+		/// Returns null for a null item; otherwise a new entity filled from the item.
 		/// </summary>
 		public static CauHinhHeThong Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.CauHinhHeThong item)
 		{
+			if (item == null)
+				return null;
+
 			// Create a new entity base
 			CauHinhHeThong outItem = new CauHinhHeThong();
 
@@ -217,7 +220,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 		    Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices ws = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 		    ws.Url = this.Url;
-            // A null reply still converts to a new default entity, never null.
+            // A null reply converts to null, meaning no row was found.
             Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.CauHinhHeThong item = ws.CauHinhHeThongProvider_GetByIDCauHinhHeThong(iDCauHinhHeThong, start, pageLength, out count);
 		    return Convert(item);
 		}
@@ -264,12 +267,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
 		    try
 		    {
-		        // Failures are swallowed after debug logging; there is no result for the caller.
+		        // Failures are debug-logged and then passed on to the caller.
 		        ws.CauHinhHeThongProvider_BulkInsert(Convert(entityList));
 		    }
 		    catch (Exception ex)
 		    {
 		        Debug.WriteLine(ex);
+		        throw;
 		    }
 		} // bulk insert
 
