@@ -88,8 +88,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>A new <see cref="DiaBan"/> instance</returns>
  		public static DiaBan Convert(WsProxy.DiaBan item)
 		{
-			// A new entity is returned even when item is null. A lookup that finds nothing yields
-			// a blank DiaBan rather than null.
+			// A new entity is returned even when item is null.
 			DiaBan outItem = new DiaBan();
 
 			Convert(outItem, item);
@@ -407,9 +406,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             G24DATAServices service = new G24DATAServices();
             service.Url = this.Url;
 			WsProxy.DiaBan item = service.DiaBanProvider_GetByIDDiaBan(iDDiaBan, start, pageLength, out count);
-			// If the service returns null for an unknown key, this still returns a new blank
-			// DiaBan. count holds whatever the service reported.
-			return Convert(item);
+			// If the service returns null for an unknown key, this returns null. count holds
+			// whatever the service reported.
+			return item == null ? null : Convert(item);
 		}
 		
 		#endregion
@@ -459,13 +458,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
 			try
 			{
-				// Exceptions are written to debug output and swallowed. A failed bulk insert
-				// returns normally, with no result or signal to the caller.
+				// Exceptions are written to debug output and then rethrown to the caller.
 				service.DiaBanProvider_BulkInsert(Convert(entityList));
 			}
 			catch(Exception exc)
 			{
 				System.Diagnostics.Debug.WriteLine(exc);
+				throw;
 			}
 		}
 
