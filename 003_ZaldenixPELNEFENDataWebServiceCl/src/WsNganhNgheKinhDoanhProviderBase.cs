@@ -237,7 +237,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			service.Url = this.Url;
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NganhNgheKinhDoanh returnItem = service.NganhNgheKinhDoanhProvider_GetByIDNganhNgheKinhDoanh(iDNganhNgheKinhDoanh, start, pageLength, out count);
-			return Convert(returnItem);
+			return returnItem == null ? null : Convert(returnItem);
 		}
 		
 		/// <summary>
@@ -285,6 +285,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			catch(Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		
