@@ -224,11 +224,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			WsProxy.G24DATAServices proxy = new WsProxy.G24DATAServices();
 			proxy.Url = Url;
-			// A null reply is converted into a blank entity, so callers never get null from this
-			// method.
+			// A null reply means no row has this key, and null is returned.
 			WsProxy.NgheNghiep Result = proxy.NgheNghiepProvider_GetByIDNgheNghiep(iDNgheNghiep, start, pageLength, out count);
 
-			return Convert(Result);
+			return Result == null ? null : Convert(Result);
 		}
 				
 		/// <summary>
@@ -269,13 +268,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			proxy.Url = Url;
 			try
 			{
-				// Errors are only logged to debug output. The caller gets no indication of success
-				// or failure.
+				// Errors are logged to debug output and then passed on to the caller.
 				proxy.NgheNghiepProvider_BulkInsert(Convert(entityList));
 			}
 			catch (Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		
