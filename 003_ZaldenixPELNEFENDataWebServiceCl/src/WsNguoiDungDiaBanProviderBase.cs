@@ -88,8 +88,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// </remarks>
 		public static Zaldenix.PELNEFEN.Entities.NguoiDungDiaBan Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungDiaBan item)
 		{
-            // Always returns a new object. A null proxy item leaves it blank, so a lookup that
-            // finds nothing returns an empty NguoiDungDiaBan, never null.
+            // Always returns a new object. A null proxy item leaves it blank, never null.
             Zaldenix.PELNEFEN.Entities.NguoiDungDiaBan outItem = new Zaldenix.PELNEFEN.Entities.NguoiDungDiaBan();
 			Convert(outItem,item);
             return outItem;
@@ -313,8 +312,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new G24DATAServices();
 			service.Url = this.Url;
 			
-			// A null reply becomes a blank entity, so a missing pair is not signalled by null.
+			// A null reply means the pair does not exist, and null is returned.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungDiaBan item = service.NguoiDungDiaBanProvider_GetByIDDiaBanIDNguoiDung(iDDiaBan, iDNguoiDung, start, pageLength, out count);
+			if (item == null) { return null; }
 			return Convert(item);
 		}
 		#endregion
@@ -366,14 +366,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try
 			{
-				// Exceptions are written to Debug output and swallowed. There is no return value,
-				// so a failed batch looks the same as a successful one, and the entities are not
-				// updated from the service.
+				// Exceptions are written to Debug output and passed on to the caller. The
+				// entities are not updated from the service.
 				service.NguoiDungDiaBanProvider_BulkInsert(Convert(entityList));
 			}
 			catch (System.Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 	    }
 	    
