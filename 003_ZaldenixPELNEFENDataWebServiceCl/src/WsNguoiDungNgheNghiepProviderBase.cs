@@ -255,7 +255,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			service.Url = this.Url;
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungNgheNghiep returnItem = service.NguoiDungNgheNghiepProvider_GetByIDNguoiDungIDNgheNghiep(iDNguoiDung, iDNgheNghiep, start, pageLength, out count);
-			return Convert(returnItem);
+			return returnItem == null ? null : Convert(returnItem);
 		}
 		
 		/// <summary>
@@ -303,6 +303,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			catch(Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		
