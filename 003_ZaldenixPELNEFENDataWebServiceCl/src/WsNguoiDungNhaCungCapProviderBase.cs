@@ -246,11 +246,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			WsProxy.G24DATAServices proxy = new WsProxy.G24DATAServices();
 			proxy.Url = Url;
-			// The service returns one object, not an array. A null reply still comes back as a
-			// new, unfilled entity rather than null.
+			// The service returns one object, not an array. A null reply comes back as null.
 			WsProxy.NguoiDungNhaCungCap Result = proxy.NguoiDungNhaCungCapProvider_GetByIDNguoiDungIDNhaCungCap(iDNguoiDung, iDNhaCungCap, start, pageLength, out count);
 
-			return Convert(Result);
+			return Result == null ? null : Convert(Result);
 		}
 				
 		/// <summary>
@@ -291,13 +290,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			proxy.Url = Url;
 			try
 			{
-				// Failures are written to debug output and not rethrown, and there is no return
-				// value, so the caller cannot tell whether any row was inserted.
+				// Failures are written to debug output and then rethrown, because there is no
+				// return value to tell the caller whether any row was inserted.
 				proxy.NguoiDungNhaCungCapProvider_BulkInsert(Convert(entityList));
 			}
 			catch (Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		
