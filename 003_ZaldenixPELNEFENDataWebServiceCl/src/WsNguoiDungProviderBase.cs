@@ -50,11 +50,12 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		}
 		
 		/// <summary>
-		/// A null item yields an empty new entity, not null, so a lookup that finds nothing returns
-		/// an entity with default values.
+		/// A null item yields null, so a lookup that finds nothing returns null.
 		/// </summary>
 		public static NguoiDung Convert(ws.NguoiDung item)
 		{
+			if (item == null)
+				return null;
 			NguoiDung outItem = new NguoiDung();
 			Convert(outItem, item);
 			return outItem;
@@ -323,7 +324,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			var item = proxy.NguoiDungProvider_GetByIDNguoiDung(iDNguoiDung, start, pageLength, out count);
 			// When no row matches, the result depends on what the service returns; Convert turns a
-			// null item into an empty entity.
+			// null item into null.
 			return Convert(item);
 		}
 
@@ -368,13 +369,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try 
 			{
-				// Failures are swallowed and written to debug output only, and the entities are
-				// not refreshed from the service.
+				// Failures are written to debug output and passed on to the caller, and the
+				// entities are not refreshed from the service.
 				proxy.NguoiDungProvider_BulkInsert(Convert(entityList));
 			}
 			catch (System.Exception ex) 
 			{
 				System.Diagnostics.Debug.WriteLine( ex );
+				throw;
 			}
 		}
 
