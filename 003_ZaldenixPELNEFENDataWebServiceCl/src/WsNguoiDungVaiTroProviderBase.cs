@@ -60,6 +60,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>A <see cref="Zaldenix.PELNEFEN.Entities.NguoiDungVaiTro"/> instance</returns>
 		public static NguoiDungVaiTro Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungVaiTro item)
 		{
+			if (item == null)
+				return null;
 			NguoiDungVaiTro outItem = new NguoiDungVaiTro();
 			Convert(outItem, item);
 			return outItem;
@@ -72,9 +74,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>A Entities instance</returns>
 		public static NguoiDungVaiTro Convert(NguoiDungVaiTro outItem, Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungVaiTro item)
 		{
-			// If either argument is null, nothing is copied and outItem is returned as it was. For
-			// a null reply, Convert(item) therefore hands back a new, empty entity instead of
-			// null.
+			// If either argument is null, nothing is copied and outItem is returned as it was.
+			// Convert(item) returns null for a null reply.
 			if (item != null && outItem != null)
 			{
 				outItem.IDVaiTro = item.IDVaiTro;
@@ -259,9 +260,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = Url;	
 			
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NguoiDungVaiTro item = service.NguoiDungVaiTroProvider_GetByIDVaiTroIDNguoiDung(iDVaiTro, iDNguoiDung, start, pageLength, out count);
-			// A null reply from the service still yields a non-null entity here, with default key
-			// values. Callers cannot test the result for null to find out whether the row was
-			// missing.
+			// A null reply from the service yields null here, so callers can test the result for
+			// null to find out whether the row was missing.
 			return Convert(item);			
 		}
 		
@@ -308,6 +308,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			catch(Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);			
+				throw;
 			}
 		}
 		
