@@ -255,9 +255,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			WsProxy.G24DATAServices service = new WsProxy.G24DATAServices();
 			service.Url = this.Url;
 			WsProxy.NhaCungCapDiaBan item = service.NhaCungCapDiaBanProvider_GetByIDDiaBanIDNhaCungCap(iDDiaBan, iDNhaCungCap, start, pageLength, out count);
-			// If the service returns null, Convert(item) still builds a new empty entity, so a key
-			// pair that is not found gives an entity with default fields, not null.
-			return Convert(item);
+			// If the service returns null, the key pair is not found and null is returned.
+			return item == null ? null : Convert(item);
 		}
 		
 		#endregion
@@ -308,13 +307,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = this.Url;
 			try
 			{
-				// Failures are written to debug output and swallowed. The caller gets no sign of
-				// whether any rows were inserted, and the entities in the list are not refreshed.
+				// Failures are written to debug output and then passed on to the caller. The
+				// entities in the list are not refreshed.
 				service.NhaCungCapDiaBanProvider_BulkInsert(Convert(entityList));			
 			}
 			catch (Exception e)
 			{
 				System.Diagnostics.Debug.WriteLine(e);
+				throw;
 			}			
 		}
 		
