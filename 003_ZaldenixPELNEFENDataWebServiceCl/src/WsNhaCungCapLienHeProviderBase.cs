@@ -81,7 +81,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		public static NhaCungCapLienHe Convert(NhaCungCapLienHe outItem, WsProxy.NhaCungCapLienHe item)
 		{
 			// If either side is null, nothing is copied and outItem is returned unchanged, so a
-			// null service result becomes a new empty entity.
+			// null item becomes a new empty entity in Convert(item).
 			if ( !( item == null || outItem == null ) )
 			{
 				outItem.IDNhaCungCapLienHe = item.IDNhaCungCapLienHe;
@@ -252,10 +252,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			WsProxy.G24DATAServices service = new WsProxy.G24DATAServices();
 			service.Url = this.Url;
-			// A null result converts to an empty entity rather than null, so callers cannot test
-			// for absence by a null check.
+			// A null result means no row was found and is returned as null.
 			WsProxy.NhaCungCapLienHe servicedata = service.NhaCungCapLienHeProvider_GetByIDNhaCungCapLienHe(iDNhaCungCapLienHe, start, pageLength, out count);
-			return Convert(servicedata);
+			return servicedata == null ? null : Convert(servicedata);
 		}
 
 		
@@ -305,13 +304,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = this.Url;
 			try
 			{
-				// Failures are written to debug output only, with no result to the caller, and
+				// Failures are written to debug output and passed on to the caller, and
 				// rows sent before the failure may already be stored.
 				service.NhaCungCapLienHeProvider_BulkInsert(Convert(entityList));
 			}
 			catch(Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		#endregion
