@@ -51,11 +51,12 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		}
 		
 		/// <summary>
-		/// A null item still produces a fresh, empty entity rather than null, so a lookup by key
-		/// that finds nothing looks like an entity with default keys.
+		/// A null item produces null, so a lookup by key that finds nothing returns null.
 		/// </summary>
 		public static NhaCungCapNganhNgheKinhDoanh Convert(ws.NhaCungCapNganhNgheKinhDoanh item)
 		{
+			if (item == null)
+				return null;
 			NhaCungCapNganhNgheKinhDoanh outItem = new NhaCungCapNganhNgheKinhDoanh();
 			Convert(outItem, item);
 			return outItem;
@@ -289,13 +290,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try 
 			{
-				// Nothing is copied back to the entities, and failures are only written to debug
-				// output, so callers cannot tell success from failure.
+				// Nothing is copied back to the entities, and failures are written to debug
+				// output and then passed on to the caller.
 				proxy.NhaCungCapNganhNgheKinhDoanhProvider_BulkInsert(Convert(entityList));
 			}
 			catch (System.Exception ex) 
 			{
 				System.Diagnostics.Debug.WriteLine( ex );
+				throw;
 			}
 		}
 
