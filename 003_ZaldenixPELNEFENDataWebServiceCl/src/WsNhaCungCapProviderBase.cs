@@ -65,10 +65,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>The converted entity .</returns>
 		public static Zaldenix.PELNEFEN.Entities.NhaCungCap Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NhaCungCap item)
 		{
+			// If item is null, this returns null, so a key lookup that finds no row returns null.
+			if (item == null)
+				return null;
 			Zaldenix.PELNEFEN.Entities.NhaCungCap newItem = new Zaldenix.PELNEFEN.Entities.NhaCungCap();
-			// If item is null, the copy step does nothing and this returns a new default entity,
-			// not null. A key lookup that finds no row therefore returns an empty entity whose key
-			// is the default Guid, rather than null.
 			Convert(newItem, item);
 			return newItem;
 		}
@@ -394,7 +394,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			service.Url = Url;
 			// Lookup by the text column uses the same single-row conversion, so a miss also yields
-			// an empty entity.
+			// null.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.NhaCungCap item = service.NhaCungCapProvider_GetByNhaCungCap(nhaCungCap, start, pageLength, out count);
 			return Convert(item);
 		}
@@ -454,12 +454,12 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try
 			{
-				// Exceptions are swallowed here and the method returns nothing. A failed bulk
-				// insert is silent to the caller. The entities are not refreshed from the service
+				// Exceptions are written to debug output and then rethrown, so a failed bulk
+				// insert reaches the caller. The entities are not refreshed from the service
 				// either, so the keys stay as the caller set them.
 				service.NhaCungCapProvider_BulkInsert(Convert(entityList));
 			}
-			catch(Exception ex) { System.Diagnostics.Debug.WriteLine(ex); }
+			catch(Exception ex) { System.Diagnostics.Debug.WriteLine(ex); throw; }
 		}
 		#endregion
 		
