@@ -310,10 +310,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			WsProxy.G24DATAServices service = new WsProxy.G24DATAServices();
 			service.Url = this.Url;
-			// Converting a null result yields a new empty entity, not null, so callers cannot tell
-			// "not found" by a null check.
+			// A null result means "not found" and is returned as null.
 			WsProxy.NhaCungCapSanPhamDanhMuc servicedata = service.NhaCungCapSanPhamDanhMucProvider_GetByIDDiaBanIDNhaCungCapIDSanPhamDanhMuc(iDDiaBan, iDNhaCungCap, iDSanPhamDanhMuc, start, pageLength, out count);
-			return Convert(servicedata);
+			return servicedata == null ? null : Convert(servicedata);
 		}
 
 		
@@ -363,13 +362,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = this.Url;
 			try
 			{
-				// A failed bulk insert is written to debug output only; the caller gets no signal,
-				// and some rows may already be stored.
+				// A failed bulk insert is written to debug output and passed on to the caller;
+				// some rows may already be stored.
 				service.NhaCungCapSanPhamDanhMucProvider_BulkInsert(Convert(entityList));
 			}
 			catch(Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		#endregion
