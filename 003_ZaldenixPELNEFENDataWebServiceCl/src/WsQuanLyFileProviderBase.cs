@@ -90,8 +90,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// </remarks>
 		public static Zaldenix.PELNEFEN.Entities.QuanLyFile Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.QuanLyFile item)
 		{
-            // Always returns a new entity. If the proxy item is null the entity stays blank, so a
-            // lookup that finds nothing yields an empty QuanLyFile rather than null.
+            // Always returns a new entity. If the proxy item is null the entity stays blank.
             Zaldenix.PELNEFEN.Entities.QuanLyFile outItem = new Zaldenix.PELNEFEN.Entities.QuanLyFile();
 			Convert(outItem,item);
             return outItem;
@@ -314,9 +313,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new G24DATAServices();
 			service.Url = this.Url;
 			
-			// Even a primary-key lookup forwards paging arguments and count. A null reply converts
-			// to a blank entity, not null, so callers cannot test the result for null.
+			// Even a primary-key lookup forwards paging arguments and count. A null reply means
+			// the row does not exist, and null is returned.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.QuanLyFile item = service.QuanLyFileProvider_GetByIDQuanLyFile(iDQuanLyFile, start, pageLength, out count);
+			if (item == null) { return null; }
 			return Convert(item);
 		}
 		#endregion
@@ -370,14 +370,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try
 			{
-				// Exceptions are written to Debug output and swallowed. The method returns
-				// nothing, so callers cannot tell a failed batch from a successful one. The
+				// Exceptions are written to Debug output and passed on to the caller. The
 				// entities are not refreshed from the service.
 				service.QuanLyFileProvider_BulkInsert(Convert(entityList));
 			}
 			catch (System.Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 	    }
 	    
