@@ -290,8 +290,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             G24DATAServices service = new G24DATAServices();
             service.Url = this.Url;
 			WsProxy.SanPhamBinhLuan item = service.SanPhamBinhLuanProvider_GetByIDSanPhamBinhLuan(iDSanPhamBinhLuan, start, pageLength, out count);
-			// An unknown key gives a blank entity, not null.
-			return Convert(item);
+			// An unknown key gives null.
+			return item == null ? null : Convert(item);
 		}
 		
 		#endregion
@@ -338,13 +338,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
 			try
 			{
-				// Errors are logged to debug output and swallowed, so the caller cannot tell
-				// success from failure.
+				// Errors are logged to debug output and then rethrown to the caller.
 				service.SanPhamBinhLuanProvider_BulkInsert(Convert(entityList));
 			}
 			catch(Exception exc)
 			{
 				System.Diagnostics.Debug.WriteLine(exc);
+				throw;
 			}
 		}
 
