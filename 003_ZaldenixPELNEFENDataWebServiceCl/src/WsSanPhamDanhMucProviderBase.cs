@@ -70,7 +70,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		public static SanPhamDanhMuc Convert(WsProxy.SanPhamDanhMuc item)
 		{
 			// Builds a new entity and fills it through the two-argument overload, so both paths
-			// share one field mapping.
+			// share one field mapping. A null item gives null.
+			if (item == null)
+				return null;
 			SanPhamDanhMuc entity = new SanPhamDanhMuc();
 			Convert(entity, item);
 			return entity;
@@ -310,8 +312,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		#region GetByIndex methods
 
 		/// <summary>
-		/// Converts the single result through the one-item overload, which throws if the service
-		/// returns null.
+		/// Converts the single result through the one-item overload, which returns null if the
+		/// service returns null.
 		/// </summary>
 		public override SanPhamDanhMuc GetByIDSanPhamDanhMuc(TransactionManager transactionManager, System.Guid iDSanPhamDanhMuc, int start, int pageLength, out int count)
 		{
@@ -361,13 +363,13 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			WsProxy.G24DATAServices _service = new WsProxy.G24DATAServices();
 			_service.Url = Url;
 			try {
-				// Errors are caught and written to debug output, so the caller is not told if the
-				// bulk insert failed.
+				// Errors are written to debug output and then passed on to the caller.
 				_service.SanPhamDanhMucProvider_BulkInsert(Convert(entityList));
 			}
 			catch(Exception e)
 			{
 				Debug.WriteLine(e);
+				throw;
 			}
 			
 		}
