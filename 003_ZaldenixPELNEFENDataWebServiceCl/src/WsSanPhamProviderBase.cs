@@ -82,8 +82,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		public static Entities.SanPham Convert(WsProxy.SanPham item)
 		{
 			Entities.SanPham entity = new Entities.SanPham();
-			// When the service returns null the fill step is skipped, so the caller gets a new,
-			// blank entity rather than null.
+			// When item is null the fill step is skipped, so a new, blank entity is returned
+			// rather than null.
 			Convert(entity, item);
 			
 			return entity;
@@ -377,12 +377,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			G24DATAServices srv = new G24DATAServices();
 			srv.Url = this.Url;
 			
-			// One record is expected for a primary key; a null answer becomes a blank entity, not
-			// null.
+			// One record is expected for a primary key; a null answer is returned as null.
 			WsProxy.SanPham items = srv.SanPhamProvider_GetByIDSanPham(iDSanPham, start, pageLength, out count);
 			
-			// Callers cannot tell a missing row from an empty one by a null check.
-			return Convert(items);
+			return items == null ? null : Convert(items);
 		}
 		
 		#endregion
@@ -438,9 +436,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			}
 			catch (Exception exc)
 			{
-				// Failures are swallowed with no result, so a caller cannot tell a failed bulk
-				// insert from a successful one.
+				// Failures are written to debug output and passed on to the caller.
 				System.Diagnostics.Debug.WriteLine( exc );
+				throw;
 			}
 		}
 
