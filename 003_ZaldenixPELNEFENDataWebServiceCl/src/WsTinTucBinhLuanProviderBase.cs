@@ -66,8 +66,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			Zaldenix.PELNEFEN.Entities.TinTucBinhLuan newItem = new Zaldenix.PELNEFEN.Entities.TinTucBinhLuan();
 			// If item is null, the copy is skipped and a new default comment entity is returned
-			// instead of null. A lookup miss therefore looks like an entity with a default Guid
-			// key.
+			// instead of null.
 			Convert(newItem, item);
 			return newItem;
 		}
@@ -272,9 +271,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		{
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices service = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			service.Url = Url;
-			// A miss comes back as a default entity, not null, through the single-item conversion.
+			// A miss comes back as null.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucBinhLuan item = service.TinTucBinhLuanProvider_GetByIDTinTucBinhLuan(iDTinTucBinhLuan, start, pageLength, out count);
-			return Convert(item);
+			return item == null ? null : Convert(item);
 		}
 		
 		#endregion			
@@ -331,11 +330,11 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			
 			try
 			{
-				// Failures are written to debug output and not rethrown, so the caller gets no
-				// signal. The entities are not refreshed from the service.
+				// Failures are written to debug output and then rethrown to the caller. The
+				// entities are not refreshed from the service.
 				service.TinTucBinhLuanProvider_BulkInsert(Convert(entityList));
 			}
-			catch(Exception ex) { System.Diagnostics.Debug.WriteLine(ex); }
+			catch(Exception ex) { System.Diagnostics.Debug.WriteLine(ex); throw; }
 		}
 		#endregion
 		
