@@ -85,7 +85,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		public static TinTucChuDe Convert(TinTucChuDe outItem, _ProxyWS.TinTucChuDe item)
 		{
 			// A null proxy item leaves outItem untouched and returns it as is; a null outItem
-			// returns null, which is what Convert(item) passes on when the service finds no row.
+			// returns null.
 			if (item != null && outItem != null)
 			{
 				outItem.IDTinTucChuDe = item.IDTinTucChuDe;
@@ -231,9 +231,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             _ProxyWS.G24DATAServices ws = new _ProxyWS.G24DATAServices();
             ws.Url = this.Url;
             _ProxyWS.TinTucChuDe item = ws.TinTucChuDeProvider_GetByIDTinTucChuDe(iDTinTucChuDe, start, pageLength, out count);
-            // Returns an empty, change-accepted entity when the service returns no row, not null,
-            // because Convert(item) always creates a new entity first.
-            return Convert(item);
+            // Returns null when the service returns no row.
+            return item == null ? null : Convert(item);
         }
         
         /// <summary>
@@ -267,11 +266,11 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             ws.Url = this.Url;
             try
             {
-                // Failures are written to debug output only; since this method returns void, the
-                // caller gets no sign that the bulk insert failed.
+                // Failures are written to debug output and then passed on to the caller, since this
+                // method returns void and has no other way to report that the bulk insert failed.
                 ws.TinTucChuDeProvider_BulkInsert(Convert(entityList));
             }
-            catch (Exception exp) { System.Diagnostics.Debug.WriteLine(exp); }
+            catch (Exception exp) { System.Diagnostics.Debug.WriteLine(exp); throw; }
         }
         
         /// <summary>
