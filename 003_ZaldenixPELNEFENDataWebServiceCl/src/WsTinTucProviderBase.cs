@@ -302,8 +302,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			ws.Url = this.Url;
 			// make the call via webservice
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTuc results = ws.TinTucProvider_GetByIDTinTuc(iDTinTuc, start, pageLength, out count);
-			// When the service returns null, the single-item conversion returns a new blank
-			// entity, not null.
+			// When the service returns null, null is returned so the caller can tell the row is
+			// missing.
+			if (results == null)
+				return null;
 			return WsTinTucProviderBase.Convert(results);
 		}
 		#endregion
@@ -344,13 +346,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			try
 			{
 				// A null list throws inside the conversion, and that is caught here too; the
-				// method has no return value, so failures reach the caller only through debug
-				// output.
+				// method has no return value, so failures are written to debug output and then
+				// passed on to the caller.
 				ws.TinTucProvider_BulkInsert(WsTinTucProviderBase.Convert(entityList));
 			}
 			catch(Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		#endregion
