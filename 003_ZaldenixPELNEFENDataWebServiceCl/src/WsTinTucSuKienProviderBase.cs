@@ -58,6 +58,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>A <see cref="Zaldenix.PELNEFEN.Entities.TinTucSuKien"/> instance</returns>
 		public static TinTucSuKien Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucSuKien item)
 		{
+			if (item == null)
+				return null;
 			TinTucSuKien outItem = new TinTucSuKien();
 			Convert(outItem, item);
 			return outItem;
@@ -70,8 +72,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// <returns>A Entities instance</returns>
 		public static TinTucSuKien Convert(TinTucSuKien outItem, Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucSuKien item)
 		{
-			// A null item or outItem leaves outItem untouched. Convert(item) then returns a new
-			// entity with default keys instead of null.
+			// A null item or outItem leaves outItem untouched. Convert(item) returns null for a
+			// null item.
 			if (item != null && outItem != null)
 			{
 				outItem.IDTinTucDanhMuc = item.IDTinTucDanhMuc;
@@ -253,8 +255,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = Url;	
 			
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucSuKien item = service.TinTucSuKienProvider_GetByIDTinTucDanhMucIDTinTuc(iDTinTucDanhMuc, iDTinTuc, start, pageLength, out count);
-			// Even if the service finds no row and replies with null, this returns a non-null
-			// entity with default key values.
+			// If the service finds no row and replies with null, this returns null.
 			return Convert(item);			
 		}
 		
@@ -301,6 +302,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			catch(Exception ex)
 			{
 				System.Diagnostics.Debug.WriteLine(ex);			
+				throw;
 			}
 		}
 		
