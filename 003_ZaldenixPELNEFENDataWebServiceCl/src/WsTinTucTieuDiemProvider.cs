@@ -50,6 +50,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 
         public static TinTucTieuDiem Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucTieuDiem item)
         {
+            if (item == null)
+                return null;
             TinTucTieuDiem type = new TinTucTieuDiem();
             Convert(type, item);
             return type;
@@ -350,9 +352,10 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             }
             catch (Exception e)
             {
-                // Errors are swallowed with no return value, so a failed bulk insert looks the
-                // same to the caller as a successful one.
+                // Errors are written to debug output and rethrown, so the caller can tell a
+                // failed bulk insert from a successful one.
                 Debug.WriteLine(e);
+                throw;
             }
 
         }
