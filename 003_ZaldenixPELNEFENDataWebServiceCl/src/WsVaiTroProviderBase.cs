@@ -54,8 +54,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			// The result is a fresh list per call; a null array throws here when the loop reads
 			// it, and an empty array gives an empty list.
 			TList<VaiTro> iList = new TList<VaiTro>();
-			// Each element goes through the single-item overload, so a null element becomes a
-			// blank entity rather than being skipped.
+			// Each element goes through the single-item overload, so a null element is added as
+			// null rather than being skipped.
 			foreach (Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.VaiTro item in items)
 				iList.Add(Convert(item));
 			return iList;
@@ -66,6 +66,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		///</summary>
 		public static VaiTro Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.VaiTro item)
 		{
+			if (item == null)
+				return null;
 			VaiTro outItem = new VaiTro();
 			Convert(outItem, item);
 			return outItem;
@@ -239,8 +241,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			ws.Url = this.Url;
 			// make the call via webservice
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.VaiTro results = ws.VaiTroProvider_GetByIDVaiTro(iDVaiTro, start, pageLength, out count);
-			// When the service returns null, the single-item conversion returns a new blank
-			// entity, not null.
+			// When the service returns null, the single-item conversion returns null.
 			return WsVaiTroProviderBase.Convert(results);
 		}
 		
@@ -256,7 +257,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			ws.Url = this.Url;
 			// make the call via webservice
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.VaiTro results = ws.VaiTroProvider_GetByTenVaiTro(tenVaiTro, start, pageLength, out count);
-			// A missing row yields a blank entity here as well, not null.
+			// A missing row yields null here as well.
 			return WsVaiTroProviderBase.Convert(results);
 		}
 		#endregion
@@ -297,13 +298,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			try
 			{
 				// A null list throws inside the conversion, and that is caught here too; the
-				// method has no return value, so failures reach the caller only through debug
-				// output.
+				// method has no return value, so failures are written to debug output and then
+				// passed on to the caller.
 				ws.VaiTroProvider_BulkInsert(WsVaiTroProviderBase.Convert(entityList));
 			}
 			catch(Exception ex)
 			{
 				Debug.WriteLine(ex);
+				throw;
 			}
 		}
 		#endregion
