@@ -108,11 +108,11 @@ namespace Zaldenix.PELNEFEN.Web.UI
 						// written.
 						if(!String.IsNullOrEmpty(this.DataTextFormatString))
 						{
-									writer.Write(String.Format(DataTextFormatString,Text));
+									writer.Write(String.Format(DataTextFormatString,HttpUtility.HtmlEncode(Text)));
 						}
 						else
 						{
-							writer.Write(Text);
+							writer.Write(HttpUtility.HtmlEncode(Text));
 						}
 
         }
