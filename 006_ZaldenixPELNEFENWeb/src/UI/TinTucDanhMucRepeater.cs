@@ -302,6 +302,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binds the whole subtree just before render, so binding expressions in the templates
 			// resolve against the item containers.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 		
 		/// <summary>
