@@ -787,7 +787,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 
 
             // Now that we have a DataTable, let's attempt to bulk insert it
-            sqlBC.WriteToServer(table);
+            try
+            {
+                sqlBC.WriteToServer(table);
+            }
+            finally
+            {
+                sqlBC.Close();
+            }
 
             // AcceptChanges runs only after WriteToServer succeeds. If the copy throws, the
             // entities stay Added and can be sent again.
