@@ -575,7 +575,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				table.Rows.Add(row);
 				}
 			// One call sends every collected row. An empty table sends nothing.
-			bulkCopy.WriteToServer(table);
+			try
+				{
+				bulkCopy.WriteToServer(table);
+				}
+			finally
+				{
+				bulkCopy.Close();
+				}
 
 			// must accept changes after the bulkinsert for future updates to work
 			foreach(NhaCungCapNganhNgheKinhDoanh entity in entities)
