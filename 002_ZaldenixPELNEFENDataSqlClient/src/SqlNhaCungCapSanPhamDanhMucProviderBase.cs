@@ -855,7 +855,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// The rows are sent in collection order in one copy. A failure throws before any
 			// entity's changes are accepted.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// Changes are accepted only after the copy succeeds, so on failure the entities stay
 			// Added and can be sent again.
