@@ -676,7 +676,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// If this write throws, the loop below is never reached and the entities stay in the
 			// Added state.
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// States are accepted only after the whole table has been written.
 			foreach (QuanLyFile entity in entities)
