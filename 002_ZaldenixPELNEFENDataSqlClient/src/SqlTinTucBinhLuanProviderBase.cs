@@ -652,7 +652,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			
 			// One call sends every collected row. An empty table still makes the call and sends
 			// nothing.
-			bulkCopy.WriteToServer(dataTable);	
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 			
 			// States are accepted only after the copy succeeds. If WriteToServer throws, the
 			// entities stay Added and can be retried.
