@@ -661,7 +661,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
                 dt.Rows.Add(row);
             }
 
-            sqlBulkCopy.WriteToServer(dt);
+            try
+            {
+                sqlBulkCopy.WriteToServer(dt);
+            }
+            finally
+            {
+                sqlBulkCopy.Close();
+            }
 
             foreach (TinTucTheoChuDe entity in entities)
             {
