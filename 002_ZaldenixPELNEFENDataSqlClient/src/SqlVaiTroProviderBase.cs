@@ -710,7 +710,14 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				dataTable.Rows.Add(row);
 			}
 
-			bulkCopy.WriteToServer(dataTable);
+			try
+			{
+				bulkCopy.WriteToServer(dataTable);
+			}
+			finally
+			{
+				bulkCopy.Close();
+			}
 
 			// Changes are accepted only after the copy, so on failure the entities stay Added.
 			foreach (Zaldenix.PELNEFEN.Entities.VaiTro entity in entities)
