@@ -308,6 +308,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Data-binding expressions in the instantiated templates are evaluated here, just
 			// before rendering.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
