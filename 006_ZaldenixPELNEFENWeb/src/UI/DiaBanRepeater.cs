@@ -244,6 +244,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
 			// Binding happens just before rendering, when the item controls already exist.
 			base.DataBind();			
+			base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime()
