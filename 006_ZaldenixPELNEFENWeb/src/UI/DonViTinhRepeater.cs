@@ -223,6 +223,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binding here evaluates the template expressions once the rows exist, on every
 			// request.
 			this.DataBind(); 
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
