@@ -309,9 +309,9 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		protected override void OnPreRender(EventArgs e)
 		{
 			// Template data-binding expressions are resolved at PreRender, after the rows are
-			// built; the PreRender event of this control is not raised, because base.OnPreRender
-			// is not called.
+			// built.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		// The following is only used when rendering on Designer
