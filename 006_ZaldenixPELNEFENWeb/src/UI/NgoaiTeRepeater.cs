@@ -262,6 +262,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
 			// Binding at PreRender builds the items after page events have set up the data source.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		/// <summary>
