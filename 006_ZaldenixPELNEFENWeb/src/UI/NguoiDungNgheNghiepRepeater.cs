@@ -270,6 +270,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binding here runs the child creation late in the lifecycle, after the data source
 			// has its parameters for this request.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		/// <summary>
