@@ -268,9 +268,9 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		protected override void OnPreRender(EventArgs e)
 		{
 			// Binds here so data-binding expressions inside the templates are evaluated after the
-			// items exist; base.Control.OnPreRender is not called, so PreRender handlers on this
-			// control do not fire.
+			// items exist.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		// The following is only used when rendering on Designer
