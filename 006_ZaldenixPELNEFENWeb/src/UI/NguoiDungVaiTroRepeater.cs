@@ -281,6 +281,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binding in PreRender evaluates the templates' data-binding expressions after the
 			// children exist.
 			base.DataBind();
+			base.OnPreRender(e);
 
 		}
 
