@@ -234,6 +234,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// binding ensures consistency of virutal control heirarchy after postbacks
 			// otherwise, handle your events delegates in IPostbackEventHandler or PreRender
 			this.DataBind();
+			base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime()
