@@ -302,6 +302,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
       		//Call base classes DataBind() method
      		base.DataBind();
+     		base.OnPreRender(e);
 		}
 		#endregion
 
