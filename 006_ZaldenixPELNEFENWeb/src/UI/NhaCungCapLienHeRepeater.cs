@@ -254,6 +254,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binding runs just before rendering, after children exist, so data-binding
 			// expressions in the templates resolve against each item control.
 			base.DataBind();			
+			base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime()
