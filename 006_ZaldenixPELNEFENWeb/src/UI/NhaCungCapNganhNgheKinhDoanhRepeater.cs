@@ -301,6 +301,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binds the subtree once per request just before render, so template binding
 			// expressions resolve.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 		
 		/// <summary>
