@@ -225,6 +225,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// DataBind runs after the rows are built, on every request, to fill in the template
 			// expressions.
 			this.DataBind(); 
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
