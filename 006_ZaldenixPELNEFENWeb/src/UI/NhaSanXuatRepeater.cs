@@ -225,6 +225,7 @@ namespace Zaldenix.PELNEFEN.Web.UI {
 		/// </summary>
 		protected override void OnPreRender(EventArgs e) {
 				base.DataBind();
+				base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime() {
