@@ -255,6 +255,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		protected override void OnPreRender(EventArgs e)
 		{
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
