@@ -311,8 +311,9 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		protected override void OnPreRender(EventArgs e)
 		{
 			// Binding here resolves the data-binding expressions in the instantiated templates
-			// just before rendering; base.OnPreRender is not called.
+			// just before rendering.
 			DataBind();
+			base.OnPreRender(e);
 		}
 		
 		#region Designer Methods
