@@ -228,8 +228,9 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		/// </summary>
 		protected override void OnPreRender(EventArgs e) {
 			// Binding in PreRender runs the templates' data-binding expressions against each item
-			// after the children exist; the base OnPreRender is not called.
+			// after the children exist.
 			this.DataBind();
+			base.OnPreRender(e);
 		}
 		
 		/// <summary>
