@@ -311,6 +311,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Evaluates the binding expressions inside the instantiated templates. Each row's
 			// expressions resolve against its TinTucBinhLuanItem container.
 			base.DataBind(); 
+			base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime()
