@@ -220,6 +220,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
 			// Evaluates the template binding expressions once the rows exist, on each request.
 			this.DataBind(); 
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
