@@ -295,6 +295,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
 			// Template binding expressions are evaluated here, before rendering.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 
 		internal string RenderAtDesignTime()
