@@ -263,6 +263,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 			// Binds the whole subtree once per request, just before render, so data-binding
 			// expressions in the templates see the item containers built earlier.
 			base.DataBind();
+			base.OnPreRender(e);
 		}
 		
 		/// <summary>
