@@ -318,6 +318,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
             // Binding runs on every request at PreRender, after the items have been built from the
             // data source.
             this.DataBind();
+            base.OnPreRender(e);
         }
 
         #endregion
