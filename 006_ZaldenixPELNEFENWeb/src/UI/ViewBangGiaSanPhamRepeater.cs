@@ -245,6 +245,7 @@ namespace Zaldenix.PELNEFEN.Web.UI
 		{
 			// Runs binding right before rendering so each template binds to its row's values.
 			base.DataBind();			
+			base.OnPreRender(e);
 		}
 		
 		internal string RenderAtDesignTime()
