@@ -84,8 +84,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         /// <returns>A <see cref="Zaldenix.PELNEFEN.Entities.LienHe"/> object.</returns>
         public static LienHe Convert(LienHe outItem, _ProxyWS.LienHe item)
 		{
-			// If the service returns null, outItem is left unchanged; Convert(item) then returns
-			// an empty, new LienHe rather than null.
+			// If item is null, outItem is left unchanged; Convert(item) then returns an empty,
+			// new LienHe rather than null.
 			if (item != null && outItem != null)
 			{
 				outItem.IDLienHe = item.IDLienHe;
@@ -224,8 +224,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             _ProxyWS.G24DATAServices ws = new _ProxyWS.G24DATAServices();
             ws.Url = this.Url;
             _ProxyWS.LienHe item = ws.LienHeProvider_GetByIDLienHe(iDLienHe, start, pageLength, out count);
-            // When the service finds no row, this still returns an empty LienHe, not null.
-            return Convert(item);
+            // When the service finds no row, this returns null.
+            return item == null ? null : Convert(item);
         }
 
         /// <summary>
@@ -259,11 +259,11 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
             ws.Url = this.Url;
             try
             {
-                // Errors are written to debug output only, and the void return gives the caller no
-                // failure signal.
+                // Errors are written to debug output and then passed on to the caller, since the
+                // void return has no other way to signal a failure.
                 ws.LienHeProvider_BulkInsert(Convert(entityList));
             }
-            catch (Exception exp) { System.Diagnostics.Debug.WriteLine(exp); }
+            catch (Exception exp) { System.Diagnostics.Debug.WriteLine(exp); throw; }
         }
 
         /// <summary>
