@@ -219,9 +219,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			WsProxy.G24DATAServices service = new WsProxy.G24DATAServices();
 			service.Url = this.Url;
 			WsProxy.NhaSanXuat item = service.NhaSanXuatProvider_GetByIDNhaSanXuat(iDNhaSanXuat, start, pageLength, out count);
-			// If the service returns null, Convert(item) still builds a new empty entity, so a key
-			// that is not found gives an entity with default fields, not null.
-			return Convert(item);
+			// If the service returns null, the key is not found and null is returned.
+			return item == null ? null : Convert(item);
 		}
 		
 		#endregion
@@ -272,14 +271,14 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			service.Url = this.Url;
 			try
 			{
-				// Failures are written to debug output and swallowed. The caller gets no sign of
-				// whether any rows were inserted, and the entities in the list are not refreshed
-				// from the service.
+				// Failures are written to debug output and then passed on to the caller. The
+				// entities in the list are not refreshed from the service.
 				service.NhaSanXuatProvider_BulkInsert(Convert(entityList));			
 			}
 			catch (Exception e)
 			{
 				System.Diagnostics.Debug.WriteLine(e);
+				throw;
 			}			
 		}
 		
