@@ -62,8 +62,7 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 		/// </summary>
 		public static Zaldenix.PELNEFEN.Entities.TinTucDanhMuc Convert(Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucDanhMuc item)
 		{
-			// Even a null reply produces a default entity, so callers test field values rather
-			// than checking for null.
+			// Even a null item produces a default entity rather than null.
 			Zaldenix.PELNEFEN.Entities.TinTucDanhMuc temp = new Zaldenix.PELNEFEN.Entities.TinTucDanhMuc();
 			Convert(temp, item);
 			return temp;
@@ -301,10 +300,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
         {
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices webservice = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			webservice.Url = Url;
-			// A null reply is turned into a blank entity by Convert, so a missing category is not
-			// reported as null.
+			// A null reply means a missing category and is reported as null.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucDanhMuc item = webservice.TinTucDanhMucProvider_GetByIDTinTucDanhMuc(iDTinTucDanhMuc, start, pageLength, out count);
-			return Convert(item);
+			return item == null ? null : Convert(item);
 		}
 		#endregion
 
@@ -348,15 +346,15 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			webservice.Url = Url;
 			try
 			{
-				// Failures are swallowed and nothing is returned, so a failed bulk insert looks
-				// the same as a successful one.
+				// Failures are written to debug output and then passed on to the caller, so a
+				// failed bulk insert can be told from a successful one.
 				webservice.TinTucDanhMucProvider_BulkInsert(Convert(entityList));
 				return;
 			}
 			catch (System.Exception exp)
 			{
 				System.Diagnostics.Debug.WriteLine(exp);
-				return;
+				throw;
 			}
 		}
 		
