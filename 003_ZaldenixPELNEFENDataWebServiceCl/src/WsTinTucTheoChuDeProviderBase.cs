@@ -298,9 +298,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices webservice = new Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.G24DATAServices();
 			webservice.Url = Url;
 			// A single item is expected for this key pair; if the service returns null the result
-			// is an empty new entity, not null.
+			// is null.
 			Zaldenix.PELNEFEN.Data.WebServiceClient.WsProxy.TinTucTheoChuDe item = webservice.TinTucTheoChuDeProvider_GetByIDTinTucIDTinTucChuDe(iDTinTuc, iDTinTucChuDe, start, pageLength, out count);
-			return Convert(item);
+			return item == null ? null : Convert(item);
 		}
 		#endregion
 
@@ -344,15 +344,15 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			webservice.Url = Url;
 			try
 			{
-				// The bulk call returns nothing and errors are swallowed, so the caller cannot
-				// tell whether any rows were saved.
+				// The bulk call returns nothing, so errors are written to debug output and then
+				// passed on to the caller.
 				webservice.TinTucTheoChuDeProvider_BulkInsert(Convert(entityList));
 				return;
 			}
 			catch (System.Exception exp)
 			{
 				System.Diagnostics.Debug.WriteLine(exp);
-				return;
+				throw;
 			}
 		}
 		
