@@ -12,7 +12,7 @@ namespace Zaldenix.PELNEFEN.Entities
 		///		Create an IEntity object.
 		/// </summary>
 		/// <param name="typeString">The type name as a string.</param>
-		/// <param name="defaultType">The fault type to instantiate</param>
+		/// <param name="defaultType">The default type to instantiate</param>
 		/// <returns>
 		///		Returns an <c>IEntity</c> object of the specified type name.
 		/// </returns>
@@ -23,7 +23,7 @@ namespace Zaldenix.PELNEFEN.Entities
 		///		Create an IView Entity object.
 		/// </summary>
 		/// <param name="typeString">The type name as a string.</param>
-		/// <param name="defaultType">The fault type to instantiate</param>
+		/// <param name="defaultType">The default type to instantiate</param>
 		/// <returns>
 		///		Returns an <c>Object</c> object of the specified type name.
 		/// </returns>
