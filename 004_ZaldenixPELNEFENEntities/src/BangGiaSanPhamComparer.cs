@@ -49,7 +49,7 @@ namespace Zaldenix.PELNEFEN.Entities
         
 		public int Compare(BangGiaSanPham a, BangGiaSanPham b)
 		{			
-            // A new property comparer is built on every call, naming the column by its enum text,
+            // A new property comparer is built on every call, naming the property by the enum member's name,
             // so a change to WhichComparison takes effect on the next comparison.
             EntityPropertyComparer epc = new EntityPropertyComparer(whichComparison.ToString());
             return epc.Compare(a, b);
