@@ -409,11 +409,11 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			#endregion 
 			
 			// Load primary key children
-			Dictionary<string, KeyValuePair<Delegate, object>> pkResetNhaCungCapCauHinh = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 			// The dictionary is always empty, so this loop never runs.
-			foreach (KeyValuePair<Delegate, object> kvp in pkResetNhaCungCapCauHinh.Values)
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles.Values)
 			{ kvp.Key.DynamicInvoke((object[])kvp.Value); }
-			pkResetNhaCungCapCauHinh = null; // Reset now
+			deepHandles = null; // Reset now
 		}
 
 		/// <summary>
@@ -444,13 +444,13 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			
 			// Save primary key children
 			if (!entity.IsDeleted) Save(transactionManager, entity);
-			Dictionary<Delegate, object> pkResetNhaCungCapCauHinh = new Dictionary<Delegate, object>();
+			Dictionary<Delegate, object> deepHandles = new Dictionary<Delegate, object>();
 			// The dictionary is always empty, so nothing runs between the two saves.
-			foreach (KeyValuePair<Delegate, object> kvp in pkResetNhaCungCapCauHinh) { kvp.Key.DynamicInvoke((object[])kvp.Value); }
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles) { kvp.Key.DynamicInvoke((object[])kvp.Value); }
 			// A deleted entity is saved last, after any dependents, so the delete follows them
 			// rather than running first.
 			if (entity.IsDeleted) Save(transactionManager, entity);
-			pkResetNhaCungCapCauHinh = null; // Reset now
+			deepHandles = null; // Reset now
 			return true;
 		}
 	
