@@ -502,10 +502,10 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				pkItems[0] = entity.IDNgheNghiep;
 				// The tracking cache is checked first, so an entity that is already tracked is
 				// reused without a query.
-				Zaldenix.PELNEFEN.Entities.NgheNghiep pqIDNgheNghiepSource = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NgheNghiep>(EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NgheNghiep), pkItems), DataRepository.Provider.EnableEntityTracking);
-				if (pqIDNgheNghiepSource != null)
+				Zaldenix.PELNEFEN.Entities.NgheNghiep tmpEntity = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NgheNghiep>(EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NgheNghiep), pkItems), DataRepository.Provider.EnableEntityTracking);
+				if (tmpEntity != null)
 				{
-					entity.IDNgheNghiepSource = pqIDNgheNghiepSource;
+					entity.IDNgheNghiepSource = tmpEntity;
 				}
 				else
 				{				
@@ -532,10 +532,10 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			{
 				object[] pkItems = new object[1];
 				pkItems[0] = entity.IDNguoiDung;
-				Zaldenix.PELNEFEN.Entities.NguoiDung pqIDNguoiDungSource = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NguoiDung>(EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NguoiDung), pkItems), DataRepository.Provider.EnableEntityTracking);
-				if (pqIDNguoiDungSource != null)
+				Zaldenix.PELNEFEN.Entities.NguoiDung tmpEntity = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NguoiDung>(EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NguoiDung), pkItems), DataRepository.Provider.EnableEntityTracking);
+				if (tmpEntity != null)
 				{
-					entity.IDNguoiDungSource = pqIDNguoiDungSource;
+					entity.IDNguoiDungSource = tmpEntity;
 				}
 				else
 				{				
@@ -555,14 +555,14 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			#endregion
 			
 			//used to hold references to property names and respective inner list for deep load.
-			Dictionary<string, KeyValuePair<Delegate, object>> propertyNameToListMap = new Dictionary<string, KeyValuePair<Delegate, object>>();
+			Dictionary<string, KeyValuePair<Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<Delegate, object>>();
 		
-			foreach (KeyValuePair<Delegate, object> kvp in propertyNameToListMap.Values)
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles.Values)
 			{
 				kvp.Key.DynamicInvoke( (object[]) kvp.Value );
 			} // end foreach
 			
-			propertyNameToListMap = null;
+			deepHandles = null;
 			
 		} // end DeepLoad
 
@@ -610,10 +610,10 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				this.Save(transactionManager, entity);
 			
 			//used to hold references to property names and respective inner list for deep save.
-			Dictionary<Delegate, object> propertyNameToListMap = new Dictionary<Delegate, object>();
+			Dictionary<Delegate, object> deepHandles = new Dictionary<Delegate, object>();
 
 			// Save Back References
-			foreach (KeyValuePair<Delegate, object> kvp in propertyNameToListMap)
+			foreach (KeyValuePair<Delegate, object> kvp in deepHandles)
 			{
 				kvp.Key.DynamicInvoke((object[])kvp.Value);
 			} // end foreach
@@ -622,7 +622,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity);
 
-			propertyNameToListMap = null;
+			deepHandles = null;
 
 			// Every path that gets here returns true, so failures from Save surface only as
 			// exceptions.
