@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using System.Collections.Generic;
 using Zaldenix.PELNEFEN.Entities;
-using DW = Zaldenix.PELNEFEN.Data;
 
 namespace Zaldenix.PELNEFEN.Data.Bases
 {	
@@ -477,11 +476,9 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				return;
 			
 			#region IDNhaCungCapSource
-			bool retIDNhaCungCapSource = CanDeepLoad(entity, "NhaCungCap|IDNhaCungCapSource", deepLoadType, innerList);
-			
 			// The supplier is loaded only when deep loading allows this property and it is still
 			// empty. A supplier already set is never replaced.
-			if (retIDNhaCungCapSource && entity.IDNhaCungCapSource == null)
+			if (CanDeepLoad(entity, "NhaCungCap|IDNhaCungCapSource", deepLoadType, innerList) && entity.IDNhaCungCapSource == null)
 			{					
 				// Deep load property 'Zaldenix.PELNEFEN.Entities.NhaCungCap'
 				object[] pkItems = new object[1];	//Even if there's only one pk item we need an array. For consistency.
@@ -489,10 +486,10 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				pkItems[0] = entity.IDNhaCungCap;
 				// The tracker is checked first, so an already-loaded supplier is reused and the
 				// database is not queried. The key is built from the single id held in pkItems.
-				Zaldenix.PELNEFEN.Entities.NhaCungCap cIDNhaCungCapSource = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NhaCungCap>(
+				Zaldenix.PELNEFEN.Entities.NhaCungCap tmpEntity = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NhaCungCap>(
 					EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NhaCungCap), pkItems), DataRepository.Provider.EnableEntityTracking);
-				if (cIDNhaCungCapSource != null)
-					entity.IDNhaCungCapSource = cIDNhaCungCapSource;
+				if (tmpEntity != null)
+					entity.IDNhaCungCapSource = tmpEntity;
 				else
 					entity.IDNhaCungCapSource = DataRepository.NhaCungCapProvider.GetByIDNhaCungCap(transactionManager, entity.IDNhaCungCap);
 				
@@ -510,21 +507,19 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			#endregion 
 			
 			#region IDNguoiDungSource
-			bool retIDNguoiDungSource = CanDeepLoad(entity, "NguoiDung|IDNguoiDungSource", deepLoadType, innerList);
-			
 			// This follows the same rule as the supplier: load the user only when the property is
 			// allowed and still empty.
-			if (retIDNguoiDungSource && entity.IDNguoiDungSource == null)
+			if (CanDeepLoad(entity, "NguoiDung|IDNguoiDungSource", deepLoadType, innerList) && entity.IDNguoiDungSource == null)
 			{					
 				// Deep load property 'Zaldenix.PELNEFEN.Entities.NguoiDung'
 				object[] pkItems = new object[1];	//Even if there's only one pk item we need an array. For consistency.
 				
 				pkItems[0] = entity.IDNguoiDung;
 				// An already tracked user is reused before any query is run.
-				Zaldenix.PELNEFEN.Entities.NguoiDung cIDNguoiDungSource = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NguoiDung>(
+				Zaldenix.PELNEFEN.Entities.NguoiDung tmpEntity = Zaldenix.PELNEFEN.Entities.EntityManager.LocateEntity<Zaldenix.PELNEFEN.Entities.NguoiDung>(
 					EntityLocator.ConstructKeyFromPkItems(typeof(Zaldenix.PELNEFEN.Entities.NguoiDung), pkItems), DataRepository.Provider.EnableEntityTracking);
-				if (cIDNguoiDungSource != null)
-					entity.IDNguoiDungSource = cIDNguoiDungSource;
+				if (tmpEntity != null)
+					entity.IDNguoiDungSource = tmpEntity;
 				else
 					entity.IDNguoiDungSource = DataRepository.NguoiDungProvider.GetByIDNguoiDung(transactionManager, entity.IDNguoiDung);
 				
