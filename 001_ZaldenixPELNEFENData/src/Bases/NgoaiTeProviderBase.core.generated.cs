@@ -284,7 +284,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 					// instance. A null first column gets a fresh Guid, so such rows never match an
 					// existing entity.
 					key = new System.Text.StringBuilder("NgoaiTe")
-					.Append("|").Append((reader.IsDBNull(0))?(System.Guid) System.Guid.NewGuid():(System.Guid)reader[(int)0]).ToString();
+					.Append("|").Append((reader.IsDBNull(0))?System.Guid.NewGuid():(System.Guid)reader[0]).ToString();
 					c = Zaldenix.PELNEFEN.Entities.EntityManager.LocateOrCreate<NgoaiTe>(
 					key.ToString(), // EntityTrackingKey
 					"NgoaiTe",    //Creational Type
@@ -414,7 +414,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			
 			// Handlers are keyed by collection name, so each child collection can be queued only
 			// once per call.
-			Dictionary<string, KeyValuePair<System.Delegate, object>> dg = new Dictionary<string, KeyValuePair<System.Delegate, object>>();
+			Dictionary<string, KeyValuePair<System.Delegate, object>> deepHandles = new Dictionary<string, KeyValuePair<System.Delegate, object>>();
 			
 			#region BangGiaSanPhamCollection
 			
@@ -431,21 +431,21 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				// something to recurse into.
 				if (deep && entity.BangGiaSanPhamCollection.Count > 0)
 				{
-					dg.Add("BangGiaSanPhamCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Zaldenix.PELNEFEN.Entities.BangGiaSanPham>(DataRepository.BangGiaSanPhamProvider.DeepLoad), new object[] { transactionManager, entity.BangGiaSanPhamCollection, deep, deepLoadType, childTypes, innerList }));
+					deepHandles.Add("BangGiaSanPhamCollection", new KeyValuePair<System.Delegate, object>(new DeepLoadHandle<Zaldenix.PELNEFEN.Entities.BangGiaSanPham>(DataRepository.BangGiaSanPhamProvider.DeepLoad), new object[] { transactionManager, entity.BangGiaSanPhamCollection, deep, deepLoadType, childTypes, innerList }));
 				}
 			}
 			#endregion
 			
-			foreach (KeyValuePair<System.Delegate, object> p in dg.Values)
+			foreach (KeyValuePair<System.Delegate, object> pair in deepHandles.Values)
 			{
 				// Each queued call passes the arguments stored with its delegate, in the order the
 				// DeepLoad signature expects; changing that signature without changing the array
 				// breaks at run time, not at compile time.
-				p.Key.DynamicInvoke ((object[])p.Value);
+				pair.Key.DynamicInvoke ((object[])pair.Value);
 			}
 			
 			// Clearing the local reference changes no behaviour; the queued work has already run.
-			dg = null;
+			deepHandles = null;
 		}
 			
 		#endregion
