@@ -749,8 +749,8 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				this.Save(transactionManager, entity);
 
 			{
-				System.Collections.Generic.Dictionary<System.Delegate, object> collectionsToFetch = new System.Collections.Generic.Dictionary<System.Delegate, object>();
-				foreach (System.Collections.Generic.KeyValuePair<System.Delegate, object> kvp in collectionsToFetch)
+				System.Collections.Generic.Dictionary<System.Delegate, object> deepSaveHandles = new System.Collections.Generic.Dictionary<System.Delegate, object>();
+				foreach (System.Collections.Generic.KeyValuePair<System.Delegate, object> kvp in deepSaveHandles)
 				{
 					kvp.Key.DynamicInvoke((object[])kvp.Value);
 				}
@@ -760,7 +760,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 				if (entity.IsDeleted)
 					this.Save(transactionManager, entity);
 
-				collectionsToFetch = null;
+				deepSaveHandles = null;
 			}	
 			
 			return true;

@@ -555,12 +555,12 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			if (!entity.IsDeleted)
 				this.Save(transactionManager, entity);
 
-			//used to hold DeferredLoad delegates.
-			Dictionary<Delegate, object> deferredLoads = new Dictionary<Delegate, object>();
+			//used to hold DeepSave method delegates.
+			Dictionary<Delegate, object> deepSaveHandles = new Dictionary<Delegate, object>();
 
 			// Deferred work runs between saving a live record and saving a deleted one, in the
 			// same transaction manager.
-			foreach(KeyValuePair<Delegate, object> pair in deferredLoads)
+			foreach(KeyValuePair<Delegate, object> pair in deepSaveHandles)
 				pair.Key.DynamicInvoke(pair.Value as object[]);
 
 			// A record marked deleted is saved only after the related work, so anything saved
@@ -568,7 +568,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			if (entity.IsDeleted)
 				this.Save(transactionManager, entity);
 
-			deferredLoads = null;
+			deepSaveHandles = null;
 
 			// The result is true whenever the entity is not null. Outcomes of the individual saves
 			// are not reflected in it.
