@@ -336,11 +336,10 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 		/// <returns>A <see cref="Zaldenix.PELNEFEN.Entities.TList<NhaCungCapDiaBan>"/>.</returns>
 		public new static Zaldenix.PELNEFEN.Entities.TList<NhaCungCapDiaBan> Fill(IDataReader reader, Zaldenix.PELNEFEN.Entities.TList<NhaCungCapDiaBan> rows, int start, int pageLength)
 		{
-			int iStartLine = start;
 			int iRowCounter = 0;
 			
 			// skip the rows that are not in the results
-			for ( int i = 0; i < iStartLine; i++ )
+			for ( int i = 0; i < start; i++ )
 			{
 				// Example: start 20, pageLength 10 reads and drops rows 0 to 19, then fills at
 				// most rows 20 to 29.
