@@ -574,7 +574,7 @@ namespace Zaldenix.PELNEFEN.Data.Bases
 			//used to hold DeepSave method delegates and fire after all the local children have been saved.
 			Dictionary<Delegate, object> deepHandles = new Dictionary<Delegate, object>();
 
-			#region List<NguoiDung> _subnguoidungvaitro
+			#region List<NguoiDung> _NguoiDungCollection_From_NguoiDungVaiTro
 			// The users of this role are saved before the assignment collection, so the user keys
 			// copied into assignments below refer to users that have already been saved.
 			if (CanDeepSave(entity.NguoiDungCollection_From_NguoiDungVaiTro, "List<NguoiDung>|NguoiDungCollection_From_NguoiDungVaiTro", deepSaveType, innerList))
