@@ -502,17 +502,17 @@ namespace Zaldenix.PELNEFEN.Services
 				// The flag has to be read before ValidateOrCreateTransaction, because afterwards a
 				// transaction always exists and the owner of the transaction could no longer be
 				// told apart.
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 
 				returnResult = provider.NguoiDungVaiTroProvider.Insert(txmgr, entity);
 				
-				// Commit only when this call opened the transaction (item was false beforehand);
+				// Commit only when this call opened the transaction (hasTransaction was false beforehand);
 				// if the caller already held one, committing stays the caller's job so that
 				// several calls can succeed or fail together.
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -546,14 +546,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
 				provider.NguoiDungVaiTroProvider.Insert(txmgr, entityCollection);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -588,7 +588,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -597,7 +597,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// straight through to the caller.
 				returnResult = provider.NguoiDungVaiTroProvider.Update(txmgr, entity);
 
-                if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+                if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -625,14 +625,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
 				provider.NguoiDungVaiTroProvider.Update(txmgr, entityCollection);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -666,14 +666,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{	
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
 				provider.NguoiDungVaiTroProvider.Save(txmgr, entity);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -703,14 +703,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{	
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
 				provider.NguoiDungVaiTroProvider.Save(txmgr, entityCollection);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -749,14 +749,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
 				retunrResult = provider.NguoiDungVaiTroProvider.Delete(txmgr, entity);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -784,14 +784,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 	
 				provider.NguoiDungVaiTroProvider.Delete(txmgr, entityCollection);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -835,7 +835,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -843,7 +843,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// succeeded.
 				returnResult = provider.NguoiDungVaiTroProvider.Delete(txmgr, iDVaiTro, iDNguoiDung);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -1054,7 +1054,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr= ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -1062,7 +1062,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// call owns the transaction a failure rolls back all of them together.
 				returnResult = provider.NguoiDungVaiTroProvider.DeepSave(txmgr, entity, deepSaveType, childTypes);
 				
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit();
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
 			catch(Exception ex)
 			{
@@ -1107,7 +1107,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try 
 			{
-				bool item = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				txmgr = ConnectionScope.ValidateOrCreateTransaction();
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -1116,7 +1116,7 @@ namespace Zaldenix.PELNEFEN.Services
 				returnResult = provider.NguoiDungVaiTroProvider.DeepSave(txmgr, entityCollection, deepSaveType, childTypes);
 				
 				// As elsewhere, commit happens only when this call opened the transaction.
-				if (!item && txmgr != null && txmgr.IsOpen) txmgr.Commit(); 
+				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit(); 
 			}
 			catch(Exception ex)
 			{

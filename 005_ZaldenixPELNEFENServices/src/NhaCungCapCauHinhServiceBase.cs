@@ -458,7 +458,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// a caller already opened a transaction. Only when none existed does this method
 				// own the new one and commit it; otherwise the caller's transaction stays open for
 				// the caller to commit or roll back.
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -468,7 +468,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.Insert(transactionManager, entity);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -507,7 +507,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -518,7 +518,7 @@ namespace Zaldenix.PELNEFEN.Services
 				dataProvider.NhaCungCapCauHinhProvider.Insert(transactionManager, entityCollection);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -559,7 +559,7 @@ namespace Zaldenix.PELNEFEN.Services
 			{
 				// This is the same ownership check as in Insert: commit only if this call created
 				// the transaction.
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -567,7 +567,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.Update(transactionManager, entity);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen)
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -602,7 +602,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -610,7 +610,7 @@ namespace Zaldenix.PELNEFEN.Services
 				dataProvider.NhaCungCapCauHinhProvider.Update(transactionManager, entityCollection);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -647,7 +647,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -657,7 +657,7 @@ namespace Zaldenix.PELNEFEN.Services
 				dataProvider.NhaCungCapCauHinhProvider.Save(transactionManager, entity);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -692,7 +692,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -700,7 +700,7 @@ namespace Zaldenix.PELNEFEN.Services
 				dataProvider.NhaCungCapCauHinhProvider.Save(transactionManager, entityCollection);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -742,7 +742,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -750,7 +750,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.Delete(transactionManager, entity);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -785,7 +785,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -793,7 +793,7 @@ namespace Zaldenix.PELNEFEN.Services
 				dataProvider.NhaCungCapCauHinhProvider.Delete(transactionManager, entityCollection);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -838,7 +838,7 @@ namespace Zaldenix.PELNEFEN.Services
 				
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
 				//match the appropriate data provider
@@ -846,7 +846,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.Delete(transactionManager, iDNhaCungCap);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -1036,7 +1036,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -1046,7 +1046,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)
@@ -1099,7 +1099,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			try
 			{
-				bool supressed = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				//match the appropriate data provider
@@ -1107,7 +1107,7 @@ namespace Zaldenix.PELNEFEN.Services
 				retval = dataProvider.NhaCungCapCauHinhProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 
 				// If the transaction was initially suppressed, commit the transaction here
-				if (!supressed && transactionManager != null && transactionManager.IsOpen) 
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch (System.Exception exc)

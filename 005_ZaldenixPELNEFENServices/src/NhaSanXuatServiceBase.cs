@@ -434,18 +434,18 @@ namespace Zaldenix.PELNEFEN.Services
 			{	
 				// This must be read before ValidateOrCreateTransaction runs; read afterwards it
 				// would always see a transaction and this method would never commit its own work.
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				retVal = dataProvider.NhaSanXuatProvider.Insert(transaction, entity);
 				
-				// Commit only when this call opened the transaction: registerDataChange is read
+				// Commit only when this call opened the transaction: hasTransaction is read
 				// before ValidateOrCreateTransaction, so if the caller already had one open,
 				// committing is left to that caller and this insert becomes part of its larger
 				// unit of work.
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -483,14 +483,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				dataProvider.NhaSanXuatProvider.Insert(transaction, entityCollection);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -529,14 +529,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{		
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				retVal = dataProvider.NhaSanXuatProvider.Update(transaction, entity);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -569,14 +569,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{		
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				dataProvider.NhaSanXuatProvider.Update(transaction, entityCollection);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -613,14 +613,14 @@ namespace Zaldenix.PELNEFEN.Services
 				// Save leaves the choice between insert and update to the provider; here it is
 				// handled like any other write, with the commit only when this call started the
 				// transaction.
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;	
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;	
 					
 				transaction = ConnectionScope.ValidateOrCreateTransaction();	  
 				   
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				dataProvider.NhaSanXuatProvider.Save(transaction, entity);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -654,14 +654,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{		
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();	
 				  
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				dataProvider.NhaSanXuatProvider.Save(transaction, entityCollection);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -701,14 +701,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{	
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				retVal = dataProvider.NhaSanXuatProvider.Delete(transaction, entity);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -740,14 +740,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				dataProvider.NhaSanXuatProvider.Delete(transaction, entityCollection);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -791,14 +791,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();				
 				
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
 				retVal = dataProvider.NhaSanXuatProvider.Delete(transaction, iDNhaSanXuat);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -970,7 +970,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{	
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();	
 				 
@@ -979,7 +979,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// exception was swallowed.
 				retVal = dataProvider.NhaSanXuatProvider.DeepSave(transaction, entity, deepSaveType, childTypes);
 				
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)
@@ -1021,7 +1021,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{		
-				bool registerDataChange = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 		
 				transaction = ConnectionScope.ValidateOrCreateTransaction();
 				
@@ -1030,7 +1030,7 @@ namespace Zaldenix.PELNEFEN.Services
 				
 				// The same commit rule as single-entity writes: a caller's own transaction stays
 				// open until that caller commits it.
-				if (!registerDataChange && transaction != null && transaction.IsOpen)
+				if (!hasTransaction && transaction != null && transaction.IsOpen)
 					transaction.Commit();
 			}
 			catch (Exception exc)

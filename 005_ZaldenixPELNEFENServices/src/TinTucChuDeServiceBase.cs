@@ -512,7 +512,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// The flag is true when a transaction already exists on the current connection
 				// scope. In that case the caller owns it and this method must not commit; it
 				// commits only the transaction it created itself.
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
@@ -520,7 +520,7 @@ namespace Zaldenix.PELNEFEN.Services
 				result = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Insert(transactionManager, entity);
 				// Committing only when no transaction existed beforehand lets several service
 				// calls share one outer transaction that the caller commits once at the end.
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen) 
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen) 
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -563,7 +563,7 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager transactionManager = null;
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 			
@@ -572,7 +572,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 				// Commits only a transaction created by this call, the same rule as the
 				// single-entity insert.
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -623,7 +623,7 @@ namespace Zaldenix.PELNEFEN.Services
 			bool result = false;
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
@@ -631,7 +631,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// as a failed write.
 				result = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Update(transactionManager,entity);
 		
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -668,13 +668,13 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager transactionManager = null;
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 			
 				ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Update(transactionManager, entityCollection);
 		
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -718,7 +718,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
@@ -726,7 +726,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// returned, not a fresh copy.
 				ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Save(transactionManager, entity);
 
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch (System.Exception ex)
@@ -768,7 +768,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
@@ -776,7 +776,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// the items already written.
 				ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Save(transactionManager, entityCollection);
 
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch (System.Exception ex)
@@ -822,13 +822,13 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{			
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				// attempt to delete
 				results = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Delete(transactionManager, entity);
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -868,13 +868,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				// attempt to delete
 				ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Delete(transactionManager, entityCollection);
-				if( !mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if( !hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -922,14 +922,14 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();				
 				
 				results = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.Delete(transactionManager, iDTinTucChuDe);
 				// Same ownership rule as the other writes: commit only a transaction this call
 				// created.
-				if(!mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if(!hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();		
 			}
 			catch(Exception ex)
@@ -1194,7 +1194,7 @@ namespace Zaldenix.PELNEFEN.Services
 			{
 				// True when a caller already holds a transaction; then the deep save becomes part
 				// of it and is not committed here.
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
@@ -1202,7 +1202,7 @@ namespace Zaldenix.PELNEFEN.Services
 				results = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
 				// The whole graph is committed at once, so parent and child rows are saved
 				// together or not at all.
-				if(!mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if(!hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)
@@ -1253,14 +1253,14 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool mustCommit = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				results = ConnectionScope.Current.DataProvider.TinTucChuDeProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 				// Commits only a transaction created by this call, after every item and its
 				// children are saved.
-				if(!mustCommit && transactionManager != null && transactionManager.IsOpen)
+				if(!hasTransaction && transactionManager != null && transactionManager.IsOpen)
 					transactionManager.Commit();
 			}
 			catch(Exception ex)

@@ -455,7 +455,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// This flag holds whether a transaction already existed, despite its name. It must
 				// be read before ValidateOrCreateTransaction, because after that call a
 				// transaction is open either way.
-				bool isConnNull = ConnectionScope.Current.HasTransaction;				
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;				
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
@@ -463,7 +463,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// The commit runs only when no transaction was open on the current connection
 				// scope before this call. When the caller already owns a transaction, the caller
 				// decides whether to commit it.
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -499,7 +499,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
@@ -507,7 +507,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// batch, provided this call owns the transaction.
 				dal.TinTucProvider.Insert(transactionManager, entityCollection);
 				
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -536,12 +536,12 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				_result = dal.TinTucProvider.Update(transactionManager, entity);
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -571,13 +571,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				dal.TinTucProvider.Update(transactionManager, entityCollection);
 				
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -605,13 +605,13 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{				
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				dal.TinTucProvider.Save(transactionManager, entity);
 				
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -641,13 +641,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				dal.TinTucProvider.Save(transactionManager, entityCollection);
 				
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -676,13 +676,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				// The transaction is committed only when this call created it.
 				_result = dal.TinTucProvider.Delete(transactionManager, entity);
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -711,13 +711,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				dal.TinTucProvider.Delete(transactionManager, entityCollection);
 				
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -753,14 +753,14 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
                 transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				// No validation happens on this path. Any Guid is passed to the provider, and the
 				// result is false if the delete did not succeed.
 				_result = dal.TinTucProvider.Delete(transactionManager, iDTinTuc);
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -1086,14 +1086,14 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				// The entity and its children are saved under one transaction, which is committed
 				// here only if this call created it.
 				_result = dal.TinTucProvider.DeepSave(transactionManager, entity, deepSaveType, childTypes);
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{
@@ -1127,14 +1127,14 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool isConnNull = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider dal = ConnectionScope.Current.DataProvider;
 				
 				// False comes back either from the provider or from a failure that the policy
 				// swallowed.
 				_result = dal.TinTucProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
-				if ( !isConnNull && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
+				if ( !hasTransaction && ( transactionManager != null && transactionManager.IsOpen ) )	transactionManager.Commit();
 			}
 			catch(Exception exce)
 			{

@@ -465,7 +465,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// HasTransaction is sampled before ValidateOrCreateTransaction runs. If a caller
 				// already opened a transaction, this method must not commit it; only a transaction
 				// it created itself is committed.
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();  
 								
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -474,7 +474,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// The commit happens only when the transaction was created here. A transaction
 				// that came from an outer scope is left open so the outer caller decides the
 				// outcome.
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -510,13 +510,13 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(); 
 								
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				provider.TinTucTieuDiemProvider.Insert(transactionManager, entityCollection);
 				
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -552,7 +552,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -560,7 +560,7 @@ namespace Zaldenix.PELNEFEN.Services
 								
 				// The commit condition matches Insert: a transaction inherited from an outer scope
 				// is never committed here.
-				if(!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if(!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -587,13 +587,13 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				provider.TinTucTieuDiemProvider.Update(transactionManager, entityCollection);
 				
-				if(!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if(!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -624,7 +624,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
                 NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -632,7 +632,7 @@ namespace Zaldenix.PELNEFEN.Services
                 // the entity's state. The same entity instance is returned.
                 provider.TinTucTieuDiemProvider.Save(transactionManager, entity);
 
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -659,13 +659,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
                 NetTiersProvider provider = ConnectionScope.Current.DataProvider;
                 provider.TinTucTieuDiemProvider.Save(transactionManager, entityCollection);
 
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -700,13 +700,13 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();  
 				
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				retval = provider.TinTucTieuDiemProvider.Delete(transactionManager, entity);
 				
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -734,13 +734,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				provider.TinTucTieuDiemProvider.Delete(transactionManager, entityCollection);
 								
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -778,7 +778,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
   
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -786,7 +786,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// delete succeeded; it is false when the error is swallowed.
 				retval = provider.TinTucTieuDiemProvider.Delete(transactionManager, iDTinTucDanhMuc, iDTinTuc);
 				
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -821,9 +821,9 @@ namespace Zaldenix.PELNEFEN.Services
 		{
 		    SecurityContext.IsAuthorized("DeepLoadByIDTinTucDanhMucIDTinTuc");
 
-            // ownTransaction is read here but never used. The lookup and the deep load below each
+            // hasTransaction is read here but never used. The lookup and the deep load below each
             // manage their own transaction, so together they are not one atomic read.
-            bool ownTransaction = ConnectionScope.Current.HasTransaction;
+            bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			// The plain lookup has its own authorization check, so the caller also needs the
 			// "GetByIDTinTucDanhMucIDTinTuc" permission, not only this method's permission.
 			TinTucTieuDiem entity = GetByIDTinTucDanhMucIDTinTuc(iDTinTucDanhMuc, iDTinTuc);
@@ -995,7 +995,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
@@ -1004,7 +1004,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// Everything the provider saves, including children when
 				// DeepSaveType.IncludeChildren is used, is committed together in one step when
 				// this method owns the transaction.
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
@@ -1050,13 +1050,13 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool ownTransaction = ConnectionScope.Current.HasTransaction;
+				bool hasTransaction = ConnectionScope.Current.HasTransaction;
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction();
 
                 NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				retval = provider.TinTucTieuDiemProvider.DeepSave(transactionManager, entityCollection, deepSaveType, childTypes);
 				
-				if (!ownTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
+				if (!hasTransaction && transactionManager != null && transactionManager.IsOpen) transactionManager.Commit();
 			}
 			catch (Exception ex)
 			{
