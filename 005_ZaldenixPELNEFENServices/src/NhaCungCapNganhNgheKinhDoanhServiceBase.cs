@@ -122,7 +122,7 @@ namespace Zaldenix.PELNEFEN.Services
 			
 			try
 			{
-				// Reads pass noTranByPolicy false to ValidateOrCreateTransaction, unlike writes,
+				// Reads pass noTranByDefault (false) to ValidateOrCreateTransaction, unlike writes,
 				// which use the parameterless overload. The read never commits, so any transaction
 				// it opens stays open on the scope after a successful call.
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(NhaCungCapNganhNgheKinhDoanhServiceBase.noTranByDefault);
