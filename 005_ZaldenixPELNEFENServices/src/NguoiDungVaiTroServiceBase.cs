@@ -745,7 +745,7 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager txmgr = null;
 			// Holds the provider's result; it stays false if an exception is swallowed by the
 			// policy.
-			bool retunrResult = false;
+			bool returnResult = false;
 			
 			try 
 			{
@@ -754,7 +754,7 @@ namespace Zaldenix.PELNEFEN.Services
 					
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 				
-				retunrResult = provider.NguoiDungVaiTroProvider.Delete(txmgr, entity);
+				returnResult = provider.NguoiDungVaiTroProvider.Delete(txmgr, entity);
 				
 				if (!hasTransaction && txmgr != null && txmgr.IsOpen) txmgr.Commit();
 			}
@@ -764,7 +764,7 @@ namespace Zaldenix.PELNEFEN.Services
 				if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
 
-			return retunrResult;
+			return returnResult;
 		}
 		
 		/// <summary>
