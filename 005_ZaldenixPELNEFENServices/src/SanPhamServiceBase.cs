@@ -309,7 +309,7 @@ namespace Zaldenix.PELNEFEN.Services
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;				
 				// The provider result is cast, not copied, so the caller receives the provider's
 				// own list instance.
-				_entity = (TList<SanPham>)currentProvider.SanPhamProvider.GetAll(transactionManager, start, pageLength, out totalCount);
+				_entity = currentProvider.SanPhamProvider.GetAll(transactionManager, start, pageLength, out totalCount);
 			}
 			catch (Exception _ex)
 			{
@@ -363,7 +363,7 @@ namespace Zaldenix.PELNEFEN.Services
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// whereClause and orderBy are handed to the provider as raw SQL fragments, so
 				// whatever text the caller supplies becomes part of the query.
-				_entity = (TList<SanPham>) currentProvider.SanPhamProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
+				_entity = currentProvider.SanPhamProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
 			}
 			catch (Exception _ex)
 			{
@@ -430,7 +430,7 @@ namespace Zaldenix.PELNEFEN.Services
 
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
 				// whereClause is passed to the provider as a raw SQL fragment.
-				_entity = (TList<SanPham>) currentProvider.SanPhamProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
+				_entity = currentProvider.SanPhamProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
 			}
 			catch (Exception _ex)
 			{
@@ -504,7 +504,7 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 				
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;
-				_entity = (TList<SanPham>) currentProvider.SanPhamProvider.Find(transactionManager, parameters, orderBy, start, pageLength, out count);
+				_entity = currentProvider.SanPhamProvider.Find(transactionManager, parameters, orderBy, start, pageLength, out count);
 			}
 			catch (Exception _ex)
 			{
@@ -946,7 +946,7 @@ namespace Zaldenix.PELNEFEN.Services
 				
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;		
 				// The provider result is cast, not copied.
-				_entity = (TList<SanPham>) currentProvider.SanPhamProvider.GetByIDDiaBanFromBangGiaSanPham(transactionManager, iDDiaBan, start, pageLength, out totalCount);
+				_entity = currentProvider.SanPhamProvider.GetByIDDiaBanFromBangGiaSanPham(transactionManager, iDDiaBan, start, pageLength, out totalCount);
 			}
 			catch (Exception _ex)
 			{
@@ -1002,7 +1002,7 @@ namespace Zaldenix.PELNEFEN.Services
 				
 				NetTiersProvider currentProvider = ConnectionScope.Current.DataProvider;		
 				// The provider result is cast, not copied.
-				_entity = (TList<SanPham>) currentProvider.SanPhamProvider.GetByIDNhaCungCapFromBangGiaSanPham(transactionManager, iDNhaCungCap, start, pageLength, out totalCount);
+				_entity = currentProvider.SanPhamProvider.GetByIDNhaCungCapFromBangGiaSanPham(transactionManager, iDNhaCungCap, start, pageLength, out totalCount);
 			}
 			catch (Exception _ex)
 			{
