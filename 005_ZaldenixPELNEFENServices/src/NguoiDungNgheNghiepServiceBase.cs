@@ -575,7 +575,7 @@ namespace Zaldenix.PELNEFEN.Services {
 			// exception policy.
 			if ( !entity.IsValid )
 			{
-			   throw new EntityNotValidException(entity, "Insert", ((EntityBaseCore)entity).Error);
+			   throw new EntityNotValidException(entity, "Insert", entity.Error);
 			}
 
 			bool result = false;
@@ -675,7 +675,7 @@ namespace Zaldenix.PELNEFEN.Services {
 			// in Insert.
 			if ( !entity.IsValid )
 			{
-			   throw new EntityNotValidException(entity, "Update", ((EntityBaseCore)entity).Error);
+			   throw new EntityNotValidException(entity, "Update", entity.Error);
 			}
 
 			bool result = false;
@@ -765,7 +765,7 @@ namespace Zaldenix.PELNEFEN.Services {
 			// Save validates the same way as Insert and Update before choosing between them.
 			if ( !entity.IsValid )
 			{
-			   throw new EntityNotValidException(entity, "Save", ((EntityBaseCore)entity).Error);
+			   throw new EntityNotValidException(entity, "Save", entity.Error);
 			}
 
 			TransactionManager _tm = null;
@@ -851,7 +851,7 @@ namespace Zaldenix.PELNEFEN.Services {
 			// Deleting by entity also requires a valid entity. Deleting by key skips this check.
 			if ( !entity.IsValid )
 			{
-			   throw new EntityNotValidException(entity, "Delete", ((EntityBaseCore)entity).Error);
+			   throw new EntityNotValidException(entity, "Delete", entity.Error);
 			}
 
 			bool result = false;
