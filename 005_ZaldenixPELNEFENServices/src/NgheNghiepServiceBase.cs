@@ -450,7 +450,7 @@ namespace Zaldenix.PELNEFEN.Services
 			// The whole collection is rejected if any item is invalid. No partial insert happens,
 			// and the errors of all items are gathered into the exception.
 			if(!entityCollection.IsValid) //The collection isn't valid, throw exception
-				throw new EntityNotValidException((IList)entityCollection, "Insert", DomainUtil.GetErrorsFromList(entityCollection));
+				throw new EntityNotValidException(entityCollection, "Insert", DomainUtil.GetErrorsFromList(entityCollection));
 
 			//using smart transaction
 			TransactionManager transactionManager = null;
@@ -539,7 +539,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			// One invalid item rejects the entire batch before any database work.
 			if(!entityCollection.IsValid) //The collection isn't valid, throw exception
-				throw new EntityNotValidException((IList)entityCollection, "Update", DomainUtil.GetErrorsFromList(entityCollection));
+				throw new EntityNotValidException(entityCollection, "Update", DomainUtil.GetErrorsFromList(entityCollection));
 
 			TransactionManager transactionManager = null;
 			
@@ -626,7 +626,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			// Any invalid item blocks the entire save before a transaction is opened.
 			if(!entityCollection.IsValid) //The collection isn't valid, throw exception
-				throw new EntityNotValidException((IList)entityCollection, "Save", DomainUtil.GetErrorsFromList(entityCollection));
+				throw new EntityNotValidException(entityCollection, "Save", DomainUtil.GetErrorsFromList(entityCollection));
 
 			TransactionManager transactionManager = null;
 			
@@ -714,7 +714,7 @@ namespace Zaldenix.PELNEFEN.Services
 		
 			// An invalid item in the list prevents every item from being deleted.
 			if(!entityCollection.IsValid) //The collection isn't valid, throw exception
-				throw new EntityNotValidException((IList)entityCollection, "Delete", DomainUtil.GetErrorsFromList(entityCollection));
+				throw new EntityNotValidException(entityCollection, "Delete", DomainUtil.GetErrorsFromList(entityCollection));
 
 			TransactionManager transactionManager = null;
 			
@@ -1095,7 +1095,7 @@ namespace Zaldenix.PELNEFEN.Services
 			SecurityContext.IsAuthorized("DeepSave");
 			
 			if(!entityCollection.IsValid) //The collection isn't valid, throw exception
-				throw new EntityNotValidException((IList)entityCollection, "DeepSave");
+				throw new EntityNotValidException(entityCollection, "DeepSave");
 			
 			bool retval = false;
 			
