@@ -1030,7 +1030,7 @@ namespace Zaldenix.PELNEFEN.Services
 		public virtual BangGiaSanPham DeepLoadByIDSanPhamIDNhaCungCapIDDiaBan(System.Guid iDSanPham, System.Guid iDNhaCungCap, System.Guid iDDiaBan, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			SecurityContext.IsAuthorized("DeepLoadByIDSanPhamIDNhaCungCapIDDiaBan");
-			bool innerTransactionStarted = ConnectionScope.Current.HasTransaction;
+			bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			// The lookup opens and ends its own read scope before DeepLoad runs a separate one.
 			BangGiaSanPham entity = GetByIDSanPhamIDNhaCungCapIDDiaBan(iDSanPham, iDNhaCungCap, iDDiaBan);
 			// A missing row returns null without a DeepLoad call.
@@ -1066,7 +1066,7 @@ namespace Zaldenix.PELNEFEN.Services
 		public virtual BangGiaSanPham DeepLoadByKeyBangGia(System.Guid keyBangGia, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			SecurityContext.IsAuthorized("DeepLoadByKeyBangGia");
-			bool innerTransactionStarted = ConnectionScope.Current.HasTransaction;
+			bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			// The row is fetched by the unique KeyBangGia and then deep loaded in a second call.
 			BangGiaSanPham entity = GetByKeyBangGia(keyBangGia);
 			if(entity != null) DeepLoad(entity, deep, deepLoadType, childTypes);

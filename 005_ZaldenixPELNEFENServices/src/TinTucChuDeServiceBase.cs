@@ -1020,7 +1020,7 @@ namespace Zaldenix.PELNEFEN.Services
 		{
 			SecurityContext.IsAuthorized("DeepLoadByIDTinTucChuDe");
 
-			bool mustManageTransaction = ConnectionScope.Current.HasTransaction;
+			bool hasTransaction = ConnectionScope.Current.HasTransaction;
 			// The lookup runs its own permission check and transaction handling; if the row is
 			// missing or the error is swallowed, null is returned and no deep load is attempted.
 			TinTucChuDe entity = GetByIDTinTucChuDe(iDTinTucChuDe);
