@@ -134,25 +134,24 @@ namespace Zaldenix.PELNEFEN.Services
 			SecurityContext.IsAuthorized("GetByIDNhaSanXuat");			
 			totalCount = -1;
 			NhaSanXuat retVal = null;
-			TransactionManager transction = null;
+			TransactionManager transaction = null;
 		
 			try
 			{
 				// Read paths pass noTranByDefault and never commit; the transaction is only
 				// touched again to roll it back when the provider call throws.
-				transction = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
+				transaction = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 								
 				NetTiersProvider dataProvider = ConnectionScope.Current.DataProvider;
-				NhaSanXuat _nhaSanXuat = dataProvider.NhaSanXuatProvider.GetByIDNhaSanXuat(transction, iDNhaSanXuat, start, pageLength, out totalCount);
-				retVal = _nhaSanXuat;
+				retVal = dataProvider.NhaSanXuatProvider.GetByIDNhaSanXuat(transaction, iDNhaSanXuat, start, pageLength, out totalCount);
 			}
 			catch(Exception exc)
 			{
 				// Roll back only when a transaction was actually obtained and is still open, so a
 				// failure inside ValidateOrCreateTransaction itself does not cause a second error
 				// here.
-				if (transction != null && transction.IsOpen)
-					transction.Rollback();
+				if (transaction != null && transaction.IsOpen)
+					transaction.Rollback();
 				
 				// If the "NoneExceptionPolicy" handling does not ask for a rethrow, the exception
 				// is swallowed and the caller gets null with totalCount still -1, so null alone
