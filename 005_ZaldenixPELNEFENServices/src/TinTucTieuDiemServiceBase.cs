@@ -97,7 +97,7 @@ namespace Zaldenix.PELNEFEN.Services
 			// checked here.
 			SecurityContext.IsAuthorized("GetByIDTinTuc");
 
-			TList<TinTucTieuDiem> uow = null;
+			TList<TinTucTieuDiem> list = null;
 			// totalCount is set to -1 before the try. If the query fails and the error is
 			// swallowed, the caller sees -1 instead of a stale or zero count.
 			totalCount = -1;
@@ -111,7 +111,7 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
-				uow = new TList<TinTucTieuDiem>(provider.TinTucTieuDiemProvider.GetByIDTinTuc(transactionManager, iDTinTuc, start, pageLength, out totalCount));
+				list = new TList<TinTucTieuDiem>(provider.TinTucTieuDiemProvider.GetByIDTinTuc(transactionManager, iDTinTuc, start, pageLength, out totalCount));
 			}
 			catch (Exception ex)
 			{
@@ -120,7 +120,7 @@ namespace Zaldenix.PELNEFEN.Services
 			  // empty list. Callers must check for null.
 			  if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
-			return uow;
+			return list;
 		}
 		
 		/// <summary>
@@ -148,7 +148,7 @@ namespace Zaldenix.PELNEFEN.Services
 		{		
 			SecurityContext.IsAuthorized("GetByIDTinTucDanhMuc");
 
-			TList<TinTucTieuDiem> uow = null;
+			TList<TinTucTieuDiem> list = null;
 			totalCount = -1;
 			TransactionManager transactionManager = null;
 
@@ -157,14 +157,14 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
-				uow = new TList<TinTucTieuDiem>(provider.TinTucTieuDiemProvider.GetByIDTinTucDanhMuc(transactionManager, iDTinTucDanhMuc, start, pageLength, out totalCount));
+				list = new TList<TinTucTieuDiem>(provider.TinTucTieuDiemProvider.GetByIDTinTucDanhMuc(transactionManager, iDTinTucDanhMuc, start, pageLength, out totalCount));
 			}
 			catch (Exception ex)
 			{
 			  if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
 			  if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
-			return uow;
+			return list;
 		}
 	
 		/// <summary>
@@ -251,7 +251,7 @@ namespace Zaldenix.PELNEFEN.Services
 		{		
 			SecurityContext.IsAuthorized("GetAll");
 
-			TList<TinTucTieuDiem> uow = null;
+			TList<TinTucTieuDiem> list = null;
 			totalCount = -1;
 			TransactionManager transactionManager = null;
 
@@ -260,14 +260,14 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
-				uow = provider.TinTucTieuDiemProvider.GetAll(transactionManager, start, pageLength, out totalCount);
+				list = provider.TinTucTieuDiemProvider.GetAll(transactionManager, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
 			  if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
 			  if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
-			return uow;
+			return list;
 		}
 
 		/// <summary>
@@ -305,7 +305,7 @@ namespace Zaldenix.PELNEFEN.Services
 		{
 			SecurityContext.IsAuthorized("GetPaged");
 
-			TList<TinTucTieuDiem> uow = null;
+			TList<TinTucTieuDiem> list = null;
 			totalCount = -1;
 			TransactionManager transactionManager = null;
 			
@@ -314,14 +314,14 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
-				uow = provider.TinTucTieuDiemProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
+				list = provider.TinTucTieuDiemProvider.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
 			  if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
 			  if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
-			return uow;
+			return list;
 		}
 		
 		/// <summary>
@@ -362,7 +362,7 @@ namespace Zaldenix.PELNEFEN.Services
 		{		
 			SecurityContext.IsAuthorized("Find");
 
-			TList<TinTucTieuDiem> uow = null;
+			TList<TinTucTieuDiem> list = null;
 			totalCount = -1;
 			TransactionManager transactionManager = null;
 
@@ -371,14 +371,14 @@ namespace Zaldenix.PELNEFEN.Services
 				transactionManager = ConnectionScope.ValidateOrCreateTransaction(noTranByDefault);
 
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
-				uow = provider.TinTucTieuDiemProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
+				list = provider.TinTucTieuDiemProvider.Find(transactionManager, whereClause, start, pageLength, out totalCount);
 			}
 			catch (Exception ex)
 			{
 			  if (transactionManager != null && transactionManager.IsOpen) transactionManager.Rollback();
 			  if (DomainUtil.HandleException(ex, layerExceptionPolicy)) throw;
 			}
-			return uow;
+			return list;
 		}
 		
 		/// <summary>
