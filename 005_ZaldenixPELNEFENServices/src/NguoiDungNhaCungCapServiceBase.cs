@@ -106,7 +106,7 @@ namespace Zaldenix.PELNEFEN.Services
 				NetTiersProvider provider = ConnectionScope.Current.DataProvider;
 
 				IList data = provider.NguoiDungNhaCungCapProvider.GetByIDNhaCungCap(transactionManager, iDNhaCungCap, start, pageLength, out totalCount);
-				// The provider returns an untyped IList, so it is wrapped in a typed list here.
+				// The provider's list, taken here as an IList, is copied into a new typed list.
 				// GetAll, GetPaged and Find already receive a TList and need no wrapping.
 				rows = new TList<NguoiDungNhaCungCap>(data);
 				return rows;
