@@ -447,7 +447,7 @@ namespace Zaldenix.PELNEFEN.Services
 			{
 				// Capture whether the ambient scope already had a transaction before this method
 				// possibly creates one; the commit below depends on that earlier state.
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				// Writes use the overload without noTranByDefault, so they always run inside a
 				// transaction, unlike the reads.
 				tm = ConnectionScope.ValidateOrCreateTransaction();
@@ -458,7 +458,7 @@ namespace Zaldenix.PELNEFEN.Services
 				// ValidateOrCreateTransaction on purpose: after that call a transaction always
 				// exists, so reading it later would always be true and nothing would commit. When
 				// an outer caller already holds a transaction, it decides on commit or rollback.
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -496,14 +496,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// The provider's result is ignored; every item is inserted within one transaction,
 				// so a failure rolls back the whole batch.
 				DataRepository.DiaBanProvider.Insert(tm, entityCollection);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -538,14 +538,14 @@ namespace Zaldenix.PELNEFEN.Services
 
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// returnValue stays false when the update fails and the policy swallows the
 				// exception.
 				returnValue = DataRepository.DiaBanProvider.Update(tm, entity);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -575,14 +575,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// All items are updated inside one transaction, so either every change lands or,
 				// on rollback, none does.
 				DataRepository.DiaBanProvider.Update(tm, entityCollection);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch (Exception ex)
@@ -614,14 +614,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// The provider decides between insert and update from the entity's state. The same
 				// instance is returned, so the caller sees any changes the provider made to it.
 				DataRepository.DiaBanProvider.Save(tm, entity);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -649,14 +649,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// Every item is saved in one transaction; a failure on any item rolls back the
 				// whole batch.
 				DataRepository.DiaBanProvider.Save(tm, entityCollection);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch (Exception ex)
@@ -691,14 +691,14 @@ namespace Zaldenix.PELNEFEN.Services
 			bool returnValue = false;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// returnValue is false if nothing was deleted or if the exception was swallowed;
 				// the two cases are not told apart.
 				returnValue = DataRepository.DiaBanProvider.Delete(tm, entity);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -728,13 +728,13 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// All deletions run in one transaction and are undone together on failure.
 				DataRepository.DiaBanProvider.Delete(tm, entityCollection);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -777,14 +777,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
                 NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// Per the documented contract, a Guid equal to its default value makes this return
 				// false.
 				returnValue = DataRepository.DiaBanProvider.Delete(tm, iDDiaBan);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch(Exception ex)
@@ -1125,7 +1125,7 @@ namespace Zaldenix.PELNEFEN.Services
 		public virtual DiaBan DeepLoadByIDDiaBan(System.Guid iDDiaBan, bool deep, DeepLoadType deepLoadType, params Type[] childTypes)
 		{
 			SecurityContext.IsAuthorized("DeepLoadByIDDiaBan");
-			bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+			bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 			// Goes through GetByIDDiaBan, which checks its own permission, so the caller needs
 			// both the DeepLoadByIDDiaBan and GetByIDDiaBan rights. The load and the deep load use
 			// separate scope calls, not one shared transaction.
@@ -1306,14 +1306,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// The entity and its children are saved inside one transaction; a failure part way
 				// through rolls back the entire graph.
 				returnValue = DataRepository.DiaBanProvider.DeepSave(tm, entity, deepSaveType, childTypes);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch (Exception ex)
@@ -1368,14 +1368,14 @@ namespace Zaldenix.PELNEFEN.Services
 			TransactionManager tm = null;
 			try
 			{
-				bool isConnectionScopeHasTranscation = ConnectionScope.Current.HasTransaction;
+				bool isConnectionScopeHasTransaction = ConnectionScope.Current.HasTransaction;
 				tm = ConnectionScope.ValidateOrCreateTransaction();
 				NetTiersProvider DataRepository = ConnectionScope.Current.DataProvider;
 				// The whole collection and its children are saved in one transaction, all or
 				// nothing.
 				returnValue = DataRepository.DiaBanProvider.DeepSave(tm, entityCollection, deepSaveType, childTypes);
 				
-				if ((!isConnectionScopeHasTranscation) && (tm != null) && tm.IsOpen)
+				if ((!isConnectionScopeHasTransaction) && (tm != null) && tm.IsOpen)
 					tm.Commit();
 			}
 			catch (Exception ex)
