@@ -145,7 +145,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
                 {
                     if (reader.Read())
                     {
-                        count = (int) reader.GetInt32(0);
+                        count = reader.GetInt32(0);
                     }
                 }
                 OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIDDiaBanFromNhaCungCapSanPhamDanhMuc", rows));
@@ -209,7 +209,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
                 {
                     if (reader.Read())
                     {
-                        count = (int) reader.GetInt32(0);
+                        count = reader.GetInt32(0);
                     }
                 }
                 OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIDNhaCungCapFromNhaCungCapSanPhamDanhMuc", rows));
@@ -413,7 +413,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 						{
 							if (reader.Read())
 							{
-								count = (int) reader.GetInt32(0);
+								count = reader.GetInt32(0);
 							}
 						}
 						OnDataRequested(new CommandEventArgs(commandWrapper, "Find", tmp));
@@ -489,7 +489,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "Find", rows));
@@ -543,7 +543,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetAll", rows));
@@ -612,7 +612,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetPaged", rows));
@@ -674,7 +674,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 				{
 					if (reader.Read())
 					{
-						count = (int) reader.GetInt32(0);
+						count = reader.GetInt32(0);
 					}
 				}
 				OnDataRequested(new CommandEventArgs(commandWrapper, "GetByIDSanPhamDanhMuc", rows));
