@@ -267,7 +267,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			}
 			commandWrapper = null;
 			
-			return (bool) (Convert.ToBoolean(results));
+			return Convert.ToBoolean(results);
 		}
 		
 		#endregion
@@ -944,7 +944,7 @@ namespace Zaldenix.PELNEFEN.Data.SqlClient
 			entity.AcceptChanges();
 			
 			OnDataRequested(new CommandEventArgs(commandWrapper, "Update", entity));
-			return (bool) (Convert.ToBoolean(results));
+			return Convert.ToBoolean(results);
 		}
 	
 		#endregion
