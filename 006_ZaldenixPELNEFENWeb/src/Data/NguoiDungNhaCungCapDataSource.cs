@@ -145,7 +145,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		protected override IList<NguoiDungNhaCungCap> GetSelectData(out int count)
 		{
 			IDictionary parameterValues = GetParameterValues();
-            //Set IDictionary to Case Insensitive.  Fixes bug #1463009
+            //Set IDictionary to Case Insensitive.
             parameterValues = CollectionsUtil.CreateCaseInsensitiveHashtable(parameterValues);
             // This table is never filled in this method, so the record-count lookup below always
             // reads null from it.
