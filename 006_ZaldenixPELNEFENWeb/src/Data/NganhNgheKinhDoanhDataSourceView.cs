@@ -307,7 +307,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 	}
 
 	/// <summary>
-	/// Supports a strongly typed <see cref="System.Web.UI.WebControls.SqlDataSource.FilterParameters"/> collection of <see cref="MySqlFilterParameter"/> objects.
+	/// Supports a strongly typed <see cref="System.Web.UI.WebControls.SqlDataSource.FilterParameters"/> collection of <see cref="SqlFilterParameter"/> objects.
 	/// </summary>
 	[CLSCompliant(true)]
 	public class NganhNgheKinhDoanhFilter : SqlFilter<NganhNgheKinhDoanhColumn>
