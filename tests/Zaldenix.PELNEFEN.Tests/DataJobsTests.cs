@@ -11,7 +11,7 @@ using R = Zaldenix.PELNEFEN.Data.DataRepository;
 namespace Zaldenix.PELNEFEN.Tests
 {
 	/// <summary>
-	/// Jobs 2-7: suppliers, products and prices, news, comments, users and roles, reference data,
+	/// Suppliers, products and prices, news, comments, users and roles, reference data,
 	/// run through the services the web layer calls and through DataRepository (SqlNetTiersProvider
 	/// on MariaDB, as App.config sets it up).
 	/// </summary>
@@ -82,7 +82,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		#endregion
 
 		[Fact]
-		public void Job2_SuppliersWithContactsConfigAreasTradesAndCategories()
+		public void SuppliersWithContactsConfigAreasTradesAndCategories()
 		{
 			NhaCungCap ncc = NewNhaCungCap();
 			DiaBan db = NewDiaBan();
@@ -151,7 +151,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
-		public void Job3_ProductsAndPricesShowInTheView()
+		public void ProductsAndPricesShowInTheView()
 		{
 			NhaCungCap ncc = NewNhaCungCap();
 			DiaBan db = NewDiaBan();
@@ -217,7 +217,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
-		public void Job4_NewsWithCategoriesTopicsEventsAndHighlights()
+		public void NewsWithCategoriesTopicsEventsAndHighlights()
 		{
 			TinTucDanhMuc dm = new TinTucDanhMuc();
 			dm.IDTinTucDanhMuc = Guid.NewGuid(); dm.IDTinTucDanhMucCha = Guid.Empty; dm.Ten = "Muc " + U(6);
@@ -268,7 +268,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
-		public void Job5_CommentsOnProductsAndNews()
+		public void CommentsOnProductsAndNews()
 		{
 			Guid sanPham = Guid.NewGuid(), tinTuc = Guid.NewGuid();
 			SanPhamBinhLuan sb = new SanPhamBinhLuan();
@@ -302,7 +302,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
-		public void Job6_UsersWithRolesAreasJobsAndSuppliers()
+		public void UsersWithRolesAreasJobsAndSuppliers()
 		{
 			NguoiDung u = NewNguoiDung();
 			VaiTro vt = new VaiTro();
@@ -362,7 +362,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		}
 
 		[Fact]
-		public void Job7_ReferenceData()
+		public void ReferenceData()
 		{
 			DiaBan db = NewDiaBan();
 			NganhNgheKinhDoanh nn = new NganhNgheKinhDoanh();

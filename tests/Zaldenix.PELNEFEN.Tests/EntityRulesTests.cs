@@ -6,7 +6,7 @@ using Zaldenix.PELNEFEN.Entities;
 namespace Zaldenix.PELNEFEN.Tests
 {
 	/// <summary>
-	/// Job 11: entity rules (validation, change tracking, lists, comparers, entity tracking).
+	/// Entity rules (validation, change tracking, lists, comparers, entity tracking).
 	/// </summary>
 	public class EntityRulesTests
 	{

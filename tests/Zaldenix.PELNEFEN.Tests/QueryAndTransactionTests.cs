@@ -9,8 +9,8 @@ using Zaldenix.PELNEFEN.Services;
 namespace Zaldenix.PELNEFEN.Tests
 {
 	/// <summary>
-	/// Jobs 8 (paged and filtered queries), 9 (transactions), 10 (deep load and deep save) and
-	/// 15 (raw commands), through DataRepository as App.config configures it.
+	/// Paged and filtered queries, transactions, deep load and deep save, and raw commands,
+	/// through DataRepository as App.config configures it.
 	/// </summary>
 	public class QueryAndTransactionTests
 	{
@@ -78,7 +78,7 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		#endregion Helpers
 
-		#region Job 8: paged and filtered queries
+		#region Paged and filtered queries
 
 		[Fact]
 		public void PagedAndFilteredQueriesReturnPagesAndTotals()
@@ -248,9 +248,9 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 		}
 
-		#endregion Job 8
+		#endregion Paged and filtered queries
 
-		#region Job 9: transactions
+		#region Transactions
 
 		[Fact]
 		public void TransactionCommitsOrRollsBackSeveralSavesTogether()
@@ -356,9 +356,9 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 		}
 
-		#endregion Job 9
+		#endregion Transactions
 
-		#region Job 10: deep load and deep save
+		#region Deep load and deep save
 
 		[Fact]
 		public void DeepSaveAndDeepLoadSupplierWithContacts()
@@ -430,9 +430,9 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 		}
 
-		#endregion Job 10
+		#endregion Deep load and deep save
 
-		#region Job 15: raw commands
+		#region Raw commands
 
 		[Fact]
 		public void RawCommandsRunThroughTheProvider()
@@ -499,6 +499,6 @@ namespace Zaldenix.PELNEFEN.Tests
 			}
 		}
 
-		#endregion Job 15
+		#endregion Raw commands
 	}
 }

@@ -63,7 +63,7 @@ namespace Zaldenix.PELNEFEN.Tests
 	}
 
 	/// <summary>
-	/// Job 12: remote data through WsNetTiersProvider and the web service stand-in; every row
+	/// Remote data through WsNetTiersProvider and the web service stand-in; every row
 	/// written through the service is checked in MariaDB with the SqlNetTiersProvider.
 	/// </summary>
 	public class RemoteDataTests : IClassFixture<WsWebSiteFixture>
@@ -73,7 +73,7 @@ namespace Zaldenix.PELNEFEN.Tests
 			NgheNghiep item = new NgheNghiep();
 			item.IDNgheNghiep = Guid.NewGuid();
 			item.Ten = ten;
-			item.Mota = "job 12";
+			item.Mota = "remote";
 			item.MacDinh = false;
 			item.TrangThai = true;
 			return item;
@@ -96,7 +96,7 @@ namespace Zaldenix.PELNEFEN.Tests
 				NgheNghiep stored = sql.GetByIDNgheNghiep(b.IDNgheNghiep);
 				Assert.NotNull(stored);
 				Assert.Equal(prefix + "b", stored.Ten);
-				Assert.Equal("job 12", stored.Mota);
+				Assert.Equal("remote", stored.Mota);
 				Assert.True(stored.TrangThai);
 
 				NgheNghiep read = ws.GetByIDNgheNghiep(c.IDNgheNghiep);
@@ -179,7 +179,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		{
 			DonViTinh unit = new DonViTinh();
 			unit.KyHieu = "ws" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			unit.MoTa = "job 12 site";
+			unit.MoTa = "remote site";
 			unit.ThoiDiemChinhSua = unit.ThoiDiemCapNhat = DateTime.Now;
 			string row = "<li>" + unit.KyHieu + ": ";
 			DonViTinhService service = new DonViTinhService();
@@ -192,10 +192,10 @@ namespace Zaldenix.PELNEFEN.Tests
 				Assert.Equal(unit.KyHieu, sql.GetByIDDonViTinh(unit.IDDonViTinh).KyHieu);
 				using (WebClient client = new WebClient())
 				{
-					Assert.Contains(row + "job 12 site</li>", client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
-					unit.MoTa = "job 12 service";
+					Assert.Contains(row + "remote site</li>", client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));
+					unit.MoTa = "remote service";
 					Assert.True(service.Update(unit));
-					Assert.Equal("job 12 service", sql.GetByIDDonViTinh(unit.IDDonViTinh).MoTa);
+					Assert.Equal("remote service", sql.GetByIDDonViTinh(unit.IDDonViTinh).MoTa);
 					Assert.True(service.Delete(unit));
 					Assert.Null(sql.GetByIDDonViTinh(unit.IDDonViTinh));
 					Assert.DoesNotContain(row, client.DownloadString(WsWebSiteFixture.BaseUrl + "Default.aspx"));

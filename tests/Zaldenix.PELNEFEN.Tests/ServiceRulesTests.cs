@@ -20,7 +20,7 @@ using Zaldenix.PELNEFEN.Services;
 namespace Zaldenix.PELNEFEN.Tests
 {
 	/// <summary>
-	/// Job 14: service rules (method authorization, exception policies, processors), through the
+	/// Service rules (method authorization, exception policies, processors), through the
 	/// DonViTinh service. Method authorization runs on a provider of the test's own, set on this
 	/// thread's ConnectionScope, so the shared DataRepository.Provider keeps it off for the
 	/// other classes. App.config grants the rule "Insert" to the role Admin, and no other rule.

@@ -72,7 +72,7 @@ namespace Zaldenix.PELNEFEN.Tests
 	}
 
 	/// <summary>
-	/// Job 1: the web application served by nginx and fastcgi-mono-server4, and its Global.
+	/// The web application served by nginx and fastcgi-mono-server4, and its Global.
 	/// </summary>
 	[Collection(WebSiteCollection.Name)]
 	public class WebApplicationTests

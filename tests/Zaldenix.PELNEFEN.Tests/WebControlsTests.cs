@@ -15,7 +15,7 @@ using Zaldenix.PELNEFEN.Web.UI;
 namespace Zaldenix.PELNEFEN.Tests
 {
 	/// <summary>
-	/// Job 13 in-process (shared DataRepository): data source select methods, insert/update/delete
+	/// Web controls in-process (shared DataRepository): data source select methods, insert/update/delete
 	/// through its view, deep load, repeater items, EntityLabel and paging.
 	/// </summary>
 	public class WebControlsTests
