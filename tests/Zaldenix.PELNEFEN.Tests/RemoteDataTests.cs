@@ -154,13 +154,15 @@ namespace Zaldenix.PELNEFEN.Tests
 				Assert.False(ws.Insert(twin));
 				Assert.EndsWith("-x", sql.GetByIDNgheNghiep(item.IDNgheNghiep).Ten);
 
-				// A missing key comes back as a new blank entity, never null; deleting it answers false.
+				// A bulk insert that the server refuses reaches the caller.
+				TList<NgheNghiep> twins = new TList<NgheNghiep>();
+				twins.Add(twin);
+				Assert.ThrowsAny<Exception>(() => ws.BulkInsert(twins));
+				Assert.EndsWith("-x", sql.GetByIDNgheNghiep(item.IDNgheNghiep).Ten);
+
+				// A missing key comes back as null, as from the Sql provider; deleting it answers false.
 				Guid nowhere = Guid.NewGuid();
-				NgheNghiep missing = ws.GetByIDNgheNghiep(nowhere);
-				Assert.NotNull(missing);
-				Assert.NotEqual(nowhere, missing.IDNgheNghiep);
-				Assert.Equal(string.Empty, missing.Ten);
-				Assert.Equal(EntityState.Added, missing.EntityState);
+				Assert.Null(ws.GetByIDNgheNghiep(nowhere));
 				Assert.False(ws.Delete(nowhere));
 
 				// Reads and deletes pass a server failure on to the caller.

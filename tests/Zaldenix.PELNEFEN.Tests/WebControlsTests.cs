@@ -149,7 +149,7 @@ namespace Zaldenix.PELNEFEN.Tests
 		public void RepeaterAndLabelShowThePageAndPagingKeepsTheTotalInDomain()
 		{
 			string tag = "wr" + Guid.NewGuid().ToString("N").Substring(0, 8);
-			DonViTinh a = Unit(tag + "a"), b = Unit(tag + "b"), c = Unit(tag + "c");
+			DonViTinh a = Unit(tag + "a"), b = Unit(tag + "b"), c = Unit(tag + "c&");
 			DonViTinhService service = new DonViTinhService();
 			foreach (DonViTinh d in new[] { a, b, c }) Assert.True(service.Insert(d));
 			try
@@ -170,7 +170,7 @@ namespace Zaldenix.PELNEFEN.Tests
 				Assert.Equal(3, ds.TotalRowCount);
 
 				label.DataBind();
-				Assert.Equal("[" + c.KyHieu + "]", Render(label));
+				Assert.Equal("[" + c.KyHieu.Replace("&", "&amp;") + "]", Render(label));
 
 				// The second page through Find's typed-filter branch, ordered, with the same total.
 				ParameterizedSqlFilterBuilder<DonViTinhColumn> filter = new ParameterizedSqlFilterBuilder<DonViTinhColumn>();
