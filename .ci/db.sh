@@ -18,7 +18,7 @@ GRANT ALL PRIVILEGES ON \`$DB_NAME\`.* TO 'pelnefen'@'localhost';
 GRANT ALL PRIVILEGES ON \`$DB_NAME\`.* TO 'pelnefen'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL
-schema="$here/002_ZaldenixPELNEFENDataSqlClient/Schema.sql"
+schema="$here/Zaldenix.PELNEFEN.Data.SqlClient/Schema.sql"
 # The schema is loaded into an empty database, or again when PELNEFEN_SCHEMA_RELOAD=1 (it drops the tables).
 tables="$(mysql --protocol=socket -uroot -N -e "SELECT COUNT(*) FROM information_schema.tables WHERE table_schema='$DB_NAME'")"
 if [ -f "$schema" ] && { [ "$tables" = "0" ] || [ "${PELNEFEN_SCHEMA_RELOAD:-0}" = "1" ]; }; then

@@ -52,12 +52,12 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		public WsWebSiteFixture()
 		{
-			WebSiteFixture.Run("006_ZaldenixPELNEFENWeb/start.sh", Site + "PELNEFEN_PROVIDER=WsNetTiersProvider PELNEFEN_SKIP_BUILD=1");
+			WebSiteFixture.Run("Zaldenix.PELNEFEN.Web/start.sh", Site + "PELNEFEN_PROVIDER=WsNetTiersProvider PELNEFEN_SKIP_BUILD=1");
 		}
 
 		public override void Dispose()
 		{
-			WebSiteFixture.Run("006_ZaldenixPELNEFENWeb/start.sh", Site + "PELNEFEN_STOP=1");
+			WebSiteFixture.Run("Zaldenix.PELNEFEN.Web/start.sh", Site + "PELNEFEN_STOP=1");
 			base.Dispose();
 		}
 	}

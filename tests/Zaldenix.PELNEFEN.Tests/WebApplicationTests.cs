@@ -22,7 +22,7 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		public WebSiteFixture()
 		{
-			Run("006_ZaldenixPELNEFENWeb/start.sh", "PELNEFEN_SKIP_BUILD=1");
+			Run("Zaldenix.PELNEFEN.Web/start.sh", "PELNEFEN_SKIP_BUILD=1");
 		}
 
 		public static string RepoRoot
@@ -50,7 +50,7 @@ namespace Zaldenix.PELNEFEN.Tests
 
 		public void Dispose()
 		{
-			Run("006_ZaldenixPELNEFENWeb/start.sh", "PELNEFEN_STOP=1");
+			Run("Zaldenix.PELNEFEN.Web/start.sh", "PELNEFEN_STOP=1");
 		}
 
 		public static HttpWebResponse Get(string path, CookieContainer cookies)
