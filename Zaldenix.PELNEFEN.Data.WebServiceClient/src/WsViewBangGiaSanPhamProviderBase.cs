@@ -241,9 +241,9 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			// The transaction manager is not passed on; the remote call runs outside any local
 			// transaction.
 			WsProxy.ViewBangGiaSanPham[] items = _service.ViewBangGiaSanPhamProvider_Get(whereClause, orderBy, start, pageLength );
-			// Count is the length of this page, not the total matching rows. For example, with
-			// start 20 and page length 10 it is at most 10.
-			count = items.Length;
+			// The service sends no total, so count is the number of all matching rows, read in one
+			// more call.
+			count = _service.ViewBangGiaSanPhamProvider_Get(whereClause, orderBy, 0, int.MaxValue ).Length;
 			return Convert(items);
 		}
 		
@@ -256,8 +256,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			WsProxy.G24DATAServices _service = new WsProxy.G24DATAServices();
 			_service.Url = url;
 			
-			// Same remote call as the overload that also reports a count; this one just drops the
-			// length.
+			// Same remote call as the overload that also reports a count, without its second call
+			// for the total.
 			WsProxy.ViewBangGiaSanPham[] items = _service.ViewBangGiaSanPhamProvider_GetAll(start, pageLength );
 			return Convert(items);
 		}
@@ -272,9 +272,8 @@ namespace Zaldenix.PELNEFEN.Data.WebServiceClient
 			_service.Url = url;
 			
 			WsProxy.ViewBangGiaSanPham[] items = _service.ViewBangGiaSanPhamProvider_GetAll(start, pageLength );
-			// As in Get, this is the number of rows returned in this page, not the size of the
-			// whole table.
-			count = items.Length;
+			// As in Get, the total is the length of the whole view, read in one more call.
+			count = _service.ViewBangGiaSanPhamProvider_GetAll(0, int.MaxValue ).Length;
 			return Convert(items);
 		}
 		

@@ -19,24 +19,24 @@ namespace Zaldenix.PELNEFEN.Tests
 	{
 		#region Helpers
 
-		private static readonly DateTime Now = new DateTime(2024, 5, 6, 7, 8, 9);
+		internal static readonly DateTime Now = new DateTime(2024, 5, 6, 7, 8, 9);
 
-		private static string U(int len) { return Guid.NewGuid().ToString("N").Substring(0, len); }
+		internal static string U(int len) { return Guid.NewGuid().ToString("N").Substring(0, len); }
 
-		private static NhaCungCap NewNhaCungCap()
+		internal static NhaCungCap NewNhaCungCap()
 		{
 			string code = "n" + U(20);
 			return new NhaCungCap { IDNhaCungCap = Guid.NewGuid(), NhaCungCap = code, Ten = "NCC " + code, Email = "a@b.vn", KichHoat = true,
 				ThoiDiemTruyCap = Now, ThoiDiemThoat = Now, ThoiDiemCapNhat = Now, ThoiDiemChinhSua = Now };
 		}
 
-		private static DiaBan NewDiaBan()
+		internal static DiaBan NewDiaBan()
 		{
 			string code = "d" + U(10);
 			return new DiaBan { IDDiaBan = Guid.NewGuid(), IDDiaBanCha = Guid.Empty, MaDiaBan = code, Ten = "Dia ban " + code, TrangThai = true };
 		}
 
-		private static SanPhamDanhMuc NewSanPhamDanhMuc()
+		internal static SanPhamDanhMuc NewSanPhamDanhMuc()
 		{
 			return new SanPhamDanhMuc { IDSanPhamDanhMuc = Guid.NewGuid(), IDSanPhamDanhMucCha = Guid.Empty, Ten = "Danh muc " + U(8),
 				ThoiDiemChinhSua = Now, ThoiDiemCapNhat = Now };

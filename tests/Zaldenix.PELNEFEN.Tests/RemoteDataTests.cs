@@ -215,16 +215,25 @@ namespace Zaldenix.PELNEFEN.Tests
 		{
 			BangGiaSanPhamProviderBase ws = WebServiceFixture.Ws.BangGiaSanPhamProvider;
 			BangGiaSanPhamProviderBase sql = DataRepository.Provider.BangGiaSanPhamProvider;
+			// Both rows price one product of one supplier in two areas, so the view holds both.
+			NhaCungCap ncc = DataJobsTests.NewNhaCungCap();
+			SanPhamDanhMuc dm = DataJobsTests.NewSanPhamDanhMuc();
+			DiaBan[] areas = { DataJobsTests.NewDiaBan(), DataJobsTests.NewDiaBan() };
+			NgoaiTe nt = new NgoaiTe { IDNgoaiTe = Guid.NewGuid(), KyHieu = "T" + DataJobsTests.U(10), Ten = "Te", TyGia = 1, ThoiDiemChinhSua = DataJobsTests.Now, ThoiDiemCapNhat = DataJobsTests.Now };
+			SanPham sp = new SanPham { IDSanPham = Guid.NewGuid(), IDSanPhamDanhMuc = dm.IDSanPhamDanhMuc, NhaCungCap = ncc.NhaCungCap, Ten = "San pham", ThoiDiemCapNhat = DataJobsTests.Now };
 			BangGiaSanPham[] rows = new BangGiaSanPham[2];
 			for (int i = 0; i < rows.Length; i++)
 			{
 				rows[i] = new BangGiaSanPham();
-				rows[i].IDSanPham = Guid.NewGuid(); rows[i].IDNhaCungCap = Guid.NewGuid(); rows[i].IDDiaBan = Guid.NewGuid();
-				rows[i].IDNgoaiTe = Guid.NewGuid(); rows[i].KeyBangGia = Guid.NewGuid();
+				rows[i].IDSanPham = sp.IDSanPham; rows[i].IDNhaCungCap = ncc.IDNhaCungCap; rows[i].IDDiaBan = areas[i].IDDiaBan;
+				rows[i].IDNgoaiTe = nt.IDNgoaiTe; rows[i].KeyBangGia = Guid.NewGuid();
 				rows[i].ThoiDiemDangBaoGia = rows[i].ThoiDiemHetHieuLuc = rows[i].ThoiDiemChinhSua = rows[i].ThoiDiemCapNhat = DateTime.Now;
 			}
 			try
 			{
+				Assert.True(DataRepository.NhaCungCapProvider.Insert(ncc) && DataRepository.SanPhamDanhMucProvider.Insert(dm) && DataRepository.NgoaiTeProvider.Insert(nt) && DataRepository.SanPhamProvider.Insert(sp));
+				foreach (DiaBan area in areas)
+					Assert.True(DataRepository.DiaBanProvider.Insert(area));
 				foreach (BangGiaSanPham row in rows)
 					Assert.True(ws.Insert(row));
 				foreach (BangGiaSanPham row in rows)
@@ -232,11 +241,22 @@ namespace Zaldenix.PELNEFEN.Tests
 					Assert.Equal(row.IDSanPham, ws.GetByKeyBangGia(row.KeyBangGia).IDSanPham);
 					Assert.Equal(row.KeyBangGia, sql.GetByIDSanPhamIDNhaCungCapIDDiaBan(row.IDSanPham, row.IDNhaCungCap, row.IDDiaBan).KeyBangGia);
 				}
+
+				// A page of the view over the service reports the total, not the page's length.
+				int total;
+				Assert.Single(WebServiceFixture.Ws.ViewBangGiaSanPhamProvider.Get("ID_SanPham = '" + sp.IDSanPham + "'", null, 0, 1, out total));
+				Assert.Equal(2, total);
+				Assert.Single(WebServiceFixture.Ws.ViewBangGiaSanPhamProvider.GetAll(0, 1, out total));
+				Assert.True(total >= 2, "GetAll total " + total);
 			}
 			finally
 			{
 				foreach (BangGiaSanPham row in rows)
 					sql.Delete(row.IDSanPham, row.IDNhaCungCap, row.IDDiaBan);
+				DataRepository.SanPhamProvider.Delete(sp.IDSanPham); DataRepository.NgoaiTeProvider.Delete(nt.IDNgoaiTe); DataRepository.SanPhamDanhMucProvider.Delete(dm.IDSanPhamDanhMuc);
+				DataRepository.NhaCungCapProvider.Delete(ncc.IDNhaCungCap);
+				foreach (DiaBan area in areas)
+					DataRepository.DiaBanProvider.Delete(area.IDDiaBan);
 			}
 		}
 	}
