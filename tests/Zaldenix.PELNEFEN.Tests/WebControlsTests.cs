@@ -69,8 +69,12 @@ namespace Zaldenix.PELNEFEN.Tests
 					(n, ex) => { affected = n; return ex == null; });
 				Assert.Equal(1, affected);
 
+				// With caching on, a select with another parameter value is not answered from the cache.
+				ds.EnableCaching = true;
 				ds.SelectMethod = DonViTinhSelectMethod.GetByKyHieu;
-				ds.Parameters.Add(new Parameter("KyHieu", TypeCode.String, kyHieu));
+				ds.Parameters.Add(new Parameter("KyHieu", TypeCode.String, "no-" + kyHieu));
+				Assert.Empty(Select(ds, DataSourceSelectArguments.Empty));
+				ds.Parameters["KyHieu"].DefaultValue = kyHieu;
 				DonViTinh row = Select(ds, DataSourceSelectArguments.Empty).Cast<DonViTinh>().Single();
 				Assert.NotEqual(Guid.Empty, row.IDDonViTinh);
 				Assert.Equal("moi", row.MoTa);

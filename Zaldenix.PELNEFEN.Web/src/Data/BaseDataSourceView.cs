@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using System.Text;
 using System.Web;
 using System.Web.UI;
 
@@ -282,7 +283,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 
 			int count;
 			IList<Entity> list = null;
-			string cacheKey = _owner.EnableCaching ? _owner.GetCacheKey(_startIndex, _pageSize) : null;
+			string cacheKey = _owner.EnableCaching ? _owner.GetCacheKey(_startIndex, _pageSize) + GetCacheValuesKey(values) : null;
 			CachedSelect cached = (cacheKey != null) ? _owner.GetCachedValue(cacheKey) as CachedSelect : null;
 			if (cached != null)
 			{
@@ -306,6 +307,29 @@ namespace Zaldenix.PELNEFEN.Web.Data
 
 			_owner.OnSelected(new EntityListEventArgs(list));
 			return list;
+		}
+
+		/// <summary>
+		/// Gets the part of the cache key that the select's values make (parameter values, where and
+		/// order-by fragments, filter parameters), so selects that differ in them share no cached result.
+		/// </summary>
+		/// <param name="values">The parameter values.</param>
+		private string GetCacheValuesKey(IDictionary values)
+		{
+			StringBuilder key = new StringBuilder();
+			ArrayList names = new ArrayList(values.Keys);
+			names.Sort(StringComparer.OrdinalIgnoreCase);
+			foreach (object name in names)
+				key.Append(':').Append(name).Append('=').Append(values[name]);
+			key.Append(':').Append(WhereClause).Append(':').Append(OrderBy);
+			if (FilterParameters != null)
+			{
+				SqlFilterParameterCollection filters = FilterParameters.GetParameters();
+				key.Append(':').Append(filters.FilterExpression);
+				foreach (SqlFilterParameter filter in filters)
+					key.Append(':').Append(filter.Value);
+			}
+			return key.ToString();
 		}
 
 		/// <summary>

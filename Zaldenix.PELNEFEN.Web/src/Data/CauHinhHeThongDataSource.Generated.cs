@@ -143,8 +143,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		/// </summary>
 		protected override String CacheHashKey(int startIndex, int pageSize)
 		{
-			// For example, GetAll with start index 0 and page size 25 gives "GetAll:0:25". Only
-			// the method and paging values vary the key.
+			// For example, GetAll with start index 0 and page size 25 gives "GetAll:0:25". The
+			// view adds the parameter, where and order values to the full key.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 		#endregion

@@ -73,8 +73,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		///	<returns>A Hashkey value.</returns>
 		protected override string CacheHashKey(int startIndex, int pageSize)
 		{
-			// The cache key covers the select method and paging only, for example "GetPaged:0:25",
-			// so queries that differ only in filters share an entry.
+			// This part of the cache key covers the select method and paging only, for example
+			// "GetPaged:0:25"; the view adds the filters, so queries that differ in them share no entry.
 			return string.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 	}

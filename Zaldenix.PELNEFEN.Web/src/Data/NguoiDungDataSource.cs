@@ -87,7 +87,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		protected override string CacheHashKey(int startIndex, int pageSize)
 		{
 			// The key includes the select method and paging but not the filter, key or
-			// where-clause values, so two queries differing only in those share one cache key.
+			// where-clause values; the view adds those to the full cache key.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 		

@@ -80,8 +80,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		/// <returns>The cache key.</returns>
 		protected override string CacheHashKey(int startIndex, int pageSize)
 		{
-			// The key holds only the select method and paging values, so two requests that differ
-			// only in key or filter parameters share one cached result.
+			// The key holds only the select method and paging values; the view adds the key and
+			// filter parameters, so requests that differ in them share no cached result.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 

@@ -201,8 +201,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		/// </summary>
 		protected override String CacheHashKey(int startIndex, int pageSize)
 		{
-			// For example, Find with start index 0 and page size 25 gives "Find:0:25". Two
-			// controls differing only in where clause or filters produce the same key.
+			// For example, Find with start index 0 and page size 25 gives "Find:0:25". The view
+			// adds the where clause and filters to the full cache key.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 		#endregion

@@ -202,7 +202,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		protected override String CacheHashKey(int startIndex, int pageSize)
 		{
 			// For example, GetAll with start index 20 and page size 10 gives "GetAll:20:10". The
-			// where clause, order and filter parameters are not part of the key.
+			// view adds the where clause, order and filter parameters to the full cache key.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 		#endregion

@@ -81,8 +81,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
         protected override string CacheHashKey(int startIndex, int pageSize)
         {
             // The key combines the method with the paging window, for example "GetAll:20:10".
-            // Filter and where values are not part of it, so different filters on the same page
-            // share one key.
+            // The view adds the filter and where values to the full cache key, so different filters
+            // on the same page share no key.
             return String.Format("{0}:{1}:{2}",  this.SelectMethod, startIndex, pageSize);
         }
 		#endregion Methods

@@ -98,7 +98,7 @@ namespace Zaldenix.PELNEFEN.Web.Data {
         {
             // The key combines select method, start index and page size, so paging or a changed
             // select method never reuses another page's cache entry; for example GetAll, 20, 10
-            // gives "GetAll:20:10". Other filter settings are not part of the key.
+            // gives "GetAll:20:10". The view adds the other filter settings to the full key.
             return string.Format("{0}:{1}:{2}", this.SelectMethod, startIndex, pageSize);
         }
 

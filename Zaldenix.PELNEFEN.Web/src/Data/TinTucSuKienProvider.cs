@@ -80,8 +80,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		protected override string CacheHashKey(int startIndex, int pageSize)
 		{
 			// The key combines the method with the paging values, so for example GetAll at start
-			// 20 with size 10 caches as "GetAll:20:10". Filter and key values are not part of it,
-			// so different parameters with the same paging map to the same key.
+			// 20 with size 10 caches as "GetAll:20:10". The view adds the filter and key values to
+			// the full key, so different parameters with the same paging map to different keys.
 			return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
 		}
 	}

@@ -89,8 +89,8 @@ namespace Zaldenix.PELNEFEN.Web.Data
         protected override string CacheHashKey(int startIndex, int pageSize)
         {
             // The key is method, start index and page size: GetAll with start 0 and page size 10
-            // gives "GetAll:0:10". Select parameters, filters and ordering are not part of it, so
-            // selects that differ only in those share one key.
+            // gives "GetAll:0:10". The view adds the select parameters, filters and ordering to the
+            // full key, so selects that differ only in those share no key.
             return String.Format("{0}:{1}:{2}", SelectMethod, startIndex, pageSize);
         }
     }
