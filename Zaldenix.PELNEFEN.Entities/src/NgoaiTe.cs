@@ -7,7 +7,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>  
 	/// NgoaiTe event argument class.
 	/// </summary>
-	public class NgoaiTeEventArgs : EventArgs
+	public partial class NgoaiTeEventArgs
 	{
 		/// <summary>
 		/// Left null when only the column is supplied.
@@ -15,6 +15,13 @@ namespace Zaldenix.PELNEFEN.Entities
 		private readonly NgoaiTeColumn column;
 		private readonly object value;
 		
+		/// <summary>
+		/// Creates an instance without a column (see Empty).
+		/// </summary>
+		public NgoaiTeEventArgs()
+		{
+		}
+
 		/// <summary>
 		/// Creates a new <see cref="NgoaiTeEventArgs"/> instance.
 		/// </summary>

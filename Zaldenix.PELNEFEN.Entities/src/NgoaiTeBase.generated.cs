@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NgoaiTe"/>.
-	/// </summary>
-	public delegate void NgoaiTeEventHandler(object sender, NgoaiTeEventArgs e);
-
 	#region NgoaiTeBase
 	/// <summary>
 	/// The generated part of the <see cref="NgoaiTe"/> entity (table tb_NgoaiTe): column values with change

@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NgoaiTe</c> has been updated in the database.
 	/// </summary>
-	public class NgoaiTeEventArgs : EntityUpdatedEventArgs
+	public partial class NgoaiTeEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NgoaiTeEventArgs"/> .

@@ -4,9 +4,12 @@ using System.Collections.Generic;
 
 namespace Zaldenix.PELNEFEN.Entities {
 	#region NguoiDung Event argument class
-	public class NguoiDungEventArgs : EventArgs {
+	public partial class NguoiDungEventArgs {
 		private NguoiDungColumn column;
 		private object value;
+
+		public NguoiDungEventArgs() {
+		}
 
 		public NguoiDungEventArgs(NguoiDungColumn column) {
 			this.column = column;

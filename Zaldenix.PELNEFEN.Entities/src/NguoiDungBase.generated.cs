@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NguoiDung"/>.
-	/// </summary>
-	public delegate void NguoiDungEventHandler(object sender, NguoiDungEventArgs e);
-
 	#region NguoiDungBase
 	/// <summary>
 	/// The generated part of the <see cref="NguoiDung"/> entity (table tb_NguoiDung): column values with change

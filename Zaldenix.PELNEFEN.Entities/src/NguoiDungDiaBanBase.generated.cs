@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NguoiDungDiaBan"/>.
-	/// </summary>
-	public delegate void NguoiDungDiaBanEventHandler(object sender, NguoiDungDiaBanEventArgs e);
-
 	#region NguoiDungDiaBanKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungDiaBan"/>.

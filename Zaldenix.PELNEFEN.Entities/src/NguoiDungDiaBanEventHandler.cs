@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NguoiDungDiaBan</c> has been updated in the database.
 	/// </summary>
-	public class NguoiDungDiaBanEventArgs : EntityUpdatedEventArgs
+	public partial class NguoiDungDiaBanEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NguoiDungDiaBanEventArgs"/> .

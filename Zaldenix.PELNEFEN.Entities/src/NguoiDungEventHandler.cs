@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NguoiDung</c> has been updated in the database.
 	/// </summary>
-	public class NguoiDungEventArgs : EntityUpdatedEventArgs
+	public partial class NguoiDungEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NguoiDungEventArgs"/> .

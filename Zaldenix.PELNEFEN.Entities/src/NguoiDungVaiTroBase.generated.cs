@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NguoiDungVaiTro"/>.
-	/// </summary>
-	public delegate void NguoiDungVaiTroEventHandler(object sender, NguoiDungVaiTroEventArgs e);
-
 	#region NguoiDungVaiTroKey
 	/// <summary>
 	/// The primary key of a <see cref="NguoiDungVaiTro"/>.

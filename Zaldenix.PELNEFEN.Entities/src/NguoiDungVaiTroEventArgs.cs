@@ -11,10 +11,17 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// Column and Value are set only in the constructors and expose no setters, so handlers see
 	/// fixed data.
 	/// </summary>
-	public class NguoiDungVaiTroEventArgs : EventArgs 
+	public partial class NguoiDungVaiTroEventArgs
 	{
 		private NguoiDungVaiTroColumn column;
 		private object value;
+
+		/// <summary>
+		/// Creates an instance without a column (see Empty).
+		/// </summary>
+		public NguoiDungVaiTroEventArgs()
+		{
+		}
 
 		/// <summary>
 		/// Leaves Value null, so a handler cannot tell this form from the two-argument one called

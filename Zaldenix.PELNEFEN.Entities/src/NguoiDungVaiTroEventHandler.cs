@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NguoiDungVaiTro</c> has been updated in the database.
 	/// </summary>
-	public class NguoiDungVaiTroEventArgs : EntityUpdatedEventArgs
+	public partial class NguoiDungVaiTroEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NguoiDungVaiTroEventArgs"/> .

@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NhaCungCapCauHinh"/>.
-	/// </summary>
-	public delegate void NhaCungCapCauHinhEventHandler(object sender, NhaCungCapCauHinhEventArgs e);
-
 	#region NhaCungCapCauHinhBase
 	/// <summary>
 	/// The generated part of the <see cref="NhaCungCapCauHinh"/> entity (table tb_NhaCungCapCauHinh): column values with change

@@ -5,7 +5,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Provides data for the column change events of a supplier configuration.
 	/// </summary>
-	public class NhaCungCapCauHinhEventArgs : EventArgs
+	public partial class NhaCungCapCauHinhEventArgs
 	{
 		private NhaCungCapCauHinhColumn column;
 		/// <summary>
@@ -14,6 +14,13 @@ namespace Zaldenix.PELNEFEN.Entities
 		/// </summary>
 		private Object value = null;
 		
+		/// <summary>
+		/// Creates an instance without a column (see Empty).
+		/// </summary>
+		public NhaCungCapCauHinhEventArgs()
+		{
+		}
+
 		/// <summary>
 		/// Constructs a new row changed event arguments argument.
 		/// </summary>

@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCapCauHinh</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapCauHinhEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapCauHinhEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapCauHinhEventArgs"/> .

@@ -7,11 +7,6 @@ using Zaldenix.PELNEFEN.Entities.Validation;
 
 namespace Zaldenix.PELNEFEN.Entities
 {
-	/// <summary>
-	/// Handles the column events of a <see cref="NhaCungCapSanPhamDanhMuc"/>.
-	/// </summary>
-	public delegate void NhaCungCapSanPhamDanhMucEventHandler(object sender, NhaCungCapSanPhamDanhMucEventArgs e);
-
 	#region NhaCungCapSanPhamDanhMucBase
 	/// <summary>
 	/// The generated part of the <see cref="NhaCungCapSanPhamDanhMuc"/> entity (table tb_NhaCungCapSanPhamDanhMuc): column values with change

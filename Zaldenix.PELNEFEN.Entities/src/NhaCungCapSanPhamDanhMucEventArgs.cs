@@ -5,7 +5,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Provides data for the column change events of a supplier product category.
 	/// </summary>
-	public class NhaCungCapSanPhamDanhMucEventArgs : EventArgs
+	public partial class NhaCungCapSanPhamDanhMucEventArgs
 	{
 		private NhaCungCapSanPhamDanhMucColumn column;
 		/// <summary>
@@ -14,6 +14,13 @@ namespace Zaldenix.PELNEFEN.Entities
 		/// </summary>
 		private Object value = null;
 		
+		/// <summary>
+		/// Creates an instance without a column (see Empty).
+		/// </summary>
+		public NhaCungCapSanPhamDanhMucEventArgs()
+		{
+		}
+
 		/// <summary>
 		/// Constructs a new row changed event arguments argument.
 		/// </summary>

@@ -4,7 +4,7 @@ namespace Zaldenix.PELNEFEN.Entities
 	/// <summary>
 	/// Fires after a entity of type <c>NhaCungCapSanPhamDanhMuc</c> has been updated in the database.
 	/// </summary>
-	public class NhaCungCapSanPhamDanhMucEventArgs : EntityUpdatedEventArgs
+	public partial class NhaCungCapSanPhamDanhMucEventArgs : EntityUpdatedEventArgs
 	{
 		/// <summary>
 		/// The default instance of <see cref="NhaCungCapSanPhamDanhMucEventArgs"/> .
