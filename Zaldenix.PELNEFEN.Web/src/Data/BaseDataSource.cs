@@ -310,14 +310,15 @@ namespace Zaldenix.PELNEFEN.Web.Data
 		}
 
 		/// <summary>
-		/// Gets the full cache key of a select: the control type, the master key and
-		/// <see cref="CacheHashKey"/>.
+		/// Gets the full cache key of a select: the control type, the master key,
+		/// <see cref="CacheHashKey"/> and the select's values.
 		/// </summary>
 		/// <param name="startIndex">Row index where the query starts.</param>
 		/// <param name="pageSize">Number of rows returned by the query.</param>
-		internal string GetCacheKey(int startIndex, int pageSize)
+		/// <param name="valuesKey">The part of the key that the select's values make.</param>
+		internal string GetCacheKey(int startIndex, int pageSize, string valuesKey)
 		{
-			return String.Concat(CacheMasterKey, ":", CacheHashKey(startIndex, pageSize));
+			return String.Concat(CacheMasterKey, ":", CacheHashKey(startIndex, pageSize), valuesKey);
 		}
 
 		/// <summary>

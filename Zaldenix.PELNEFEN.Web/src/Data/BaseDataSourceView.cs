@@ -283,7 +283,7 @@ namespace Zaldenix.PELNEFEN.Web.Data
 
 			int count;
 			IList<Entity> list = null;
-			string cacheKey = _owner.EnableCaching ? _owner.GetCacheKey(_startIndex, _pageSize) + GetCacheValuesKey(values) : null;
+			string cacheKey = _owner.EnableCaching ? _owner.GetCacheKey(_startIndex, _pageSize, GetCacheValuesKey(values)) : null;
 			CachedSelect cached = (cacheKey != null) ? _owner.GetCachedValue(cacheKey) as CachedSelect : null;
 			if (cached != null)
 			{
